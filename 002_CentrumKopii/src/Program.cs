@@ -33,10 +33,9 @@ namespace CentrumKopii
                             "/? - wywołanie okna pomocy\r\n" +
                             "/s - tryb \"cichy\" (realizacja zadania)\r\n" +
                             "(bez parametru) - wywołanie okno dialogowego definicji", "Centrum kopii NORROTO", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        // This break only stops scanning arguments. After the help box closes, the
-                        // settings still load and the tasks still run. Any argument without '?',
+                        // The help box ends the program: no task runs. Any argument without '?',
                         // including /s, goes straight to the silent run.
-                        break;
+                        return;
                         }
                     }
                 //AHA, workflow robimy tutaj :
@@ -57,14 +56,14 @@ namespace CentrumKopii
                 string[] czasRealizacjiDo = DateTime.Parse(frmCentrum.WczytajParametr(frmCentrum.MyParametryKopii.KopieWykonywacDo, MyCKDS)).ToShortTimeString().Split(':');
 
                 string standardowaSciezkaKopiiBaz = frmCentrum.WczytajParametr(frmCentrum.MyParametryKopii.StandardowaSciezkaKopiiBaz, MyCKDS);
-                // All three paths are read from the same StandardowaSciezkaKopiiBaz setting.
-                string standardowaSciezkaKopiiBazRób = frmCentrum.WczytajParametr(frmCentrum.MyParametryKopii.StandardowaSciezkaKopiiBaz, MyCKDS);
-                string standardowaSciezkaKopiiBazPobierz = frmCentrum.WczytajParametr(frmCentrum.MyParametryKopii.StandardowaSciezkaKopiiBaz, MyCKDS);
+                // The report folder and the report's e-mail address have their own settings.
+                string standardowaSciezkaKopiiBazRób = frmCentrum.WczytajParametr(frmCentrum.MyParametryKopii.StandardowaSciezkaPlikuRaportu, MyCKDS);
+                string standardowaSciezkaKopiiBazPobierz = frmCentrum.WczytajParametr(frmCentrum.MyParametryKopii.AdresEmailPlikuRaportu, MyCKDS);
                 // bool.Parse accepts only "True" or "False", in any letter case, and throws
                 // otherwise.
                 bool wysyłacWyłącznieBłędneRaporty = bool.Parse(frmCentrum.WczytajParametr(frmCentrum.MyParametryKopii.WysyłacTylkoBłędneRaporty, MyCKDS));
 
-                frmCentrum.WykonajZadania(false, null, MyCKDS, ref flgOperacjaStarszaNizPlik, czasRealizacjiOd, czasRealizacjiDo, standardowaSciezkaKopiiBaz, standardowaSciezkaKopiiBazRób, standardowaSciezkaKopiiBazPobierz, wysyłacWyłącznieBłędneRaporty, false, new ArrayList());
+                frmCentrum.WykonajZadania(true, null, MyCKDS, ref flgOperacjaStarszaNizPlik, czasRealizacjiOd, czasRealizacjiDo, standardowaSciezkaKopiiBaz, standardowaSciezkaKopiiBazRób, standardowaSciezkaKopiiBazPobierz, wysyłacWyłącznieBłędneRaporty, false, new ArrayList());
                 }
         }
     }

@@ -442,6 +442,8 @@ namespace CentrumKopii
             string SciezkaRaportu = this.cWyborFolderuPlikuRaportu.MyTxtNazwaFolderu;
             string AdresMailowy = this.txtAdresMailowy.Text;
             ArrayList listapoz=new ArrayList();
+            // A stop of the previous run must not stop this one.
+            this.Przerywamy = false;
             foreach(DataGridViewRow dgvwiersz in this.cMatkaDgv1.SelectedRows)
             {
                 listapoz.Add((int)dgvwiersz.Cells[this.IdSkladnika.Index].Value);
@@ -476,15 +478,19 @@ namespace CentrumKopii
                     // end moves to the next day. With the defaults 22:00 and 06:00 this gives
                     // today 22:00 to tomorrow 06:00.
                     if (poczatek > koniec) koniec = koniec.AddDays(1);
-                    // The first clause checks the current moment against today's window. The
-                    // second checks the moment 24 hours earlier against the same window.
-                    if (poczatek <= DateTime.Now && koniec >= DateTime.Now || poczatek <= DateTime.Now.AddDays(-1) && koniec >= DateTime.Now.AddDays(-1))
+                    // The first clause checks the current moment against the window that starts
+                    // today. The second checks the moment 24 hours later against it, which is the
+                    // same as checking now against the window that started yesterday, e.g. 02:00
+                    // inside 22:00-06:00.
+                    if (poczatek <= DateTime.Now && koniec >= DateTime.Now || poczatek <= DateTime.Now.AddDays(1) && koniec >= DateTime.Now.AddDays(1))
                     {
                         //wykonanie kopii zapasowej
                         if (item.SciezkaPolaczeniaBazyZrodlowej != "") WykonajKopie(item, SciezkaKopii, frmPostepu, ref sb, forma, ref Przerywamy);
                         // Backup runs before restore, so a task with both connections can load the
                         // copy it has just made.
                         if (item.SciezkaPolaczeniaBazyDocelowej != "") LadujKopie(item, SciezkaKopii, frmPostepu, ref sb, forma, ref Przerywamy);
+                        // Copies older than the set number of days are removed from the task's folder.
+                        UsunStareKopie(item, SciezkaKopii, int.Parse(WczytajParametr(MyParametryKopii.UsuwajKopieStarszeNiżDni, ds)), ref sb);
                     }
                     else
                     {
@@ -539,6 +545,29 @@ namespace CentrumKopii
 
 
 
+        private static void UsunStareKopie(CentrumKopii_DataSet.ZadaniaRow item, string globalnaSciezkaKopii, int dni, ref StringBuilder sb)
+        {
+            try
+            {
+                string mSciezkaKopii = item.IndywidualnaSciezkaKopii;
+                if (mSciezkaKopii == "") mSciezkaKopii = globalnaSciezkaKopii;
+                if (!Directory.Exists(mSciezkaKopii)) return;
+                foreach (FileInfo plik in new DirectoryInfo(mSciezkaKopii).GetFiles("*.cpw"))
+                {
+                    // The task's copies are found by the name prefix before '_', as in the restore search.
+                    if (plik.Name.Split(new char[] { '_' })[0].ToUpper() == item.Nazwa.ToUpper() && plik.LastWriteTime < DateTime.Now.AddDays(-dni))
+                    {
+                        plik.Delete();
+                        sb.AppendLine(Znakuj(false) + " Usunięto kopię " + plik.FullName + " starszą niż " + dni + " dni");
+                    }
+                }
+            }
+            catch (Exception blad)
+            {
+                sb.AppendLine(Znakuj(true) + "Błąd przy usuwaniu starych kopii dla " + item.Nazwa + " " + blad.Message);
+            }
+        }
+
         public static void LadujKopie(CentrumKopii_DataSet.ZadaniaRow item, string globalnaSciezkaKopii, KomunikatPostepu frmPostepu, ref StringBuilder sb, Form forma, ref bool Przerywamy)
         {
             try
@@ -577,9 +606,9 @@ namespace CentrumKopii
                         }
                     }
                 }
-                sb.AppendLine(Znakuj(false) + " Do odtworzenia bazy " + item.SciezkaPolaczeniaBazyZrodlowej + " wybrano plik archiwum " + wybranyplik);
+                sb.AppendLine(Znakuj(false) + " Do odtworzenia bazy " + item.SciezkaPolaczeniaBazyDocelowej + " wybrano plik archiwum " + wybranyplik);
 
-                sb.AppendLine(Znakuj(false) + " Rozpoczęto odtwarzanie bazy " + item.SciezkaPolaczeniaBazyZrodlowej);
+                sb.AppendLine(Znakuj(false) + " Rozpoczęto odtwarzanie bazy " + item.SciezkaPolaczeniaBazyDocelowej);
 
                 GZipStream uncompZip = new GZipStream(File.Open(wybranyplik, FileMode.Open), CompressionMode.Decompress);
                 DataSet ds = new DataSet();
@@ -629,6 +658,7 @@ namespace CentrumKopii
                 frmPostepu.MyPostep = 0;
                 foreach (DataTable dt in ds.Tables)
                 {
+                    if (frmPostepu.Przerywany) Przerywamy = true;
                     if (!Przerywamy)
                     {
                         frmSrvMngr.ZapiszTabeleDoBazy(dt, frmPostepu, dtTabele, true, "", "", Przerywamy, cSesja, null, true, "");
@@ -644,13 +674,13 @@ namespace CentrumKopii
                     if (!Przerywamy) frmSrvMngr.WlaczFKTabeliWBazie(dt, frmPostepu, Przerywamy, cSesja, mCC, sqlBConn, dtFK_tabel);
                 }
 
-                sb.AppendLine(Znakuj(false) + " Zakończono odtwarzanie bazy " + item.SciezkaPolaczeniaBazyZrodlowej);
+                sb.AppendLine(Znakuj(false) + " Zakończono odtwarzanie bazy " + item.SciezkaPolaczeniaBazyDocelowej);
             }
             catch (Exception blad)
             {
                 // UkryjHaslo is applied to the message because it may contain the connection
                 // string, which carries a password.
-                sb.AppendLine(Znakuj(true) + "Błąd przy próbie odtworzenia kopii bazy " + item.SciezkaPolaczeniaBazyZrodlowej + " " + cFunkcjeTekstu.UkryjHaslo(blad.Message));
+                sb.AppendLine(Znakuj(true) + "Błąd przy próbie odtworzenia kopii bazy " + item.SciezkaPolaczeniaBazyDocelowej + " " + cFunkcjeTekstu.UkryjHaslo(blad.Message));
             }
         }
 
@@ -739,16 +769,18 @@ namespace CentrumKopii
                     Application.DoEvents();
                     // Tables named here are skipped in the copy.
                     List<string> wykluczone_tabele = new List<string>(new string[] { "sysdiagrams" });
-                    MyRodzajZaladowaniaTabeli rodzaj = Czcionki.MyRodzajZaladowaniaTabeli.Firmowe;
+                    MyRodzajZaladowaniaTabeli rodzaj = Czcionki.MyRodzajZaladowaniaTabeli.WybranaFirmaOrazWzorcowa;
                     string kluczeFirm = item.ListaFirmKopiowanych;
                     // An empty company list means whole tables are copied instead of
                     // company-filtered rows.
-                    if (kluczeFirm == "") rodzaj = Czcionki.MyRodzajZaladowaniaTabeli.Wszystko;
+                    if (kluczeFirm == "") rodzaj = Czcionki.MyRodzajZaladowaniaTabeli.Calosc;
                     DataSet ds = new DataSet();
                     foreach (DataRow dr in dtTabele.Rows)
                     {
                         // Each table is loaded by its name, the first column of the sysobjects
                         // query.
+                        // The progress window's stop link (Przerwij) stops the run.
+                        if (frmPostepu.Przerywany) Przerywamy = true;
                         if (wykluczone_tabele.IndexOf(dr[0].ToString()) == -1) frmSrvMngr.LadujTabele(dr[0].ToString(), frmPostepu, ds, Przerywamy, rodzaj, cSesja, kluczeFirm);
                     }
 
