@@ -361,40 +361,8 @@ namespace SqlSerwer
                         }
                         break;
                     }
-                case "DATEADD":
-                    {
-                        string p = Czesc(0), n = A(1), d = A(2), j = null, mn = "";
-                        switch (p)
-                        {
-                            case "year": case "yy": case "yyyy": j = "years"; break;
-                            case "quarter": case "qq": case "q": j = "months"; mn = "*3"; break;
-                            case "month": case "mm": case "m": j = "months"; break;
-                            case "day": case "dd": case "d": case "dayofyear": case "dy": case "y": case "weekday": case "dw": j = "days"; break;
-                            case "week": case "wk": case "ww": j = "days"; mn = "*7"; break;
-                            case "hour": case "hh": j = "hours"; break;
-                            case "minute": case "mi": case "n": j = "minutes"; break;
-                            case "second": case "ss": case "s": j = "seconds"; break;
-                        }
-                        if (j == null) break;
-                        return "strftime(" + FormatDaty + "," + d + ",((" + n + ")" + mn + ")||' " + j + "')";
-                    }
-                case "DATEDIFF":
-                    {
-                        string p = Czesc(0), d1 = A(1), d2 = A(2);
-                        string R(string fmt) => "(" + Int("strftime('" + fmt + "'," + d2 + ")") + "-" + Int("strftime('" + fmt + "'," + d1 + ")") + ")";
-                        string J(string obc, string mn) => "CAST(ROUND((julianday(strftime('" + obc + "'," + d2 + "))-julianday(strftime('" + obc + "'," + d1 + ")))*" + mn + ") AS INTEGER)";
-                        switch (p)
-                        {
-                            case "year": case "yy": case "yyyy": return R("%Y");
-                            case "month": case "mm": case "m": return "(" + R("%Y") + "*12+" + R("%m") + ")";
-                            case "day": case "dd": case "d": return J("%Y-%m-%d", "1");
-                            case "week": case "wk": case "ww": return "(" + J("%Y-%m-%d", "1") + "/7)";
-                            case "hour": case "hh": return J("%Y-%m-%d %H:00:00", "24");
-                            case "minute": case "mi": case "n": return J("%Y-%m-%d %H:%M:00", "1440");
-                            case "second": case "ss": case "s": return J("%Y-%m-%d %H:%M:%S", "86400");
-                        }
-                        break;
-                    }
+                case "DATEADD": return "tsql_dateadd('" + Czesc(0) + "'," + A(1) + "," + A(2) + ")";
+                case "DATEDIFF": return "tsql_datediff('" + Czesc(0) + "'," + A(1) + "," + A(2) + ")";
                 case "CAST":
                     {
                         int asP = -1;

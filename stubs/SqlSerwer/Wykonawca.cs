@@ -43,12 +43,59 @@ namespace SqlSerwer
             var nowe = new SqliteConnection("Data Source=" + Plik(folder, baza) + ";Default Timeout=60");
             nowe.Open();
             nowe.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant());
+            nowe.CreateFunction<string, object, object, object>("tsql_dateadd", DateAdd);
+            nowe.CreateFunction<string, object, object, object>("tsql_datediff", DateDiff);
             Przygotuj(nowe, baza);
             string stara = Baza;
             pol?.Dispose();
             pol = nowe; Baza = baza; kolumny = null;
             if (bazaLogowania == null) bazaLogowania = baza;
             if (odp != null) Sesja.EnvChange(odp, 1, baza, stara ?? "");
+        }
+
+        static string Jednostka(string p)
+        {
+            switch (p)
+            {
+                case "year": case "yy": case "yyyy": return "y"; case "quarter": case "qq": case "q": return "q";
+                case "month": case "mm": case "m": return "m"; case "week": case "wk": case "ww": return "w";
+                case "hour": case "hh": return "h"; case "minute": case "mi": case "n": return "n";
+                case "second": case "ss": case "s": return "s"; case "millisecond": case "ms": return "ms";
+            }
+            return "d";
+        }
+
+        /// <summary>DATEADD jak w SQL Server (koniec miesiąca: 31.01 + 1 miesiąc = 29.02).</summary>
+        static object DateAdd(string p, object n, object d)
+        {
+            if (d == null || n == null) return null;
+            var t = TypSql.Data(d); int k = (int)TypSql.Liczba(n);
+            switch (Jednostka(p))
+            {
+                case "y": t = t.AddYears(k); break; case "q": t = t.AddMonths(3 * k); break; case "m": t = t.AddMonths(k); break;
+                case "w": t = t.AddDays(7 * k); break; case "h": t = t.AddHours(k); break; case "n": t = t.AddMinutes(k); break;
+                case "s": t = t.AddSeconds(k); break; case "ms": t = t.AddMilliseconds(k); break; default: t = t.AddDays(k); break;
+            }
+            return TypSql.TekstDaty(t);
+        }
+
+        /// <summary>DATEDIFF jak w SQL Server: liczba przekroczonych granic jednostki.</summary>
+        static object DateDiff(string p, object a, object b)
+        {
+            if (a == null || b == null) return null;
+            DateTime x = TypSql.Data(a), y = TypSql.Data(b);
+            switch (Jednostka(p))
+            {
+                case "y": return (long)(y.Year - x.Year);
+                case "q": return (long)((y.Year - x.Year) * 4 + (y.Month - 1) / 3 - (x.Month - 1) / 3);
+                case "m": return (long)((y.Year - x.Year) * 12 + y.Month - x.Month);
+                case "w": return (long)((y.Date.AddDays(-(int)y.DayOfWeek) - x.Date.AddDays(-(int)x.DayOfWeek)).Days / 7);
+                case "h": return (long)(new DateTime(y.Year, y.Month, y.Day, y.Hour, 0, 0) - new DateTime(x.Year, x.Month, x.Day, x.Hour, 0, 0)).TotalHours;
+                case "n": return (long)(y.AddSeconds(-y.Second).AddMilliseconds(-y.Millisecond) - x.AddSeconds(-x.Second).AddMilliseconds(-x.Millisecond)).TotalMinutes;
+                case "s": return (long)(y.AddMilliseconds(-y.Millisecond) - x.AddMilliseconds(-x.Millisecond)).TotalSeconds;
+                case "ms": return (long)(y - x).TotalMilliseconds;
+            }
+            return (long)(y.Date - x.Date).Days;
         }
 
         public void Resetuj()
