@@ -137,6 +137,7 @@ namespace SqlSerwer
         public void Poczatek(Zapis odp)
         {
             if (PoziomTransakcji++ > 0) return;
+            SynchronizujKlucze();
             Polecenie("BEGIN IMMEDIATE");
             idTransakcji = ((long)Spid << 32) + Environment.TickCount;
             Sesja.EnvTransakcji(odp, 8, idTransakcji);
@@ -163,9 +164,18 @@ namespace SqlSerwer
         // ---- wsady i procedury ----
 
         /// <summary>Wsad SQL (pakiet SQL Batch) albo treść sp_executesql.</summary>
+        /// <summary>NOCHECK/CHECK CONSTRAINT z innej sesji (np. połączenia z puli) działa jak w SQL Server dla
+        /// wszystkich sesji: stan kluczy obcych (PRAGMA foreign_keys) odświeżany przed wsadem i transakcją.</summary>
+        void SynchronizujKlucze()
+        {
+            if (PoziomTransakcji > 1 || pol == null || Baza == null) return;
+            Polecenie("PRAGMA foreign_keys = " + (Convert.ToInt64(Skalar("SELECT COUNT(*) FROM __ograniczenia WHERE wylaczone = 1")) > 0 ? "OFF" : "ON"));
+        }
+
         public void Wsad(string sql, List<Parametr> par, Zapis odp, bool wProcedurze = false)
         {
             z = odp; tokenDone = wProcedurze ? 0xFF : 0xFD;
+            if (PoziomTransakcji == 0 && !wProcedurze) try { SynchronizujKlucze(); } catch (Exception) { }
             zmienne = new Dictionary<string, object>();
             if (par != null) foreach (var p in par) zmienne[p.Nazwa] = p.Wartosc;
             bool blad = false; powrot = false;
