@@ -11,10 +11,9 @@ cd "$(dirname "$0")"
 SQL_PORT="${SQL_PORT:-14330}"
 EMAIL_PORT="${EMAIL_PORT:-18025}"
 EXE=002_CentrumKopii/bin/Debug/net48/CentrumKopii.exe
-SQL_DLL=stubs/SqlSerwer/bin/Release/net10.0/SqlSerwer.dll
+SQL_DLL=stubs/SqlSerwer/bin/Debug/net10.0/SqlSerwer.dll
 EMAIL_EXE=stubs/UslugaEmail/bin/Debug/net48/UslugaEmail.exe
-if [ ! -f "$EXE" ] || [ ! -f "$EMAIL_EXE" ]; then dotnet build CentrumKopii.sln; fi
-if [ ! -f "$SQL_DLL" ]; then dotnet build -c Release stubs/SqlSerwer/SqlSerwer.csproj; fi
+if [ ! -f "$EXE" ] || [ ! -f "$EMAIL_EXE" ] || [ ! -f "$SQL_DLL" ]; then dotnet build CentrumKopii.sln; fi
 pidy=()
 sprzatanie() { for p in "${pidy[@]}"; do kill "$p" 2>/dev/null || true; done; }
 trap sprzatanie EXIT

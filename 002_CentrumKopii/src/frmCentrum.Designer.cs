@@ -47,7 +47,6 @@ namespace CentrumKopii
             this.tabControl1.SuspendLayout();
             this.tpZadania.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cMatkaDgv1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.centrumKopii_DataSet1)).BeginInit();
             this.tabPage2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudUsuwajKopieStarszeNiz)).BeginInit();
@@ -387,7 +386,6 @@ namespace CentrumKopii
             this.tabControl1.ResumeLayout(false);
             this.tpZadania.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.cMatkaDgv1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.centrumKopii_DataSet1)).EndInit();
             this.tabPage2.ResumeLayout(false);
             this.tabPage2.PerformLayout();

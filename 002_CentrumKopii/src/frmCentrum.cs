@@ -148,9 +148,9 @@ namespace CentrumKopii
                 nowy_Czytany.Nazwa = form.txtNazwa.Text;
                 nowy_Czytany.Opis = form.txtOpis.Text;
                 // Rows.Count at this point is the number of rows before adding, so the value is
-                // only provisional. UporzadkujPozycje then renumbers every task from 1 in table
-                // order.
-                nowy_Czytany.Priorytet = (short)this.centrumKopii_DataSet1.Zadania.Rows.Count;
+                // only provisional. UporzadkujPozycje then renumbers every task from 1 in the
+                // displayed order. An edited task keeps its place.
+                if (nowy) nowy_Czytany.Priorytet = (short)this.centrumKopii_DataSet1.Zadania.Rows.Count;
 
                 nowy_Czytany.SciezkaPolaczeniaBazyDocelowej = form.txtBazaDocelowa.Text;
                 nowy_Czytany.SciezkaPolaczeniaBazyZrodlowej = form.txtBazaZrodlowa.Text;
@@ -291,8 +291,8 @@ namespace CentrumKopii
         }
 
         /// <summary>
-        /// Renumbers Priorytet as 1, 2, 3… in table row order, skipping rows whose priority is
-        /// null.
+        /// Renumbers Priorytet as 1, 2, 3… in the displayed order (by Priorytet, a new task last
+        /// among equal ones), skipping rows whose priority is null.
         /// </summary>
         private void UporzadkujPozycje()
         {
@@ -300,7 +300,7 @@ namespace CentrumKopii
             this.bindingSource1.SuspendBinding();
             int iloscWierszy = this.bindingSource1.Count;
             short licznik = 0;
-            foreach (CentrumKopii_DataSet.ZadaniaRow item in this.centrumKopii_DataSet1.Zadania.Rows)
+            foreach (CentrumKopii_DataSet.ZadaniaRow item in this.centrumKopii_DataSet1.Zadania.Select("", "Priorytet, IdWewnetrzny"))
             {
                 if (!item.IsPriorytetNull())
                 {
@@ -429,6 +429,9 @@ namespace CentrumKopii
 
         private void cPasekNavigatora1_MyAfterDeleteClick(object sender, EventArgs e)
         {
+            // The deleted row leaves the table, and the numbering closes the gap.
+            this.centrumKopii_DataSet1.Zadania.AcceptChanges();
+            this.UporzadkujPozycje();
             this.SprawdzWyswietleniePush();
         }
 
