@@ -231,8 +231,8 @@ namespace GDataSety {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.PelnaDefinicjaListyRowChanged != null)) {
-                    this.PelnaDefinicjaListyRowChanged(this, new PelnaDefinicjaListyRowChangeEvent(((PelnaDefinicjaListyRow)(e.Row)), e.Action));
+                if ((this.en != null)) {
+                    this.en(this, new PelnaDefinicjaListyRowChangeEvent(((PelnaDefinicjaListyRow)(e.Row)), e.Action));
                 }
             }
             
@@ -240,8 +240,8 @@ namespace GDataSety {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.PelnaDefinicjaListyRowChanging != null)) {
-                    this.PelnaDefinicjaListyRowChanging(this, new PelnaDefinicjaListyRowChangeEvent(((PelnaDefinicjaListyRow)(e.Row)), e.Action));
+                if ((this.em != null)) {
+                    this.em(this, new PelnaDefinicjaListyRowChangeEvent(((PelnaDefinicjaListyRow)(e.Row)), e.Action));
                 }
             }
             
@@ -249,8 +249,8 @@ namespace GDataSety {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.PelnaDefinicjaListyRowDeleted != null)) {
-                    this.PelnaDefinicjaListyRowDeleted(this, new PelnaDefinicjaListyRowChangeEvent(((PelnaDefinicjaListyRow)(e.Row)), e.Action));
+                if ((this.ep != null)) {
+                    this.ep(this, new PelnaDefinicjaListyRowChangeEvent(((PelnaDefinicjaListyRow)(e.Row)), e.Action));
                 }
             }
             
@@ -258,8 +258,8 @@ namespace GDataSety {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.PelnaDefinicjaListyRowDeleting != null)) {
-                    this.PelnaDefinicjaListyRowDeleting(this, new PelnaDefinicjaListyRowChangeEvent(((PelnaDefinicjaListyRow)(e.Row)), e.Action));
+                if ((this.eo != null)) {
+                    this.eo(this, new PelnaDefinicjaListyRowChangeEvent(((PelnaDefinicjaListyRow)(e.Row)), e.Action));
                 }
             }
             

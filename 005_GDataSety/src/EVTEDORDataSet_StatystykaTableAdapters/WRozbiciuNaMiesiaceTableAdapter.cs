@@ -167,7 +167,7 @@ namespace GDataSety.EVTEDORDataSet_StatystykaTableAdapters {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             // The connection string comes from the application settings, and nothing is opened
             // here.
-            this._connection.ConnectionString = global::GDataSety.Properties.Settings.Default.D__CPW_ZenleVexWindows_Dane_BazaDanychZenleVexWin_mdfConnectionString;
+            this._connection.ConnectionString = global::GDataSety.Properties.Settings.Default.D__CPW_VelrarixProWindows_Dane_BazaDanychVelrarixProWin_mdfConnectionString;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,14 +1,6 @@
 namespace GDataSety {
-    [global::System.Serializable()]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DRA_DataSet")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DRA_DataSet : global::System.Data.DataSet {
         
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ZUSDRADataTable : global::System.Data.TypedTableBase<ZUSDRARow> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

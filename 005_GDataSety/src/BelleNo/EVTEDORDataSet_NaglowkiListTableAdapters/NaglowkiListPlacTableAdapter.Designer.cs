@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace BelleNo.EVTEDORDataSet_NaglowkiListTableAdapters {
+namespace GDataSety.EVTEDORDataSet_NaglowkiListTableAdapters {
     
     
     /// <summary>

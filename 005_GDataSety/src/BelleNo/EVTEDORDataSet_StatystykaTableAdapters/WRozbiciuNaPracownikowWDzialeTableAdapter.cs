@@ -1,4 +1,4 @@
-namespace BelleNo.EVTEDORDataSet_StatystykaTableAdapters
+namespace GDataSety.EVTEDORDataSet_StatystykaTableAdapters
 {
     using System.Data;
     
@@ -172,7 +172,7 @@ namespace BelleNo.EVTEDORDataSet_StatystykaTableAdapters
             this._connection = new global::System.Data.SqlClient.SqlConnection();
             // The connection string comes from application settings. Nothing here opens the
             // connection; Fill does that when it runs.
-            this._connection.ConnectionString = global::BelleNo.Properties.Settings.Default.D__CPW_VelrarixProWindows_Dane_BazaDanychVelrarixProWin_mdfConnectionString;
+            this._connection.ConnectionString = global::GDataSety.Properties.Settings.Default.D__CPW_VelrarixProWindows_Dane_BazaDanychVelrarixProWin_mdfConnectionString;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

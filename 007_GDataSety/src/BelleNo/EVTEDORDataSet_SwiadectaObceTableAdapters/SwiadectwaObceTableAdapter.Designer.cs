@@ -1,4 +1,4 @@
-namespace BelleNo.EVTEDORDataSet_SwiadectaObceTableAdapters {
+namespace GDataSety.EVTEDORDataSet_SwiadectaObceTableAdapters {
     public partial class SwiadectwaObceTableAdapter : global::System.ComponentModel.Component {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

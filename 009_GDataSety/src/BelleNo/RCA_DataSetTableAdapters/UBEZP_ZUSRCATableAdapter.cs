@@ -3,8 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
-using BelleNo.RCA_DataSetTableAdapters;
-namespace BelleNo.RCA_DataSetTableAdapters {
+using GDataSety.RCA_DataSetTableAdapters;
+namespace GDataSety.RCA_DataSetTableAdapters {
     public partial class UBEZP_ZUSRCATableAdapter : global::System.ComponentModel.Component {
         /// <summary>
         /// Inserts one row through the adapter's InsertCommand and returns the number of rows

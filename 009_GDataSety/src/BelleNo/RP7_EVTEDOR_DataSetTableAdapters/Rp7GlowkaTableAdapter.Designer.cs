@@ -1,4 +1,4 @@
-namespace BelleNo.RP7_EVTEDOR_DataSetTableAdapters {
+namespace GDataSety.RP7_EVTEDOR_DataSetTableAdapters {
     public partial class Rp7GlowkaTableAdapter : global::System.ComponentModel.Component {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
