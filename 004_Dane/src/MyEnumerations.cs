@@ -1,4 +1,5 @@
 #region Using directives
+using System;
 #endregion
 
 
@@ -162,6 +163,19 @@ namespace Dane
 		WartoscSlownikowa = 9,
 		Godzina = 10,
 		LiczbaN4 = 11,
+		BoolTAK_THEN_1_Else_0 = 12,
+		Enum = 13,
+		Spacja = 14,
+		PESEL = 15,
+		NIP = 16,
+		REGON = 17,
+		Upierdliwe = 18,
+		FolderDocelowy = 19,
+		NamiarNaKadrowy = 20,
+		NamiarNaRozliczeniowy = 21,
+		Data = 22,
+		DataNieWymagana = 23,
+		WZornik = 24,
 	}
 
 	/// <summary>
@@ -989,5 +1003,98 @@ namespace Dane
 		Pracownika = 0,
 		Listy = 1,
 		Daty = 2,
+	}
+	/// <summary>
+	/// How far a parameter's declared scope may be widened (MyParametr.myDopuszczalneRozszerzenieOgolnosci):
+	/// Brak keeps the declared scope; the others let a stored override (table OgolnoscParametru)
+	/// replace it and say which secondary subject a general lookup also reads.
+	/// </summary>
+	public enum MyDopuszczalneRozszerzenieOgolnosci
+	{
+		Brak = 0,
+		Wyłączone = 1,
+		OgólnyLubFirmowy = 2,
+		OgólnyLubUżytkownika = 3,
+		OgólnyLubUżytkownikaLubFirmowy = 4,
+		OgólnyLubFirmowylubUżytkownikaLubUżytkownikaWFirmie = 5,
+	}
+
+	/// <summary>
+	/// Scope of an application lock; its name is part of the lock resource "zasob?zakres".
+	/// </summary>
+	public enum MyZakresBlokady
+	{
+		DanePracownicze = 0,
+		ListaWynagrodzen = 1,
+		Statystyka = 2,
+	}
+
+	/// <summary>
+	/// Lock modes of sp_getapplock.
+	/// </summary>
+	public enum LockMode
+	{
+		Shared = 0,
+		Update = 1,
+		IntentShared = 2,
+		IntentExclusive = 3,
+		Exclusive = 4,
+	}
+
+	/// <summary>
+	/// Lock owners of sp_getapplock.
+	/// </summary>
+	public enum LockOwner
+	{
+		Session = 0,
+		Transaction = 1,
+	}
+
+	/// <summary>
+	/// Rounding mode; positions match the labels of Parametry.DajTextOpisuTabeli.
+	/// </summary>
+	public enum MyZaokraglenie
+	{
+		do1zl = 0,
+		do10gr = 1,
+		do1gr = 2,
+		do01gr = 3,
+		do001gr = 4,
+		do0001gr = 5,
+		do6znakow = 6,
+		do7znakow = 7,
+		do8znakow = 8,
+		bez = 9,
+	}
+
+	/// <summary>
+	/// Rule of normalising; positions match the labels of Parametry.DajTextOpisuTabeli.
+	/// </summary>
+	public enum MyZasadaNormowania
+	{
+		zGodzin = 0,
+		zDni = 1,
+		przezOdwrocenie = 2,
+		zPodstawy = 3,
+	}
+
+	/// <summary>
+	/// Kind of document of the document editor; its number picks the header definition
+	/// (parameter DefinicjaNagłówkaDokumentuKadrowego per kind).
+	/// </summary>
+	public enum MyKategoriePismEdytora
+	{
+		Umowa = 0,
+		Aneks = 1,
+	}
+
+	/// <summary>
+	/// One piece of a parameter's value over a period (Parametry.Get_ParametruWOkresie).
+	/// </summary>
+	public struct MyWartoscParametruWOkresie
+	{
+		public DateTime DataOd;
+		public DateTime DataDo;
+		public object WartoscParametru;
 	}
 }

@@ -1,5 +1,4 @@
 using Czcionki;
-using Okienka;
 using System.Windows.Forms;
 
 namespace Dane
@@ -30,6 +29,10 @@ namespace Dane
         public MyListaTypowPodmiotow myTypPodmiotu;
 
 
+
+        public MyParametr()
+        {
+        }
 
         /// <summary>
         /// myTypPodmiotu is computed once here. Changing myOgolnosc later does not update it.

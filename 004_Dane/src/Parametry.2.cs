@@ -6,13 +6,8 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Collections;
 using Dane.EVTEDORDataSet_ParametryTableAdapters;
-using Dane.EVTEDORDataSet_FirmyTableAdapters;
 using System.Speech.Synthesis;
-using Dane.Podglady;
 using System.Windows;
-using Dane.EVTEDORDataSet_PitTableAdapters;
-using Dane.Klasy_Kadr_i_Płac_ndd;
-using CzasP = Dane.Czas_czasPracy;
 
 
 namespace Dane
@@ -72,29 +67,29 @@ namespace Dane
                 switch (myOgolnosc)
                 {
                     case MyRodzajOgolnosciParametru.UżytkownikaBezDaty:
-                        skTabelaTAdapt.FillByKategoriaWyborZCalosci(skTabela, mySymbol, censesja.SesjaUzytkownik, Convert.ToInt32(MyRodzajKategoriiParametru.FirmaInformacyjnaPoUzytkowniku), "", Convert.ToInt32(MyZrodloParametru.BazaGlowna));
+                        skTabelaTAdapt.FillByKategoriaWyborZCalosci(skTabela, mySymbol, censesja.SesjaUzytkownik, Convert.ToInt32(MyListaTypowPodmiotow.Uzytkownik), "", Convert.ToInt32(MyListaTypowPodmiotow.Ogolny));
                         break;
                     case MyRodzajOgolnosciParametru.OgólnyBezDaty:
-                        skTabelaTAdapt.FillByKategoriaWyborZCalosci(skTabela, mySymbol, "", Convert.ToInt32(MyRodzajKategoriiParametru.Ogólny), "", Convert.ToInt32(MyZrodloParametru.Wszystkie));
+                        skTabelaTAdapt.FillByKategoriaWyborZCalosci(skTabela, mySymbol, "", Convert.ToInt32(MyListaTypowPodmiotow.Ogolny), "", Convert.ToInt32(MyListaTypowPodmiotow.nieokreslony));
                         break;
                     case MyRodzajOgolnosciParametru.FirmowyBezDaty:
-                        skTabelaTAdapt.FillByKategoriaWyborZCalosci(skTabela, mySymbol, censesja.SesjaFirma, Convert.ToInt32(MyRodzajKategoriiParametru.FirmaInformacyjna), "", Convert.ToInt32(MyZrodloParametru.BazaGlowna));
+                        skTabelaTAdapt.FillByKategoriaWyborZCalosci(skTabela, mySymbol, censesja.SesjaFirma, Convert.ToInt32(MyListaTypowPodmiotow.Firma), "", Convert.ToInt32(MyListaTypowPodmiotow.Ogolny));
                         break;
                     case MyRodzajOgolnosciParametru.OgólnyZDatą:
-                        skTabelaTAdapt.FillByKategoriaWyborZCalosci(skTabela, mySymbol, "", Convert.ToInt32(MyRodzajKategoriiParametru.Ogólny), "", Convert.ToInt32(MyZrodloParametru.Wszystkie));
+                        skTabelaTAdapt.FillByKategoriaWyborZCalosci(skTabela, mySymbol, "", Convert.ToInt32(MyListaTypowPodmiotow.Ogolny), "", Convert.ToInt32(MyListaTypowPodmiotow.nieokreslony));
                         break;
                     case MyRodzajOgolnosciParametru.FirmowyZDatąWRoku:
 
                         // Builds 1 January of the checked year, e.g. 2023-01-01 for any date in
                         // 2023, so the query is limited to that year.
                         myDataOd = Convert.ToDateTime(dataSprawdzania.Year.ToString() + "-01-01");
-                        skTabelaTAdapt.FillByKategoriaZOgraniczeniemRoku(skTabela, mySymbol, myDataOd, Convert.ToInt32(MyRodzajKategoriiParametru.FirmaInformacyjna), censesja.SesjaFirma);
+                        skTabelaTAdapt.FillByKategoriaZOgraniczeniemRoku(skTabela, mySymbol, myDataOd, Convert.ToInt32(MyListaTypowPodmiotow.Firma), censesja.SesjaFirma);
                         break;
                     case MyRodzajOgolnosciParametru.FirmowyZDatą:
-                        skTabelaTAdapt.FillByKategoriaWyborZCalosci(skTabela, mySymbol, censesja.SesjaFirma, Convert.ToInt32(MyRodzajKategoriiParametru.FirmaInformacyjna), "", Convert.ToInt32(MyZrodloParametru.BazaGlowna));
+                        skTabelaTAdapt.FillByKategoriaWyborZCalosci(skTabela, mySymbol, censesja.SesjaFirma, Convert.ToInt32(MyListaTypowPodmiotow.Firma), "", Convert.ToInt32(MyListaTypowPodmiotow.Ogolny));
                         break;
                     case MyRodzajOgolnosciParametru.PracownikaZDatą:
-                        skTabelaTAdapt.FillByKategoriaWyborZCalosci(skTabela, mySymbol, mIdNosnika.ToString(), Convert.ToInt32(MyRodzajKategoriiParametru.FirmaInformacyjnaPoPracowniku), "", Convert.ToInt32(MyZrodloParametru.BazaGlowna));
+                        skTabelaTAdapt.FillByKategoriaWyborZCalosci(skTabela, mySymbol, mIdNosnika.ToString(), Convert.ToInt32(MyListaTypowPodmiotow.Pracownik), "", Convert.ToInt32(MyListaTypowPodmiotow.Ogolny));
                         break;
                     case MyRodzajOgolnosciParametru.PracownikaZDatąWMiesiącu:
 
@@ -102,16 +97,16 @@ namespace Dane
                         // checked month.
                         DateTime myDataOdMies = VelrarixSesja.UstalDatePierwszegoDnia(dataSprawdzania.Month, dataSprawdzania.Year);
 
-                        skTabelaTAdapt.FillByKategoriaZOgraniczeniemMiesiaca(skTabela, mySymbol, myDataOdMies, Convert.ToInt32(MyRodzajKategoriiParametru.FirmaInformacyjnaPoPracowniku), mIdNosnika.ToString());
+                        skTabelaTAdapt.FillByKategoriaZOgraniczeniemMiesiaca(skTabela, mySymbol, myDataOdMies, Convert.ToInt32(MyListaTypowPodmiotow.Pracownik), mIdNosnika.ToString());
                         break;
                     case MyRodzajOgolnosciParametru.PracownikaZDatąWRoku:
 
                         DateTime myDataOdRok = VelrarixSesja.UstalDatePierwszegoDnia(1, dataSprawdzania.Year);
 
-                        skTabelaTAdapt.FillByKategoriaZOgraniczeniemRoku(skTabela, mySymbol, myDataOdRok, Convert.ToInt32(MyRodzajKategoriiParametru.FirmaInformacyjnaPoPracowniku), mIdNosnika.ToString());
+                        skTabelaTAdapt.FillByKategoriaZOgraniczeniemRoku(skTabela, mySymbol, myDataOdRok, Convert.ToInt32(MyListaTypowPodmiotow.Pracownik), mIdNosnika.ToString());
                         break;
                     default:
-                        skTabelaTAdapt.FillByKategoriaWyborZCalosci(skTabela, mySymbol, "", Convert.ToInt32(MyRodzajKategoriiParametru.Ogólny), "", Convert.ToInt32(MyZrodloParametru.Wszystkie));
+                        skTabelaTAdapt.FillByKategoriaWyborZCalosci(skTabela, mySymbol, "", Convert.ToInt32(MyListaTypowPodmiotow.Ogolny), "", Convert.ToInt32(MyListaTypowPodmiotow.nieokreslony));
                         break;
                 }
             }

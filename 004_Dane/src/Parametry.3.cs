@@ -17,7 +17,7 @@ namespace Dane
             // and a null encoded value are returned.
             if (censesja.SciezkaPolaczeniaZbazaGlowna == "") return new object[] { "", "", "", "", null };
 
-            Czcionki.a kodowanie = new Czcionki.a();
+            Czcionki.MyEntypta kodowanie = new Czcionki.MyEntypta();
             string mySymbolParametru;
 
             MyParametr xParametr = DajParametr(myParametr, myZrodlo, censesja);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using PamiecGlobal;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Management;
@@ -158,14 +157,14 @@ namespace Dane
             // The subject key for this scope is the session user and company joined with "|", for
             // example user "jan" in company "01" gives "jan|01"; the same composition must be used
             // when reading.
-            ile = apd.IleTakichParametrowDlaPodmiotu(mSymbol,censesja.SesjaUzytkownik+"|"+censesja.SesjaFirma, (int)MyListaTypowPodmiotow.UżytkownikWFirmie, "",censesja.SesjaDzien);
+            ile = apd.IleTakichParametrowDlaPodmiotu(mSymbol,censesja.SesjaUzytkownik+"|"+censesja.SesjaFirma, (int)MyListaTypowPodmiotow.UzytkownikWfirmie, "",censesja.SesjaDzien);
             // The count check only warns in diagnostic mode; with several rows, the id lookup
             // below picks one of them and only that row is updated, so the duplicates remain.
             if ((int)ile> 1 && censesja.TrybDiagnostyczny ) MessageBox.Show("Nadmiarowa ilość wpisów dla parametru " + mSymbol + ", potrzebna poprawka w programie.");
-            ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, censesja.SesjaUzytkownik+"|"+censesja.SesjaFirma, (int)MyListaTypowPodmiotow.UżytkownikWFirmie);
+            ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, censesja.SesjaUzytkownik+"|"+censesja.SesjaFirma, (int)MyListaTypowPodmiotow.UzytkownikWfirmie);
             if (ile == null)
             {
-                apd.myInsert(mSymbol,censesja.SesjaUzytkownik+"|"+censesja.SesjaFirma , (DateTime?)null, mWartosc, "", (string)null, (byte[])null, (int)MyListaTypowPodmiotow.UżytkownikWFirmie);
+                apd.myInsert(mSymbol,censesja.SesjaUzytkownik+"|"+censesja.SesjaFirma , (DateTime?)null, mWartosc, "", (string)null, (byte[])null, (int)MyListaTypowPodmiotow.UzytkownikWfirmie);
 
             }
             else
@@ -178,16 +177,16 @@ namespace Dane
                         //nieistotne w firmie
                         //istotne dla uzytkownika
                 case MyRodzajOgolnosciParametru.UżytkownikaBezDaty:
-                    ile = apd.IleTakichParametrowDlaPodmiotu(mSymbol, censesja.SesjaUzytkownik, (int)MyListaTypowPodmiotow.Użytkownik, "",censesja.SesjaDzien);
+                    ile = apd.IleTakichParametrowDlaPodmiotu(mSymbol, censesja.SesjaUzytkownik, (int)MyListaTypowPodmiotow.Uzytkownik, "",censesja.SesjaDzien);
                             //jesli znajdziemy wiecej niz jeden wpis wyleatym powiadomienie
                     if ((int)ile> 1 && censesja.TrybDiagnostyczny ) MessageBox.Show("Nadmiarowa ilość wpisów dla parametru " + mSymbol + ", potrzebna poprawka w programie.");
                             
                     //sprawdzamy czy istnieje taki parametr
-                    ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, censesja.SesjaUzytkownik, (int)MyListaTypowPodmiotow.Użytkownik);
+                    ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, censesja.SesjaUzytkownik, (int)MyListaTypowPodmiotow.Uzytkownik);
                     if (ile == null)
                     {
 			            bool ileinsert = false;
-                        apd.myInsert(mSymbol, censesja.SesjaUzytkownik, (DateTime?)null, mWartosc,"", (string)null, (byte[])null, (int)MyListaTypowPodmiotow.Użytkownik);
+                        apd.myInsert(mSymbol, censesja.SesjaUzytkownik, (DateTime?)null, mWartosc,"", (string)null, (byte[])null, (int)MyListaTypowPodmiotow.Uzytkownik);
 
 
                     }
@@ -198,16 +197,16 @@ namespace Dane
                             break;
                         
                 case MyRodzajOgolnosciParametru.OgólnyBezDaty:
-                    ile = apd.IleTakichParametrowDlaPodmiotu(mSymbol, "", (int)MyListaTypowPodmiotow.Ogólny, "",censesja.SesjaDzien);
+                    ile = apd.IleTakichParametrowDlaPodmiotu(mSymbol, "", (int)MyListaTypowPodmiotow.Ogolny, "",censesja.SesjaDzien);
                             //jesli znajdziemy wiecej niz jeden wpis wyleatym powiadomienie
                     if ((int)ile> 1 && censesja.TrybDiagnostyczny ) MessageBox.Show("Nadmiarowa ilość wpisów ogólnych dla parametru " + mSymbol + ", potrzebna poprawka w programie.");
                             
                     //sprawdzamy czy istnieje taki parametr
-                    ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, "", (int)MyListaTypowPodmiotow.Ogólny);
+                    ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, "", (int)MyListaTypowPodmiotow.Ogolny);
                     if (ile == null)
                     {
 			            bool ileinsert = false;
-                        apd.myInsert(mSymbol, "", (DateTime?)null, mWartosc, "", (string)null, (byte[])null, (int)MyListaTypowPodmiotow.Ogólny);
+                        apd.myInsert(mSymbol, "", (DateTime?)null, mWartosc, "", (string)null, (byte[])null, (int)MyListaTypowPodmiotow.Ogolny);
                     }
                     else
                     {
@@ -218,14 +217,14 @@ namespace Dane
                         // wszyscy korzystaja
                 case MyRodzajOgolnosciParametru.FirmowyBezDaty:
                     
-                    ile = apd.IleTakichParametrowDlaPodmiotu(mSymbol, WymuszonaFirma, (int)MyListaTypowPodmiotow.Firmowy, WymuszonaFirma,censesja.SesjaDzien);
+                    ile = apd.IleTakichParametrowDlaPodmiotu(mSymbol, WymuszonaFirma, (int)MyListaTypowPodmiotow.Firma, WymuszonaFirma,censesja.SesjaDzien);
                     // The count is kept in its own variable because ile is reused below for the
                     // row id, and the update-or-rebuild choice depends on the count.
                     int ileWpisow = (int)ile;
 
                     if (ileWpisow > 1 && censesja.TrybDiagnostyczny) MessageBox.Show("Nadmiarowa ilość wpisów firmowych dla parametru " + mSymbol);
                             
-                    ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, WymuszonaFirma, (int)MyListaTypowPodmiotow.Firmowy);
+                    ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, WymuszonaFirma, (int)MyListaTypowPodmiotow.Firma);
                     // A single existing company entry is updated in place; with none or with
                     // several, every matching row is deleted one by one and a single new row is
                     // inserted, so duplicates are collapsed on each write.
@@ -239,9 +238,9 @@ namespace Dane
                         while (ile != null)
                         {
                             apd.Delete((int)ile);
-                            ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, WymuszonaFirma, (int)MyListaTypowPodmiotow.Firmowy);
+                            ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, WymuszonaFirma, (int)MyListaTypowPodmiotow.Firma);
                         }
-                        mWynikZapisu = apd.myInsert(mSymbol,WymuszonaFirma , (DateTime?)null, mWartosc, "", WymuszonaFirma, (byte[])null, (int)MyListaTypowPodmiotow.Firmowy);
+                        mWynikZapisu = apd.myInsert(mSymbol,WymuszonaFirma , (DateTime?)null, mWartosc, "", WymuszonaFirma, (byte[])null, (int)MyListaTypowPodmiotow.Firma);
                     }
                     break;
                     //wymaga innego parametru
@@ -345,7 +344,9 @@ namespace Dane
                     break;
             }
             int mWynikZapisu;
-            
+            // Company rows are keyed by the company symbol, which is what the readers look them up by.
+            string mFirmaPodmiotu = WymuszonaFirma != "" ? WymuszonaFirma : censesja.SesjaFirma;
+
             switch (myOgolnoscParametrow)
             {
 
@@ -422,7 +423,7 @@ namespace Dane
                         
                         
                         // dane zwykłe
-                        ile = tap.NumerIdWewnetrzny_ZUzytkownikZdata(mSymbol, myZrodlo, dataod,(int)MyListaTypowPodmiotow.Firmowy);
+                        ile = tap.NumerIdWewnetrzny_ZUzytkownikZdata(mSymbol, mFirmaPodmiotu, dataod,(int)MyListaTypowPodmiotow.Firma);
 
                 //sprawdzamy czy istnieje taki parametr
                         if (ile == null)
@@ -431,10 +432,10 @@ namespace Dane
                                 // For company rows the current value is looked up with subject 0
                                 // and myZrodlo, and the same skip-if-unchanged rule as for
                                 // employees applies.
-                                if (Get_WartoscBiezacaParametru(myParametr, censesja, dataod,0,myZrodlo).ToString() != mWartosc || WymuszonyZapis)
+                                if (Get_WartoscBiezacaParametru(myParametr, censesja, dataod, 0, myZrodlo, mFirmaPodmiotu).ToString() != mWartosc || WymuszonyZapis)
                                 {
                                   
-                                    mWynikZapisu = tap.myInsert(mSymbol, myZrodlo, (DateTime?)dataod.Date, mWartosc, "", WymuszonaFirma, (byte[])null, (int)MyListaTypowPodmiotow.Firmowy);
+                                    mWynikZapisu = tap.myInsert(mSymbol, mFirmaPodmiotu, (DateTime?)dataod.Date, mWartosc, "", mFirmaPodmiotu, (byte[])null, (int)MyListaTypowPodmiotow.Firma);
                                     ZrobionyZapis = true;
 
                                 }
@@ -443,7 +444,7 @@ namespace Dane
                             }
                             else
                             {
-                                mWynikZapisu = tap.myUpdate(dataod, mWartosc, "", WymuszonaFirma, (byte[])null, (int)ile);
+                                mWynikZapisu = tap.myUpdate(dataod, mWartosc, "", mFirmaPodmiotu, (byte[])null, (int)ile);
                             }
 
 
@@ -455,16 +456,16 @@ namespace Dane
 
 
                     // dane zwykłe
-                    ile = tap.NumerIdWewnetrzny_ZUzytkownikZdata(mSymbol, myZrodlo, dataod, (int)MyListaTypowPodmiotow.Firmowy);
+                    ile = tap.NumerIdWewnetrzny_ZUzytkownikZdata(mSymbol, mFirmaPodmiotu, dataod, (int)MyListaTypowPodmiotow.Firma);
 
                     //sprawdzamy czy istnieje taki parametr
                     if (ile == null)
                     {
 
-                        if (Get_WartoscBiezacaParametru(myParametr, censesja, dataod, 0, myZrodlo).ToString() != mWartosc || WymuszonyZapis)
+                        if (Get_WartoscBiezacaParametru(myParametr, censesja, dataod, 0, myZrodlo, mFirmaPodmiotu).ToString() != mWartosc || WymuszonyZapis)
                         {
 
-                            mWynikZapisu = tap.myInsert(mSymbol, myZrodlo, (DateTime?)dataod.Date, mWartosc, "", WymuszonaFirma, (byte[])null, (int)MyListaTypowPodmiotow.Firmowy);
+                            mWynikZapisu = tap.myInsert(mSymbol, mFirmaPodmiotu, (DateTime?)dataod.Date, mWartosc, "", mFirmaPodmiotu, (byte[])null, (int)MyListaTypowPodmiotow.Firma);
                             ZrobionyZapis = true;
 
                         }
@@ -473,7 +474,7 @@ namespace Dane
                     }
                     else
                     {
-                        mWynikZapisu = tap.myUpdate(dataod, mWartosc, "", WymuszonaFirma, (byte[])null, (int)ile);
+                        mWynikZapisu = tap.myUpdate(dataod, mWartosc, "", mFirmaPodmiotu, (byte[])null, (int)ile);
                     }
 
 
@@ -494,9 +495,9 @@ namespace Dane
                                     // A non-empty WymuszonaFirma stores the row as a company entry
                                     // instead of a general one.
                                     if (WymuszonaFirma != "")
-                                        mWynikZapisu = tap.myInsert(mSymbol, myZrodlo, (DateTime?)dataod.Date, mWartosc, "", WymuszonaFirma, (byte[])null, (int)MyListaTypowPodmiotow.Firmowy);
+                                        mWynikZapisu = tap.myInsert(mSymbol, myZrodlo, (DateTime?)dataod.Date, mWartosc, "", WymuszonaFirma, (byte[])null, (int)MyListaTypowPodmiotow.Firma);
                                     else
-                                        mWynikZapisu = tap.myInsert(mSymbol, myZrodlo, (DateTime?)dataod.Date, mWartosc, "", (string)null, (byte[])null, (int)MyListaTypowPodmiotow.Ogólny);
+                                        mWynikZapisu = tap.myInsert(mSymbol, myZrodlo, (DateTime?)dataod.Date, mWartosc, "", (string)null, (byte[])null, (int)MyListaTypowPodmiotow.Ogolny);
 
                                     ZrobionyZapis = true;
 
@@ -544,9 +545,9 @@ namespace Dane
                                 if (Get_WartoscBiezacaParametru(myParametr, censesja, dataod,0,myZrodlo).ToString() != mWartosc)
                                 {
                                     if (WymuszonaFirma != "")
-                                        mWynikZapisu = tap.myInsert(mSymbol, myZrodlo, (DateTime?)dataod.Date, mWartosc, "", WymuszonaFirma, (byte[])null, (int)MyListaTypowPodmiotow.Firmowy);
+                                        mWynikZapisu = tap.myInsert(mSymbol, myZrodlo, (DateTime?)dataod.Date, mWartosc, "", WymuszonaFirma, (byte[])null, (int)MyListaTypowPodmiotow.Firma);
                                     else
-                                        mWynikZapisu = tap.myInsert(mSymbol, myZrodlo, (DateTime?)dataod.Date, mWartosc, "", (string)null, (byte[])null, (int)MyListaTypowPodmiotow.Ogólny);
+                                        mWynikZapisu = tap.myInsert(mSymbol, myZrodlo, (DateTime?)dataod.Date, mWartosc, "", (string)null, (byte[])null, (int)MyListaTypowPodmiotow.Ogolny);
 
                                     ZrobionyZapis = true;
 
@@ -600,12 +601,12 @@ namespace Dane
                 //istotne w firmie
                 //istotne dla uzytkownika
                 case MyRodzajOgolnosciParametru.UżytkownikaWFirmie:
-                    ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, censesja.SesjaUzytkownik + "|" + censesja.SesjaFirma, (int)MyListaTypowPodmiotow.UżytkownikWFirmie);
+                    ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, censesja.SesjaUzytkownik + "|" + censesja.SesjaFirma, (int)MyListaTypowPodmiotow.UzytkownikWfirmie);
                     if (ile == null)
                     {
                         // Binary values are stored with an empty text value; the text field is
                         // blanked on both insert and update.
-                        apd.myInsert(mSymbol,censesja.SesjaUzytkownik+"|"+censesja.SesjaFirma , (DateTime?)null, "", "", (string)null,(byte[]) mWartosc, (int)MyListaTypowPodmiotow.UżytkownikWFirmie);
+                        apd.myInsert(mSymbol,censesja.SesjaUzytkownik+"|"+censesja.SesjaFirma , (DateTime?)null, "", "", (string)null,(byte[]) mWartosc, (int)MyListaTypowPodmiotow.UzytkownikWfirmie);
 
                     }
                     else
@@ -618,11 +619,11 @@ namespace Dane
                 //nieistotne w firmie
                 //istotne dla uzytkownika
                 case MyRodzajOgolnosciParametru.UżytkownikaBezDaty:
-                    ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, censesja.SesjaUzytkownik, (int)MyListaTypowPodmiotow.Użytkownik);
+                    ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, censesja.SesjaUzytkownik, (int)MyListaTypowPodmiotow.Uzytkownik);
 
                     if (ile == null)
                     {
-                        apd.myInsert(mSymbol,censesja.SesjaUzytkownik , (DateTime?)null, "", "", (string)null, (byte[])mWartosc, (int)MyListaTypowPodmiotow.Użytkownik);
+                        apd.myInsert(mSymbol,censesja.SesjaUzytkownik , (DateTime?)null, "", "", (string)null, (byte[])mWartosc, (int)MyListaTypowPodmiotow.Uzytkownik);
 
 
                     }
@@ -633,11 +634,11 @@ namespace Dane
                     break;
 
                 case MyRodzajOgolnosciParametru.OgólnyBezDaty:
-                    ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, "", (int)MyListaTypowPodmiotow.Ogólny);
+                    ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, "", (int)MyListaTypowPodmiotow.Ogolny);
 
                     if (ile == null)
                     {
-                        apd.myInsert(mSymbol, "", (DateTime?)null, "", "", (string)null, (byte[])mWartosc,(int)MyListaTypowPodmiotow.Ogólny);
+                        apd.myInsert(mSymbol, "", (DateTime?)null, "", "", (string)null, (byte[])mWartosc,(int)MyListaTypowPodmiotow.Ogolny);
                     }
                     else
                     {
@@ -651,11 +652,11 @@ namespace Dane
 
                     // The lookup uses an empty subject while the insert stores the session company
                     // as subject, so this lookup may not find rows written by the insert.
-                    ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, "", (int)MyListaTypowPodmiotow.Firmowy);
+                    ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, "", (int)MyListaTypowPodmiotow.Firma);
 
                     if (ile == null)
                     {
-                        mWynikZapisu = apd.myInsert(mSymbol, censesja.SesjaFirma, (DateTime?)null, "", "", censesja.SesjaFirma, (byte[])mWartosc, (int)MyListaTypowPodmiotow.Firmowy);
+                        mWynikZapisu = apd.myInsert(mSymbol, censesja.SesjaFirma, (DateTime?)null, "", "", censesja.SesjaFirma, (byte[])mWartosc, (int)MyListaTypowPodmiotow.Firma);
                     }
                     else
                     {
@@ -712,26 +713,26 @@ namespace Dane
                 {
                     case MyRodzajOgolnosciParametru.UżytkownikaBezDaty:
 
-                        apd.FillByKategoriaWyborZCalosci(dtp, mSymbol, censesja.SesjaUzytkownik, (int)MyListaTypowPodmiotow.Użytkownik, "", (int)MyListaTypowPodmiotow.Ogólny);
+                        apd.FillByKategoriaWyborZCalosci(dtp, mSymbol, censesja.SesjaUzytkownik, (int)MyListaTypowPodmiotow.Uzytkownik, "", (int)MyListaTypowPodmiotow.Ogolny);
                         break;
 
                     case MyRodzajOgolnosciParametru.OgólnyBezDaty:
                         // Each scope fills the table from its own subject and fallback type;
                         // scopes not listed fall back to the general query.
-                        apd.FillByKategoriaWyborZCalosci(dtp, mSymbol, "", (int)MyListaTypowPodmiotow.Ogólny, "", (int)MyListaTypowPodmiotow.Wszystkie);
+                        apd.FillByKategoriaWyborZCalosci(dtp, mSymbol, "", (int)MyListaTypowPodmiotow.Ogolny, "", (int)MyListaTypowPodmiotow.nieokreslony);
 
                         break;
                     case MyRodzajOgolnosciParametru.FirmowyBezDaty:
-                        apd.FillByKategoriaWyborZCalosci(dtp, mSymbol, censesja.SesjaFirma, (int)MyListaTypowPodmiotow.Firmowy, "", (int)MyListaTypowPodmiotow.Ogólny);
+                        apd.FillByKategoriaWyborZCalosci(dtp, mSymbol, censesja.SesjaFirma, (int)MyListaTypowPodmiotow.Firma, "", (int)MyListaTypowPodmiotow.Ogolny);
                         break;
 
                     case MyRodzajOgolnosciParametru.OgólnyZDatą:
-                        apd.FillByKategoriaWyborZCalosci(dtp, mSymbol, "", (int)MyListaTypowPodmiotow.Ogólny, "", (int)MyListaTypowPodmiotow.Wszystkie);
+                        apd.FillByKategoriaWyborZCalosci(dtp, mSymbol, "", (int)MyListaTypowPodmiotow.Ogolny, "", (int)MyListaTypowPodmiotow.nieokreslony);
                         break;
 
 
                     case MyRodzajOgolnosciParametru.FirmowyZDatą:
-                        apd.FillByKategoriaWyborZCalosci(dtp, mSymbol, censesja.SesjaFirma, (int)MyListaTypowPodmiotow.Firmowy, "", (int)MyListaTypowPodmiotow.Ogólny);
+                        apd.FillByKategoriaWyborZCalosci(dtp, mSymbol, censesja.SesjaFirma, (int)MyListaTypowPodmiotow.Firma, "", (int)MyListaTypowPodmiotow.Ogolny);
                         break;
 
                     case MyRodzajOgolnosciParametru.FirmowyZDatąWRoku:
@@ -739,11 +740,11 @@ namespace Dane
                         // Convert.ToDateTime, so it depends on the current culture accepting that
                         // format; for 2024 it gives 1 January 2024.
                         DateTime dostart = Convert.ToDateTime(dataSprawdzania.Year.ToString() + "-01-01");
-                        apd.FillByKategoriaZOgraniczeniemRoku(dtp, mSymbol, dostart, (int)MyListaTypowPodmiotow.Firmowy, censesja.SesjaFirma);
+                        apd.FillByKategoriaZOgraniczeniemRoku(dtp, mSymbol, dostart, (int)MyListaTypowPodmiotow.Firma, censesja.SesjaFirma);
 
                         break;
                     case MyRodzajOgolnosciParametru.PracownikaZDatą:
-                        apd.FillByKategoriaWyborZCalosci(dtp, mSymbol, mIdNosnika.ToString(), (int)MyListaTypowPodmiotow.Pracownik, "", (int)MyListaTypowPodmiotow.Ogólny);
+                        apd.FillByKategoriaWyborZCalosci(dtp, mSymbol, mIdNosnika.ToString(), (int)MyListaTypowPodmiotow.Pracownik, "", (int)MyListaTypowPodmiotow.Ogolny);
                         break;
 
                     case MyRodzajOgolnosciParametru.PracownikaZDatąWMiesiącu:
@@ -763,7 +764,7 @@ namespace Dane
 
      
                     default:
-                        apd.FillByKategoriaWyborZCalosci(dtp, mSymbol, "", (int)MyListaTypowPodmiotow.Ogólny, "", (int)MyListaTypowPodmiotow.Wszystkie);
+                        apd.FillByKategoriaWyborZCalosci(dtp, mSymbol, "", (int)MyListaTypowPodmiotow.Ogolny, "", (int)MyListaTypowPodmiotow.nieokreslony);
                         break;
 
                 }

@@ -6,7 +6,6 @@ using Dane.EVTEDORDataSet_ParametryTableAdapters;
 using System.Windows.Forms;
 using Dane.Properties;
 using Czcionki;
-using Okienka;
 using System.Data.SqlClient;
 using Dane.EVTEDORDataSet_KalendarzeTableAdapters;
 
@@ -308,7 +307,7 @@ namespace Dane
                     case MyRodzajOgolnosciParametru.PracownikaZDatą:
                         pta.FillByKategoriaWyborZCalosci(pdt, symbol, mIdPracownika.ToString(),
                             (int)MyListaTypowPodmiotow.Pracownik, "",
-                            (int)MyRodzajDanych.Datą);
+                            (int)MyListaTypowPodmiotow.Ogolny);
 
                         break;
                     case MyRodzajOgolnosciParametru.OgólnyZDatą:
@@ -320,7 +319,7 @@ namespace Dane
                     case MyRodzajOgolnosciParametru.FirmowyZDatą:
                         pta.FillByKategoriaWyborZCalosci(pdt, symbol, censesja.SesjaFirma,
                             (int)MyListaTypowPodmiotow.Firma,  "",
-                            (int)MyRodzajDanych.Datą);
+                            (int)MyListaTypowPodmiotow.Ogolny);
                         break;
 
                     default:

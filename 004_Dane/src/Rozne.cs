@@ -259,7 +259,8 @@ namespace Dane
         /// Metoda konfiguruje serwer proxy dla aplikacji WindowsFormsApplication
         /// </summary>
         /// <param name="iWebProxy"></param>
-        public static void UstawProxy(IWebProxy iWebProxy)
+        /// <returns>the proxy built from the parameters (or the one given); the caller sets it on its client.</returns>
+        public static IWebProxy UstawProxy(IWebProxy iWebProxy)
         {
             try
             {
@@ -290,7 +291,7 @@ namespace Dane
                     // user.
                     if (uzytkownikProxy.Length > 0)
                     {
-                        Czcionki.a UnCrypt = new Czcionki.a();
+                        Czcionki.MyEntypta UnCrypt = new Czcionki.MyEntypta();
                         // The password parameter is expected to hold a byte array, and the cast
                         // throws if it does not. That error ends up in the warning box below.
                         string hasloProxy = UnCrypt.D((byte[])pParametry.Get_WartoscBiezacaParametru(MyListaParametrow.HasłoProxy, lSesja, lSesja.SesjaDzien, 0));
@@ -319,6 +320,7 @@ namespace Dane
             {
                 MessageBox.Show("Podczas ustanawiania połączenia przez serwer proxy wystąpił błąd konfiguracji :\r\n" + er.Message, mProduct, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
+            return iWebProxy;
         }
 
         public class DaneIdentyfikacyjnePracownika : ListaWiodaca

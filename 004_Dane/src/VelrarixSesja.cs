@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Text;
 using GDataSetyKontrolki;
-using GDataSetyKadrowe;
 using System.IO;
 using System.Deployment.Application;
 using System.Windows.Forms;

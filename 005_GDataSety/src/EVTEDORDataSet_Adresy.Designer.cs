@@ -294,7 +294,7 @@ namespace GDataSety {
                 base.Columns.Add(this.columnKod);
                 this.columnPoczta = new global::System.Data.DataColumn("Poczta", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPoczta);
-                this.columnIdentyfikatorPrzypisania = new global::System.Data.DataColumn("IdentyfikatorPrzypisania", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnIdentyfikatorPrzypisania = new global::System.Data.DataColumn("IdentyfikatorPrzypisania", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIdentyfikatorPrzypisania);
                 this.columnSymbolFirmy = new global::System.Data.DataColumn("SymbolFirmy", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSymbolFirmy);
@@ -551,10 +551,10 @@ namespace GDataSety {
                 }
             }
 
-            public int IdentyfikatorPrzypisania {
+            public string IdentyfikatorPrzypisania {
                 get {
                     try {
-                        return ((int)(this[this.tableAdresy.IdentyfikatorPrzypisaniaColumn]));
+                        return ((string)(this[this.tableAdresy.IdentyfikatorPrzypisaniaColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'IdentyfikatorPrzypisania\' in table \'Adresy\' is DBNull.", e);
