@@ -61,3 +61,9 @@ CREATE TABLE RejestrZmian (
     Operator nvarchar(100) NULL
 )
 GO
+
+-- == program: database version marker (CentrumKopii treats a database with WersjaBazy and Parametry as the program's) ==
+CREATE TABLE WersjaBazy (
+    Wersja nvarchar(20) NOT NULL PRIMARY KEY
+)
+GO
