@@ -105,10 +105,10 @@ namespace BibliotekaNarzedziowa
         public static MyStrukturaLicencji SprawdzUprawnieniaLicencyjne(VelrarixSesja censesja, bool dzialaniewstepne, bool tylkoodczytanie, Form forma)
         {
             censesja.SesjaLicencja="Wersja demonstracyjna";
-            censesja.SesjaLimit=MyListaLimitow.Demo;
+            censesja.SesjaLimit=MyListaLimitow.demo;
             Parametry parametry = new Parametry();
             //Zczytaj zakodowane dane licencyjne
-            Czcionki.a biblioteka = new Czcionki.a();
+            MyEntypta biblioteka = new MyEntypta();
             byte[] przechowujDane = (byte[])parametry.Get_WartoscBiezacaParametru(MyListaParametrow.PrmDaneLicencyjne, censesja, censesja.SesjaDzien, 0);
             //Odszyfruj zakodowane dane licencyjne
             string tmp = "";
@@ -186,14 +186,14 @@ namespace BibliotekaNarzedziowa
                         lj.KluczSerwerowy.RodzajKlucza = (MyRodzajKluczaSerwerowego)int.Parse(kluczSerwerowy[0]);
                         switch (lj.KluczSerwerowy.RodzajKlucza)
                         {
-                            case MyRodzajKluczaSerwerowego.Klucz:
+                            case MyRodzajKluczaSerwerowego.Brak:
                                 break;
-                            case MyRodzajKluczaSerwerowego.Serwer:
+                            case MyRodzajKluczaSerwerowego.Sprzetowy:
                                 lj.KluczSerwerowy.AdresUslugi = kluczSerwerowy[1];
                                 lj.KluczSerwerowy.LiczbaStanowisk = int.Parse(kluczSerwerowy[2]);
                                 lj.KluczSerwerowy.NumerKlucza = long.Parse(kluczSerwerowy[3]);
                                 break;
-                            case MyRodzajKluczaSerwerowego.Spray:
+                            case MyRodzajKluczaSerwerowego.Konfiguracyjny:
                                 lj.KluczSerwerowy.AdresUslugi = kluczSerwerowy[1];
                                 lj.KluczSerwerowy.LiczbaStanowisk = int.Parse(kluczSerwerowy[2]);
                                 lj.KluczSerwerowy.Domena = kluczSerwerowy[3];
@@ -221,7 +221,7 @@ namespace BibliotekaNarzedziowa
                 if (!CzyKluczLegat(biblioteka.D((byte[])parametry.Get_WartoscBiezacaParametru(
                     MyListaParametrow.PrmDaneSprzetoweLicencji, censesja, censesja.SesjaDzien, 0)), lj, censesja.Aplikacja))
                 {
-                    censesja.SesjaLimit = MyListaLimitow.Demo;
+                    censesja.SesjaLimit = MyListaLimitow.demo;
                     lj = new MyStrukturaLicencji();
                     throw new NotSupportedException();
                 }
@@ -234,7 +234,7 @@ namespace BibliotekaNarzedziowa
             bool zmianoLicencje = false;
             if (!tylkoodczytanie)
             {
-                if ((!censesja.TrybDiagnostyczny && (dzialaniewstepne)) && ((tmp == "") || (censesja.SesjaLimit==MyListaLimitow.Demo)))
+                if ((!censesja.TrybDiagnostyczny && (dzialaniewstepne)) && ((tmp == "") || (censesja.SesjaLimit==MyListaLimitow.demo)))
                 {
                     //Demonstracje tylko stale w tym podmiocie :)
                     if (censesja.SciezkaPolaczeniaZbazaGlowna.Contains("MSSQL1.serwer-demo.example") == true)
@@ -260,7 +260,7 @@ namespace BibliotekaNarzedziowa
                             }
                         }
                         //Wersja demo w postaci wolnej
-                        censesja.SesjaLimit = MyListaLimitow.Demo;
+                        censesja.SesjaLimit = MyListaLimitow.demo;
                         censesja.SesjaLicencjaNIP = "";
                         return lj;
                     }
@@ -323,7 +323,7 @@ namespace BibliotekaNarzedziowa
         /// </summary>
         /// <param name="ca">Obiekt biblioteki narzędziowej służacy do zakodowania stringa</param>
         /// <param name="lj">Obiekt danych licencyjnych</param>
-        public static byte[] UstalZakodowanyStringLicencji(Czcionki.a ca,MyStrukturaLicencji lj)
+        public static byte[] UstalZakodowanyStringLicencji(MyEntypta ca,MyStrukturaLicencji lj)
         {
             //Zakoduj dane do stringa
             String wynikowe = ((int)lj.LicencjaRodzaj).ToString() + "|" + lj.LiczbaStanowisk.ToString() + "|" +
@@ -357,11 +357,11 @@ namespace BibliotekaNarzedziowa
             
             //klucz serwerowy
             wynikowe = wynikowe + "|" + ((int)lj.KluczSerwerowy.RodzajKlucza).ToString();
-            if (lj.KluczSerwerowy.RodzajKlucza != MyRodzajKluczaSerwerowego.Klucz)
+            if (lj.KluczSerwerowy.RodzajKlucza != MyRodzajKluczaSerwerowego.Brak)
             {
                 wynikowe = wynikowe + "&" + lj.KluczSerwerowy.AdresUslugi;
                 wynikowe = wynikowe + "&" + lj.KluczSerwerowy.LiczbaStanowisk.ToString();
-                if (lj.KluczSerwerowy.RodzajKlucza == MyRodzajKluczaSerwerowego.Serwer)
+                if (lj.KluczSerwerowy.RodzajKlucza == MyRodzajKluczaSerwerowego.Sprzetowy)
                 {
                     wynikowe = wynikowe + "&" + lj.KluczSerwerowy.NumerKlucza.ToString();
                 }

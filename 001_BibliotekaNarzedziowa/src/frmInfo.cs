@@ -46,8 +46,8 @@ namespace BibliotekaNarzedziowa
     }
 
     Form forma = null;
-    NORROTOHelpProvider.MyIdHelp mHelp = NORROTOHelpProvider.MyIdHelp.wymagapoprawienia;
-    public frmInfo(Form forma,NORROTOHelpProvider.MyIdHelp mHelp)
+    CPWHelpProvider.MyIdHelp mHelp = CPWHelpProvider.MyIdHelp.wymagapoprawienia;
+    public frmInfo(Form forma,CPWHelpProvider.MyIdHelp mHelp)
     {
       this.mHelp = mHelp;
       this.forma = forma;
@@ -486,7 +486,7 @@ namespace BibliotekaNarzedziowa
 
       OpracowanieWydrukuTekstu opr1 = new OpracowanieWydrukuTekstu(opis1, myInfo.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries));
       ListaDokumentowFormularza lista = new ListaDokumentowFormularza();
-      DokumentFormularza dokument = new DokumentFormularza((long)1);
+      DokumentFormularza dokument = new DokumentFormularza(1);
       dokument.DataFormularza = censesja.SesjaDzien;
       dokument.Opis = nazwaTabelki1;
       lista.DodajDoListy(dokument);

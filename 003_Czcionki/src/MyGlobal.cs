@@ -8,7 +8,7 @@ namespace Czcionki
 
     public enum MyRodzajLicencji{Demo,Firmowa,Biuro,Shareware,brak};
 
-    public enum MyRodzajFunduszu { Osobowy, Bezosobowy, ZUS, Razem, BrakFunduszu };
+    public enum MyRodzajFunduszu { Osobowy, Bezosobowy, ZUS, Razem };
 
     public enum MyRodzajZaladowaniaTabeli { TylkoStruktura, TylkoFirmaWzorcowa, WybranaFirmaOrazWzorcowa, Calosc };
 

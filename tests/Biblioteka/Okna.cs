@@ -28,7 +28,7 @@ namespace Tests.Biblioteka
             timer.Interval = 100;
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms)
+                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
                 {
                     if (f is T && f.Visible)
                     {
@@ -40,6 +40,39 @@ namespace Tests.Biblioteka
             };
             timer.Start();
             return timer;
+        }
+    
+        /// <summary>
+        /// Answers the next file dialog (Mono's dialog form): the file name box that holds the proposed
+        /// name gets the full path plik, then Save is pressed.
+        /// </summary>
+        public static void ZamykajDialogPliku(string plik, Action poZapisie)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                {
+                    if (!f.Visible || !f.GetType().FullName.Contains("CommonDialog")) continue;
+                    timer.Stop();
+                    foreach (Control c in Wszystkie(f))
+                        if (c is ComboBox && c.Text == System.IO.Path.GetFileNameWithoutExtension(plik)) c.Text = plik;
+                    foreach (Control c in Wszystkie(f))
+                        if (c is Button && c.Text.Contains("Save")) { poZapisie(); ((Button)c).PerformClick(); return; }
+                    return;
+                }
+            };
+            timer.Start();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Wszystkie(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in Wszystkie(x)) yield return y;
+            }
         }
     }
 }
