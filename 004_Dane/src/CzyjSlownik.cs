@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using GDataSetyKadrowe.DataSet1TableAdapters;
 
 namespace Dane
 {
@@ -19,7 +18,7 @@ namespace Dane
         {
             String mKod = FirmaDlaSlownika(mSlownik, censesja, par);
 
-            Czcionki.a cDec = new Czcionki.a();
+            Czcionki.MyEntypta cDec = new Czcionki.MyEntypta();
 
             // The dictionary type key is the expanded enum text cut to 20 characters, so two types
             // whose first 20 characters match would share rows.
@@ -92,7 +91,7 @@ namespace Dane
         {
             String mKod = FirmaDlaSlownika(mSlownik, censesja, par);
 
-            Czcionki.a cDec = new Czcionki.a();
+            Czcionki.MyEntypta cDec = new Czcionki.MyEntypta();
 
             String mSlownikOgr = cFunkcjeTekstu.OgraniczString(Czcionki.cFunkcjeEnuma.RozwinTekstEnuma(mSlownik.ToString()), 20);
 
@@ -150,7 +149,7 @@ namespace Dane
         {
             String mKod = FirmaDlaSlownika(mSlownik, censesja, par);
 
-            Czcionki.a cDec = new Czcionki.a();
+            Czcionki.MyEntypta cDec = new Czcionki.MyEntypta();
 
             String mSlownikOgr = cFunkcjeTekstu.OgraniczString(Czcionki.cFunkcjeEnuma.RozwinTekstEnuma(mSlownik.ToString()),20);
 

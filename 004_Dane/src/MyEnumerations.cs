@@ -1079,6 +1079,50 @@ namespace Dane
 	}
 
 	/// <summary>
+	/// Dictionaries that have default values (table WartosciDomyslne, column IdGrupy): the
+	/// counterparts of MySlownikiKodowane, mapped by dbSlowniki.Konwertuj.
+	/// </summary>
+	public enum MyDomyslneSlowniki
+	{
+		nieokreslony = 0,
+		DodatkowyOpisStanowiska = 1,
+		DodatkoweWarunkiUmowy = 2,
+		DodatkoweWarunkiWynagradzania = 3,
+		WarunkiWynagradzania = 4,
+		MiejsceWykonywanejPracy = 5,
+		OpisWykonywanejPracy = 6,
+		InneInformacjeUmowy = 7,
+		ZakresUmowyCywilnej = 8,
+		WarunkiDodatkowe = 9,
+		OpisPrzyczynyRozwiązania = 10,
+		SzczególnyPrzypadekRozwiązania = 11,
+		PodstawaPrawnaWygaśnięcia = 12,
+		InformacjeUzupełniające = 13,
+		InneInformacjeŚwiadectwaPracy = 14,
+		OdwołanieWSądziePracy = 15,
+		NormaCzasuPracy = 16,
+		CzęstotliwośćWypłat = 17,
+		InformacjeDodatkoweZalacznika = 18,
+		DługośćOkresuWypowiedzenia = 19,
+		PoraNocna = 20,
+		SposóbPotwierdzaniaObecności = 21,
+		TerminWypłaty = 22,
+		UrlopWypoczynkowy = 23,
+		UsprawiedliwianieNieobecności = 24,
+		PrzyczynyRozwiazaniaUmowy = 25,
+		NoweWarunkiPoWypowiedzeniu = 26,
+		OpisDodatkowyRozwiazania = 27,
+		PracaWSzczególnychWarunkach = 28,
+		Stanowiska = 29,
+		RodzajZaświadczenia = 30,
+		CelZaświadczenia = 31,
+		PoleDodatkowe1 = 32,
+		PoleDodatkowe2 = 33,
+		UwagiDoDruku = 34,
+		Obywatelstwa = 35,
+	}
+
+	/// <summary>
 	/// Kind of document of the document editor; its number picks the header definition
 	/// (parameter DefinicjaNagłówkaDokumentuKadrowego per kind).
 	/// </summary>

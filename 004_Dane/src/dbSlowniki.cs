@@ -27,7 +27,7 @@ namespace Dane
         /// Writes the decoded name, street, town and web address into the plain-text columns of
         /// every row, then accepts the changes so those columns do not count as edits to save.
         /// </summary>
-        public static void WpiszTekstyJawne(Czcionki.a ca, EVTEDORDataSet_Slowniki.SlownikiDataTable tabela)
+        public static void WpiszTekstyJawne(Czcionki.MyEntypta ca, EVTEDORDataSet_Slowniki.SlownikiDataTable tabela)
         {
             foreach (EVTEDORDataSet_Slowniki.SlownikiRow wrSlownik in tabela.Rows)
             {
@@ -260,7 +260,7 @@ namespace Dane
             myCommand.Parameters.AddWithValue("@typ", myTypSlownika);
             myCommand.Parameters.AddWithValue("@symbolFirmy", slownikFirmy ?? "");
             myCommand.Connection = myConnection;
-            Czcionki.a c = new a();
+            Czcionki.MyEntypta c = new MyEntypta();
 
             try
             {
@@ -455,7 +455,7 @@ namespace Dane
             ArrayList mListPre = new ArrayList();
             if (StringConn != "")
             {
-                Czcionki.a cca = new Czcionki.a();
+                Czcionki.MyEntypta cca = new Czcionki.MyEntypta();
                 // ISNULL makes rows with a null company symbol match when slownikFirmy is "" or
                 // null.
                 string mySelect = "SELECT DISTINCT NazwaElementu FROM Slowniki WHERE(TypSlownika = @typ AND ISNULL(SymbolFirmy,'')=@symbolFirmy)";
@@ -509,8 +509,8 @@ namespace Dane
         /// </summary>
         public static System.Collections.ArrayList GenerujZId(string rodzaj, string slownikFirmy)
         {
-            Czcionki.a ca = new Czcionki.a();
-            Czcionki.VelrarixSesja censesja = new Czcionki.VelrarixSesja();
+            Czcionki.MyEntypta ca = new Czcionki.MyEntypta();
+            Dane.VelrarixSesja censesja = new Dane.VelrarixSesja();
 
             ArrayList mList = new ArrayList();
 
@@ -559,8 +559,8 @@ namespace Dane
         /// </summary>
         public static Hashtable GenerujOpisyDoId(string rodzaj, string slownikFirmy)
         {
-            Czcionki.a ca = new Czcionki.a();
-            Czcionki.VelrarixSesja censesja = new Czcionki.VelrarixSesja();
+            Czcionki.MyEntypta ca = new Czcionki.MyEntypta();
+            Dane.VelrarixSesja censesja = new Dane.VelrarixSesja();
 
             Hashtable mList = new Hashtable();
 
@@ -607,7 +607,7 @@ namespace Dane
         /// </summary>
         public static System.Collections.ArrayList GenerujZSymbolem(string rodzaj, VelrarixSesja censesja, string slownikFirmy)
         {
-            Czcionki.a ca = new Czcionki.a();
+            Czcionki.MyEntypta ca = new Czcionki.MyEntypta();
             ArrayList mList = new ArrayList();
 
             string SciezkaPolaczeniaZbazaGlowna = censesja.SciezkaPolaczeniaZbazaGlowna;
@@ -683,7 +683,7 @@ namespace Dane
         /// </summary>
         public static System.Collections.ArrayList GenerujSymbole(string rodzaj, VelrarixSesja censesja, string slownikFirmy, bool tylkoOpis)
         {
-            Czcionki.a ca = new Czcionki.a();
+            Czcionki.MyEntypta ca = new Czcionki.MyEntypta();
             ArrayList mList = new ArrayList();
 
             string SciezkaPolaczeniaZbazaGlowna = censesja.SciezkaPolaczeniaZbazaGlowna;
@@ -845,7 +845,7 @@ namespace Dane
         /// </summary>
         public static System.Collections.ArrayList GenerujZSymbolemNaKoncu(string rodzaj, VelrarixSesja censesja, string slownikFirmy)
         {
-            Czcionki.a ca = new Czcionki.a();
+            Czcionki.MyEntypta ca = new Czcionki.MyEntypta();
             ArrayList mList = new ArrayList();
             string SciezkaPolaczeniaZbazaGlowna = censesja.SciezkaPolaczeniaZbazaGlowna;
             if (censesja.SciezkaPolaczeniaZbazaGlowna == "") return mList;
@@ -898,7 +898,7 @@ namespace Dane
         {
             AdresPodmiotu ap = new AdresPodmiotu();
 
-            Czcionki.a ca = new Czcionki.a();
+            Czcionki.MyEntypta ca = new Czcionki.MyEntypta();
             string SciezkaPolaczeniaZbazaGlowna = censesja.SciezkaPolaczeniaZbazaGlowna;
             string mySelect = "SELECT Ulica,NumerDomu,NumerLokalu,KodPocztowy,Miejscowosc,NumerKonta,NazwaElementu,Identyfikator FROM Slowniki WHERE(TypSlownika = @typ) AND IdElementu=@idElementu";
 
@@ -1418,7 +1418,7 @@ namespace Dane
         /// </summary>
         public static void DopiszPozycje(string mNazwa, string mySlownikKodowany, VelrarixSesja censesja, string slownikFirmy)
         {
-            Czcionki.a ca = new Czcionki.a();
+            Czcionki.MyEntypta ca = new Czcionki.MyEntypta();
             ArrayList mList = new ArrayList();
 
             string SciezkaPolaczeniaZbazaGlowna = censesja.SciezkaPolaczeniaZbazaGlowna;
@@ -1461,7 +1461,7 @@ namespace Dane
                     myCommInsert.Parameters.AddWithValue("@symbolFirmy", slownikFirmy ?? "");
                     // IdElementu is derived from the name, limited to 10 characters by
                     // OgraniczString, so two long names with the same start get the same symbol.
-                    myCommInsert.Parameters.AddWithValue("@idElementu", Czcionki.cFunkcjeTekstu.OgraniczString(mNazwa, 10));
+                    myCommInsert.Parameters.AddWithValue("@idElementu", cFunkcjeTekstu.OgraniczString(mNazwa, 10));
                     myCommInsert.CommandType = System.Data.CommandType.Text;
                     myCommInsert.CommandText = mSelectInsert;
                     myCommInsert.Connection = myConnInsert;
@@ -1501,7 +1501,7 @@ namespace Dane
         /// </summary>
         public static void DopiszPozycje(string mNazwa, string mSymbol, string mySlownikKodowany, VelrarixSesja censesja, string slownikFirmy)
         {
-            Czcionki.a ca = new Czcionki.a();
+            Czcionki.MyEntypta ca = new Czcionki.MyEntypta();
 
                     string mSelectInsert = "INSERT INTO Slowniki (NazwaElementu,TypSlownika,IdElementu,SymbolFirmy)  VALUES (@nazwa,@typ,@idElementu,@symbolFirmy)";
                     SqlConnection myConnInsert = new SqlConnection(censesja.SciezkaPolaczeniaZbazaGlowna);
@@ -1530,7 +1530,7 @@ namespace Dane
         /// </summary>
         public static void UsunPozycjeWgSymbolu(string mSymbol, string mySlownikKodowany, VelrarixSesja censesja, string slownikFirmy)
         {
-            Czcionki.a ca = new Czcionki.a();
+            Czcionki.MyEntypta ca = new Czcionki.MyEntypta();
 
             string mSelectInsert = "DELETE From Slowniki WHERE TypSlownika=@typ AND IdElementu=@idElementu AND SymbolFirmy=@symbolFirmy";
             SqlConnection myConnInsert = new SqlConnection(censesja.SciezkaPolaczeniaZbazaGlowna);
@@ -1556,9 +1556,9 @@ namespace Dane
         {
             string mKodKraju = "PL";
 
-            Czcionki.VelrarixSesja censesja = new VelrarixSesja();
+            Dane.VelrarixSesja censesja = new VelrarixSesja();
 
-            Czcionki.a ca = new Czcionki.a();
+            Czcionki.MyEntypta ca = new Czcionki.MyEntypta();
             string SciezkaPolaczeniaZbazaGlowna = censesja.SciezkaPolaczeniaZbazaGlowna;
             // The type is built from the enum name as it stands, without RozwinTekstEnuma or the
             // 20-character cut, and the query is not limited to one company.
@@ -1613,7 +1613,7 @@ namespace Dane
         /// </summary>
         public static bool CzyJestTakiOpisWSlowniku(string mOpis, string mSlownikKodowany, string slownikFirmy)
         {
-            Czcionki.a ca = new Czcionki.a();
+            Czcionki.MyEntypta ca = new Czcionki.MyEntypta();
 
             VelrarixSesja censesja = new VelrarixSesja();
             string SciezkaPolaczeniaZbazaGlowna = censesja.SciezkaPolaczeniaZbazaGlowna;
@@ -1946,7 +1946,7 @@ namespace Dane
         /// Asks the user for an XML classification file and adds each Row as an encoded entry of
         /// the PKD2007 dictionary.
         /// </summary>
-        public static void ImportujPKD(Czcionki.VelrarixSesja censesja)
+        public static void ImportujPKD(Dane.VelrarixSesja censesja)
         {
             OpenFileDialog Odczyt;
             Odczyt = new OpenFileDialog();
@@ -1954,7 +1954,7 @@ namespace Dane
             Odczyt.Filter = "pliki XML|*.xml";
             if (Odczyt.ShowDialog() == DialogResult.OK)
             {
-                Czcionki.a ca = new a();
+                Czcionki.MyEntypta ca = new MyEntypta();
                 System.Data.DataSet dts = new System.Data.DataSet();
                 // Constraints are off so the inferred schema of the XML file cannot reject rows
                 // while it is loading.
@@ -2031,7 +2031,7 @@ namespace Dane
         /// Asks the user for a text file with one "symbol description" line per occupation and
         /// rebuilds the KodZawodu dictionary from it.
         /// </summary>
-        public static void ImportujKodZawodu(Czcionki.VelrarixSesja censesja)
+        public static void ImportujKodZawodu(Dane.VelrarixSesja censesja)
         {
             OpenFileDialog Odczyt;
             Odczyt = new OpenFileDialog();
@@ -2040,7 +2040,7 @@ namespace Dane
             if (Odczyt.ShowDialog() == DialogResult.OK)
             {
                 string mBuffer;
-                Czcionki.a ca = new a();
+                Czcionki.MyEntypta ca = new MyEntypta();
                 SlownikiTableAdapter sta = new SlownikiTableAdapter();
                 sta.Connection.ConnectionString = censesja.SciezkaPolaczeniaZbazaGlowna;
                 EVTEDORDataSet_Slowniki.SlownikiDataTable sdt = new EVTEDORDataSet_Slowniki.SlownikiDataTable();
@@ -2110,7 +2110,7 @@ namespace Dane
         /// </summary>
         public static void PoprawPozycje(string starySymbol, string nowySymbol, string opis, string mySlownikKodowany, VelrarixSesja censesja, string slownikFirmy)
         {
-            Czcionki.a ca = new Czcionki.a();
+            Czcionki.MyEntypta ca = new Czcionki.MyEntypta();
                     string mAktualizujSQL = "UPDATE Slowniki SET NazwaElementu=@nazwa, IdElementu=@nowySymbol WHERE TypSlownika=@typ AND IdElementu=@starySymbol AND SymbolFirmy=@symbolFirmy";
                     SqlConnection myConnInsert = new SqlConnection(censesja.SciezkaPolaczeniaZbazaGlowna);
                     SqlCommand myCommInsert = new SqlCommand();
