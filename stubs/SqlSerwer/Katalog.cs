@@ -81,12 +81,23 @@ CREATE TEMP VIEW SYS_COLUMNS AS SELECT id AS object_id, name, colid AS column_id
 CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS parent_object_id, 0 AS is_disabled FROM temp.sysobjects WHERE xtype = 'F';
 ";
             using (var k = c.CreateCommand()) { k.CommandText = sql; k.ExecuteNonQuery(); }
-            using (var k = c.CreateCommand())
+        }
+
+        // Stan NOCHECK CONSTRAINT bazy zmieniony w innej sesji: każda sesja ustawia PRAGMA foreign_keys na nowo.
+        static readonly Dictionary<string, int> wersjeFk = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+        int mojaWersjaFk = -1;
+
+        void UstawFk(bool zmiana = false)
+        {
+            string plik = Plik(folder, Baza);
+            lock (wersjeFk)
             {
-                k.CommandText = "SELECT COUNT(*) FROM __ograniczenia WHERE wylaczone = 1";
-                bool wyl = Convert.ToInt64(k.ExecuteScalar()) > 0;
-                k.CommandText = "PRAGMA foreign_keys = " + (wyl ? "OFF" : "ON"); k.ExecuteNonQuery();
+                wersjeFk.TryGetValue(plik, out int w);
+                if (zmiana) wersjeFk[plik] = ++w;
+                if (PoziomTransakcji > 0 || w == mojaWersjaFk) return;
+                mojaWersjaFk = w;
             }
+            Polecenie("PRAGMA foreign_keys = " + (Convert.ToInt64(Skalar("SELECT COUNT(*) FROM __ograniczenia WHERE wylaczone = 1")) > 0 ? "OFF" : "ON"));
         }
 
         void WczytajKolumny()
@@ -187,7 +198,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             foreach (var k in kol)
             {
                 string s = Q(k.Nazwa) + " " + k.Typ;
-                if (k.Typ.Znakowy) s += " COLLATE NOCASE";
+                if (k.Typ.Znakowy) s += " COLLATE PL";
                 if (!k.Nulle && !k.Tozsamosc) s += " NOT NULL";
                 if (k.Domyslna != null) s += " DEFAULT (" + Sqlite(k.Domyslna) + ")";
                 el.Add(s);
@@ -243,7 +254,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             finally
             {
                 Polecenie("PRAGMA legacy_alter_table = OFF");
-                if (wlasna) Polecenie("PRAGMA foreign_keys = " + (Convert.ToInt64(Skalar("SELECT COUNT(*) FROM __ograniczenia WHERE wylaczone = 1")) > 0 ? "OFF" : "ON"));
+                mojaWersjaFk = -1; UstawFk();
             }
         }
 
@@ -441,8 +452,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                 var par = new Dictionary<string, object> { { "@t", tab }, { "@w", wyl ? 1 : 0 } };
                 if (wszystkie) Polecenie("UPDATE __ograniczenia SET wylaczone = @w WHERE tabela = @t AND rodzaj IN ('FOREIGN KEY','CHECK')", par);
                 else foreach (var n in nazwy) { par["@n"] = n; Polecenie("UPDATE __ograniczenia SET wylaczone = @w WHERE tabela = @t AND nazwa = @n", par); }
-                if (PoziomTransakcji == 0)
-                    Polecenie("PRAGMA foreign_keys = " + (Convert.ToInt64(Skalar("SELECT COUNT(*) FROM __ograniczenia WHERE wylaczone = 1")) > 0 ? "OFF" : "ON"));
+                UstawFk(true);
                 return;
             }
             if (t[i].Jest("ADD"))
@@ -457,7 +467,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                 if (tylkoKolumny && ogr.Count == Wczytaj(tab).Item2.Count && !kol.Skip(stare).Any(k => k.Tozsamosc || (!k.Nulle && k.Domyslna == null)))
                 {
                     foreach (var k in kol.Skip(stare))
-                        Polecenie("ALTER TABLE " + Q(tab) + " ADD COLUMN " + Q(k.Nazwa) + " " + k.Typ + (k.Typ.Znakowy ? " COLLATE NOCASE" : "") + (k.Nulle ? "" : " NOT NULL") + (k.Domyslna != null ? " DEFAULT (" + Sqlite(k.Domyslna) + ")" : ""));
+                        Polecenie("ALTER TABLE " + Q(tab) + " ADD COLUMN " + Q(k.Nazwa) + " " + k.Typ + (k.Typ.Znakowy ? " COLLATE PL" : "") + (k.Nulle ? "" : " NOT NULL") + (k.Domyslna != null ? " DEFAULT (" + Sqlite(k.Domyslna) + ")" : ""));
                     Zapisz(tab, kol, ogr);
                 }
                 else Przebuduj(tab, kol, ogr);

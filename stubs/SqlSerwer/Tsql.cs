@@ -368,21 +368,18 @@ namespace SqlSerwer
                         int asP = -1;
                         for (int i = b - 1; i > a; i--) if (t[i].Jest("AS")) { asP = i; break; }
                         if (asP < 0) break;
-                        return Rzutuj(Tekst(asP + 1, b), Zapisz(a + 1, asP), null, a + 1, asP);
+                        return Rzutuj(Tekst(asP + 1, b), Zapisz(a + 1, asP), null);
                     }
                 case "CONVERT":
-                    return Rzutuj(Tekst(arg[0].Item1, arg[0].Item2), A(1), arg.Count > 2 ? Czesc(2) : null, arg[1].Item1, arg[1].Item2);
+                    return Rzutuj(Tekst(arg[0].Item1, arg[0].Item2), A(1), arg.Count > 2 ? Czesc(2) : null);
             }
             return null;
         }
 
-        string Rzutuj(string typ, string e, string styl, int ea, int eb)
+        string Rzutuj(string typ, string e, string styl)
         {
             var ts = TypSql.Parsuj(typ);
             if (ts == null) return e;
-            // Tekst 'yyyyMMdd' jako data.
-            if (eb == ea + 1 && t[ea].R == R.Tekst && t[ea].S.Length == 8 && t[ea].S.All(char.IsDigit))
-                e = "'" + t[ea].S.Substring(0, 4) + "-" + t[ea].S.Substring(4, 2) + "-" + t[ea].S.Substring(6, 2) + "'";
             switch (ts.Nazwa)
             {
                 case "int": case "smallint": case "tinyint": case "bigint": return "CAST(" + e + " AS INTEGER)";
@@ -390,9 +387,8 @@ namespace SqlSerwer
                 case "decimal": case "numeric": case "money": case "smallmoney": return "ROUND(CAST(" + e + " AS REAL)," + ts.Skala + ")";
                 case "float": case "real": return "CAST(" + e + " AS REAL)";
                 case "datetime": case "smalldatetime":
-                    if (typ.Trim().StartsWith("date", StringComparison.OrdinalIgnoreCase) && !typ.Trim().StartsWith("datetime", StringComparison.OrdinalIgnoreCase))
-                        return "strftime('%Y-%m-%d 00:00:00.000'," + e + ")";
-                    return "(CASE WHEN typeof(" + e + ") IN ('integer','real') THEN strftime(" + FormatDaty + ",'1900-01-01',(" + e + ")||' days') ELSE strftime(" + FormatDaty + "," + e + ") END)";
+                    if (typ.Trim().Equals("date", StringComparison.OrdinalIgnoreCase)) return "strftime('%Y-%m-%d 00:00:00.000',tsql_data(" + e + "))";
+                    return "tsql_data(" + e + ")";
                 case "char": case "varchar": case "nchar": case "nvarchar": case "text": case "ntext":
                     {
                         string s = "CAST(" + e + " AS TEXT)";

@@ -188,8 +188,13 @@ namespace SqlSerwer
         public static DateTime Data(object v)
         {
             if (v is DateTime dt) return dt;
-            if (v is string s) return DateTime.Parse(s, Inv, DateTimeStyles.None);
-            if (v is double d) return DateTime.FromOADate(d - 2415018.5 + 2); // liczba dni juliańskich
+            if (v is string s)
+            {
+                s = s.Trim();
+                if (DateTime.TryParseExact(s, new[] { "yyyyMMdd", "yyyyMMdd HH:mm:ss", "dd.MM.yyyy", "dd.MM.yyyy HH:mm:ss" }, Inv, DateTimeStyles.None, out var dd)) return dd;
+                return DateTime.Parse(s, Inv, DateTimeStyles.None);
+            }
+            if (v is double d) return new DateTime(1900, 1, 1).AddDays(d);
             if (v is long l) return new DateTime(1900, 1, 1).AddDays(l);
             throw new InvalidCastException("Conversion failed when converting to datetime.");
         }

@@ -19,6 +19,8 @@ namespace SqlSerwer
         Dictionary<string, object> zmienne = new Dictionary<string, object>();
         Zapis z; int tokenDone = 0xFD;
 
+        static readonly System.Globalization.CompareInfo Polski = new System.Globalization.CultureInfo("pl-PL").CompareInfo;
+
         public Wykonawca(string folder, Sesja s) { this.folder = folder; sesja = s; }
         public int Spid => sesja.Spid;
         public string WersjaSqlite => pol?.ServerVersion;
@@ -42,13 +44,17 @@ namespace SqlSerwer
             if (PoziomTransakcji > 0) throw new SqlBlad(226, "USE statement is not allowed within a transaction.");
             var nowe = new SqliteConnection("Data Source=" + Plik(folder, baza) + ";Default Timeout=60");
             nowe.Open();
+            // Polish_CI_AS: wielkość liter bez znaczenia, spacje na końcu pomijane.
+            nowe.CreateCollation("PL", (a, b) => Polski.Compare(a.TrimEnd(' '), b.TrimEnd(' '), System.Globalization.CompareOptions.IgnoreCase | System.Globalization.CompareOptions.IgnoreWidth | System.Globalization.CompareOptions.IgnoreKanaType));
             nowe.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant());
             nowe.CreateFunction<string, object, object, object>("tsql_dateadd", DateAdd);
             nowe.CreateFunction<string, object, object, object>("tsql_datediff", DateDiff);
+            nowe.CreateFunction<object, object>("tsql_data", v => v == null ? null : TypSql.TekstDaty(TypSql.Data(v)));
             Przygotuj(nowe, baza);
             string stara = Baza;
             pol?.Dispose();
-            pol = nowe; Baza = baza; kolumny = null;
+            pol = nowe; Baza = baza; kolumny = null; mojaWersjaFk = -1;
+            UstawFk();
             if (bazaLogowania == null) bazaLogowania = baza;
             if (odp != null) Sesja.EnvChange(odp, 1, baza, stara ?? "");
         }
@@ -136,8 +142,9 @@ namespace SqlSerwer
 
         public void Poczatek(Zapis odp)
         {
-            if (PoziomTransakcji++ > 0) return;
-            Polecenie("BEGIN IMMEDIATE");
+            if (PoziomTransakcji > 0) { PoziomTransakcji++; return; }
+            UstawFk();
+            Polecenie("BEGIN IMMEDIATE"); PoziomTransakcji = 1;
             idTransakcji = ((long)Spid << 32) + Environment.TickCount;
             Sesja.EnvTransakcji(odp, 8, idTransakcji);
         }
@@ -171,6 +178,7 @@ namespace SqlSerwer
             bool blad = false; powrot = false;
             try
             {
+                UstawFk();
                 var pol = Tsql.Polecenia(Tsql.Tokeny(sql));
                 for (int i = 0; i < pol.Count && !powrot;) i = WykonajOd(pol, i, true);
             }

@@ -218,8 +218,32 @@ INSERT INTO Pracownik (SymbolFirmy) VALUES ('F2')");
             Assert.Equal("Firmy", klucze.Rows[0]["UQ_TABLE_NAME"]);
             Assert.Equal("SymbolFirmy", klucze.Rows[0]["UQ_COLUMN_NAME"]);
 
-            // The foreign key holds: a row pointing to a missing company is refused.
-            Assert.Equal(547, Assert.Throws<SqlException>(() => serwer.Wykonaj("Katalog", "INSERT INTO Pracownik (SymbolFirmy, Nazwisko) VALUES ('XX', 'Kowal')")).Number);
+            // The foreign key holds: a row pointing to a missing company is refused, unless NOCHECK (sent on
+            // another connection) switched it off, as the restore does.
+            string sierota = "INSERT INTO Pracownik (SymbolFirmy, Nazwisko) VALUES ('XX', 'Kowal')";
+            Assert.Equal(547, Assert.Throws<SqlException>(() => serwer.Wykonaj("Katalog", sierota)).Number);
+            using (var pol = new SqlConnection(polaczenie))
+            {
+                pol.Open();
+                serwer.Wykonaj("Katalog", "ALTER TABLE [Pracownik] NOCHECK CONSTRAINT [FK_Pracownik_Firmy]");
+                var tr = pol.BeginTransaction();
+                new SqlCommand(sierota, pol, tr).ExecuteNonQuery();
+                tr.Commit();
+            }
+            serwer.Wykonaj("Katalog", "ALTER TABLE [Pracownik] CHECK CONSTRAINT [FK_Pracownik_Firmy]");
+            Assert.Equal(547, Assert.Throws<SqlException>(() => serwer.Wykonaj("Katalog", sierota)).Number);
+        }
+
+        [Fact]
+        public void AttachDbFilename_WybieraBazeJakInitialCatalog()
+        {
+            string plik = @"D:\CPW\Dane\BazaDanych.mdf";
+            serwer.Wykonaj(plik, "CREATE TABLE WersjaBazy (Wersja int NOT NULL PRIMARY KEY)");
+            string polaczenie = "Data Source=127.0.0.1," + serwer.Port + ";AttachDbFilename=" + plik + ";User ID=sa;Password=haslo;Encrypt=false";
+            var tabele = OperacjeNaBazie.WykonajOperacje("select T.name as table_name from sysobjects as T where xtype='U' order by t.name", new DataTable(), new SqlCommand(), polaczenie, 100);
+            Assert.Equal("WersjaBazy", tabele.Rows[0]["table_name"]);
+            var wersja = OperacjeNaBazie.LadujTabele("WersjaBazy", null, false, MyRodzajZaladowaniaTabeli.Calosc, polaczenie, 30, "", MyTypyFormularzy.nieokreslony);
+            Assert.Equal("Wersja", wersja.PrimaryKey[0].ColumnName);
         }
 
         [Fact]
@@ -258,6 +282,7 @@ DELETE FROM Listy FROM Listy LEFT OUTER JOIN TypyList ON Listy.IdentyfikatorTypu
                 Assert.Equal(11, s("INSERT INTO Listy (SymbolFirmy) VALUES ('F5'); SELECT SCOPE_IDENTITY()"));
                 Assert.Equal(DateTime.Now.Year, ((DateTime)s("SELECT GETDATE()")).Year);
                 Assert.Equal(1, s("ALTER TABLE Listy NOCHECK CONSTRAINT ALL; ALTER TABLE Listy CHECK CONSTRAINT ALL; SELECT 1"));
+                Assert.Equal(1, s("SELECT COUNT(*) FROM TypyList WHERE Nazwa = 'PŁACE '"));
                 Assert.Equal("Nazwa", s("SELECT COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'TypyList' AND DATA_TYPE = 'varchar'"));
             }
         }
