@@ -166,7 +166,7 @@ namespace SqlSerwer
 
         public Przepisywacz(List<Tok> tokeny, Wykonawca wyk)
         {
-            t = NazwyObiektow(tokeny); w = wyk;
+            t = Zlaczenia(NazwyObiektow(tokeny)); w = wyk;
             Konkatenacje(0, t.Count);
         }
 
@@ -187,6 +187,69 @@ namespace SqlSerwer
                 t.Add(k);
             }
             return t;
+        }
+
+        // ---- złączenia zagnieżdżone (A JOIN B JOIN C ON x ON y) → A JOIN (B JOIN C ON x) ON y ----
+
+        static readonly string[] KoniecFrom = { "WHERE", "GROUP", "ORDER", "HAVING", "UNION", "EXCEPT", "INTERSECT", "OPTION" };
+
+        static bool JestJoin(List<Tok> t, int i) =>
+            t[i].Znak(",") || t[i].JestZ("JOIN", "INNER", "CROSS", "FULL") || (t[i].JestZ("LEFT", "RIGHT") && !(i + 1 < t.Count && t[i + 1].Znak("(")));
+
+        static List<Tok> Zlaczenia(List<Tok> t)
+        {
+            for (int f = t.Count - 1; f >= 0; f--)
+            {
+                if (!t[f].Jest("FROM")) continue;
+                int gl = 0, k = f + 1, otwarte = 0, maks = 0;
+                for (; k < t.Count; k++)
+                {
+                    if (t[k].Znak("(")) gl++;
+                    else if (t[k].Znak(")")) { if (gl == 0) break; gl--; }
+                    else if (gl == 0 && (t[k].JestZ(KoniecFrom) || t[k].Znak(";"))) break;
+                    else if (gl == 0 && t[k].Jest("JOIN") && !t[k - 1].Jest("CROSS")) maks = Math.Max(maks, ++otwarte);
+                    else if (gl == 0 && t[k].Jest("ON")) otwarte--;
+                }
+                if (maks < 2) continue;
+                int p = f + 1;
+                var nowe = Zrodlo(t, ref p, k, out _);
+                if (nowe == null || p != k) continue;
+                t.RemoveRange(f + 1, k - f - 1); t.InsertRange(f + 1, nowe);
+            }
+            return t;
+        }
+
+        static List<Tok> Zrodlo(List<Tok> t, ref int p, int k, out bool zlozone)
+        {
+            zlozone = false;
+            var w = new List<Tok>();
+            if (p >= k) return null;
+            if (t[p].Znak("(")) { int j = Tsql.Para(t, p); w.AddRange(t.Skip(p).Take(j - p + 1)); p = j + 1; }
+            else { w.Add(t[p++]); while (p + 1 < k && t[p].Znak(".")) { w.Add(t[p]); w.Add(t[p + 1]); p += 2; } }
+            if (p < k && t[p].Jest("AS")) w.Add(t[p++]);
+            if (p < k && t[p].Nazwa && !JestJoin(t, p) && !t[p].JestZ("ON", "WITH", "OUTER")) w.Add(t[p++]);
+            if (p + 1 < k && t[p].Jest("WITH") && t[p + 1].Znak("(")) { int j = Tsql.Para(t, p + 1); w.AddRange(t.Skip(p).Take(j - p + 1)); p = j + 1; }
+            while (p < k && JestJoin(t, p))
+            {
+                bool krzyz = t[p].Znak(",") || t[p].Jest("CROSS");
+                if (t[p].Znak(",")) w.Add(t[p++]);
+                else { while (p < k && !t[p].Jest("JOIN")) w.Add(t[p++]); if (p >= k) return null; w.Add(t[p++]); }
+                var prawa = Zrodlo(t, ref p, k, out bool zl);
+                if (prawa == null) return null;
+                if (zl) w.Add(new Tok(R.Znak, "("));
+                w.AddRange(prawa);
+                if (zl) w.Add(new Tok(R.Znak, ")"));
+                zlozone = true;
+                if (krzyz) continue;
+                if (p >= k || !t[p].Jest("ON")) return null;
+                w.Add(t[p++]);
+                for (int gl = 0; p < k && !(gl == 0 && (JestJoin(t, p) || t[p].Jest("ON"))); p++)
+                {
+                    if (t[p].Znak("(")) gl++; else if (t[p].Znak(")")) gl--;
+                    w.Add(t[p]);
+                }
+            }
+            return w;
         }
 
         // ---- '+' między tekstami → '||' ----

@@ -266,6 +266,7 @@ DELETE FROM Listy FROM Listy LEFT OUTER JOIN TypyList ON Listy.IdentyfikatorTypu
                 Func<string, object> s = sql => new SqlCommand(sql, pol).ExecuteScalar();
                 Assert.Equal(2, s("SELECT COUNT(*) FROM Listy"));
                 Assert.Equal(30, s("SELECT SUM(StatusG) FROM [dbo].[Listy]"));
+                Assert.Equal(2, s("SELECT COUNT(*) FROM TypyList t RIGHT OUTER JOIN Listy l INNER JOIN TypyList u ON l.IdentyfikatorTypu = u.IdListy ON t.IdListy = l.IdentyfikatorTypu"));
                 Assert.Equal("F1:a-", s("SELECT TOP 1 SymbolFirmy + ':' + ISNULL(Opis, '') + '-' FROM Listy ORDER BY IdListy"));
                 Assert.Equal(3, s("SELECT LEN('abc  ') "));
                 Assert.Equal(3, s("SELECT CHARINDEX('c', 'abcd')"));
