@@ -55,8 +55,8 @@ namespace BibliotekaNarzedziowa
             if (lbPola.SelectedIndex < 0) return;
             DataGridViewColumn kol = pola[lbPola.SelectedIndex];
             foreach (string w in wybrane)
-                if (w.StartsWith("[" + kol.DataPropertyName + "] ")) return;
-            wybrane.Add("[" + kol.DataPropertyName + "] " + kierunek);
+                if (w.StartsWith(kol.DataPropertyName + " ")) return;
+            wybrane.Add(kol.DataPropertyName + " " + kierunek);
             lbWybrane.Items.Add(lbPola.SelectedItem + " " + znak);
         }
 

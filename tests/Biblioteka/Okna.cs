@@ -66,6 +66,16 @@ namespace Tests.Biblioteka
             timer.Start();
         }
 
+        /// <summary>Opens the control's context menu as the window system does on a right click (WM_CONTEXTMENU).</summary>
+        public static void PokazMenuKontekstowe(Control c)
+        {
+            System.Drawing.Point p = c.PointToScreen(new System.Drawing.Point(10, 10));
+            Message m = Message.Create(c.Handle, 0x007B, c.Handle, (IntPtr)((p.Y << 16) | (p.X & 0xFFFF)));
+            typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(c, new object[] { m });
+            Application.DoEvents();
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Wszystkie(Control c)
         {
             foreach (Control x in c.Controls)

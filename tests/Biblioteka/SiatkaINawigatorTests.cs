@@ -6,6 +6,7 @@ using Xunit;
 
 namespace Tests.Biblioteka
 {
+    [Collection("Biblioteka.Okna")]
     public class SiatkaINawigatorTests
     {
         internal static DataTable Zadania()
