@@ -76,6 +76,7 @@ CREATE TEMP VIEW INFORMATION_SCHEMA_REFERENTIAL_CONSTRAINTS AS
   CASE WHEN f.akcje LIKE '%DELETE CASCADE%' THEN 'CASCADE' ELSE 'NO ACTION' END AS DELETE_RULE
  FROM main.__ograniczenia f WHERE f.rodzaj = 'FOREIGN KEY' AND f.poz = 1;
 CREATE TEMP VIEW SYS_TABLES AS SELECT name, id AS object_id, 'U' AS type, 'USER_TABLE' AS type_desc, 1 AS schema_id FROM temp.sysobjects WHERE xtype = 'U';
+CREATE TEMP VIEW SYS_VIEWS AS SELECT name, id AS object_id, 'V' AS type, 'VIEW' AS type_desc, 1 AS schema_id FROM temp.sysobjects WHERE xtype = 'V';
 CREATE TEMP VIEW SYS_OBJECTS AS SELECT name, id AS object_id, xtype AS type, parent_obj AS parent_object_id, 1 AS schema_id FROM temp.sysobjects;
 CREATE TEMP VIEW SYS_COLUMNS AS SELECT id AS object_id, name, colid AS column_id, xtype AS system_type_id, length AS max_length, xprec AS precision, xscale AS scale, isnullable AS is_nullable, colstat AS is_identity FROM temp.syscolumns;
 CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS parent_object_id, 0 AS is_disabled FROM temp.sysobjects WHERE xtype = 'F';
@@ -188,6 +189,9 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             kolumny = null;
         }
 
+        // Typ kolumny SQLite: nazwa T-SQL (daje powinowactwo), bez "(max)", którego SQLite nie przyjmuje.
+        static string TypSqlite(TypSql t) => t.Dlugosc < 0 ? t.Nazwa : t.ToString();
+
         static string Q(string n) => "\"" + n.Replace("\"", "\"\"") + "\"";
 
         string Sqlite(string tsql) => new Przepisywacz(Tsql.Tokeny(tsql), this).Sqlite();
@@ -197,7 +201,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             var el = new List<string>();
             foreach (var k in kol)
             {
-                string s = Q(k.Nazwa) + " " + k.Typ;
+                string s = Q(k.Nazwa) + " " + TypSqlite(k.Typ);
                 if (k.Typ.Znakowy) s += " COLLATE PL";
                 if (!k.Nulle && !k.Tozsamosc) s += " NOT NULL";
                 if (k.Domyslna != null) s += " DEFAULT (" + Sqlite(k.Domyslna) + ")";
@@ -467,7 +471,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                 if (tylkoKolumny && ogr.Count == Wczytaj(tab).Item2.Count && !kol.Skip(stare).Any(k => k.Tozsamosc || (!k.Nulle && k.Domyslna == null)))
                 {
                     foreach (var k in kol.Skip(stare))
-                        Polecenie("ALTER TABLE " + Q(tab) + " ADD COLUMN " + Q(k.Nazwa) + " " + k.Typ + (k.Typ.Znakowy ? " COLLATE PL" : "") + (k.Nulle ? "" : " NOT NULL") + (k.Domyslna != null ? " DEFAULT (" + Sqlite(k.Domyslna) + ")" : ""));
+                        Polecenie("ALTER TABLE " + Q(tab) + " ADD COLUMN " + Q(k.Nazwa) + " " + TypSqlite(k.Typ) + (k.Typ.Znakowy ? " COLLATE PL" : "") + (k.Nulle ? "" : " NOT NULL") + (k.Domyslna != null ? " DEFAULT (" + Sqlite(k.Domyslna) + ")" : ""));
                     Zapisz(tab, kol, ogr);
                 }
                 else Przebuduj(tab, kol, ogr);

@@ -197,10 +197,10 @@ namespace SqlSerwer
             else if (ex is SqliteException se)
             {
                 string m = se.Message;
-                int k = m.IndexOf("SQLite Error"); if (k >= 0) { int d = m.IndexOf(": ", k); if (d > 0) m = m.Substring(d + 2).Trim().Trim('\''); }
+                int k = m.IndexOf("SQLite Error"); if (k >= 0) { int d = m.IndexOf(": ", k); if (d > 0) m = m.Substring(d + 2).Trim().TrimEnd('.').Trim('\''); }
                 tekst = m;
-                if (m.Contains("no such table")) { nr = 208; tekst = "Invalid object name '" + m.Substring(m.LastIndexOf(':') + 1).Trim() + "'. (" + m + ")"; }
-                else if (m.Contains("no such column")) { nr = 207; tekst = "Invalid column name '" + m.Substring(m.LastIndexOf(':') + 1).Trim() + "'. (" + m + ")"; }
+                if (m.Contains("no such table")) { nr = 208; tekst = "Invalid object name '" + m.Substring(m.LastIndexOf(':') + 1).Trim() + "'."; }
+                else if (m.Contains("no such column")) { nr = 207; tekst = "Invalid column name '" + m.Substring(m.LastIndexOf(':') + 1).Trim() + "'."; }
                 else if (m.Contains("already exists")) nr = 2714;
                 else if (m.Contains("FOREIGN KEY")) { nr = 547; tekst = "The statement conflicted with a FOREIGN KEY constraint. (" + m + ")"; }
                 else if (m.Contains("UNIQUE")) { nr = 2627; tekst = "Violation of PRIMARY KEY or UNIQUE KEY constraint. Cannot insert duplicate key. (" + m + ")"; }
@@ -257,6 +257,7 @@ namespace SqlSerwer
             }
             switch (nazwa)
             {
+                case "sp_addextendedproperty": case "sp_updateextendedproperty": case "sp_dropextendedproperty": return 0;
                 case "sp_getapplock":
                     {
                         string wlasciciel = Convert.ToString(A("@lockowner", 2, "Transaction"));
@@ -430,6 +431,13 @@ namespace SqlSerwer
                 var pr = new Przepisywacz(t.Skip(i).Take(j - i).Where(x => !x.JestZ("OUTPUT", "OUT")).ToList(), this);
                 arg.Add((nm, Normalizuj(Skalar("SELECT " + pr.Sqlite(), Parametry(pr.Tokeny)))));
                 i = j + 1;
+            }
+            if (nazwa.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
+            {
+                var pol = Tsql.Polecenia(Tsql.Tokeny(TypSql.Tekst(arg[0].Item2)));
+                for (int k = 0; k < pol.Count && !powrot;) k = WykonajOd(pol, k, true);
+                powrot = false;
+                return;
             }
             int rv = Systemowa(nazwa.ToLowerInvariant(), arg);
             if (wynik != null) zmienne[wynik] = (long)rv;

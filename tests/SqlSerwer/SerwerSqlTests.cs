@@ -313,5 +313,74 @@ DELETE FROM Listy FROM Listy LEFT OUTER JOIN TypyList ON Listy.IdentyfikatorTypu
                 Assert.Equal(0, wywolaj(b, "sp_getapplock", "Exclusive"));
             }
         }
+
+        [Fact]
+        public void SkryptSchematu_WPostaciZSsms()
+        {
+            serwer.Wykonaj("Ssms", @"SET ANSI_NULLS ON
+GO
+SET QUOTED_IDENTIFIER ON
+GO
+IF NOT EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'[dbo].[Parametry]') AND type in (N'U'))
+BEGIN
+CREATE TABLE [dbo].[Parametry](
+	[IdParametru] [int] IDENTITY(1,1) NOT NULL,
+	[SymbolParametru] [varchar](50) COLLATE Polish_CI_AS NOT NULL,
+	[Wartosc] [nvarchar](max) NULL,
+	[DataOd] [datetime] NULL CONSTRAINT [DF_Parametry_DataOd]  DEFAULT (getdate()),
+	[Znacznik] [uniqueidentifier] ROWGUIDCOL NOT NULL CONSTRAINT [DF_P_Z] DEFAULT (newid()),
+ CONSTRAINT [PK_Parametry] PRIMARY KEY CLUSTERED 
+(
+	[IdParametru] ASC
+)WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]
+) ON [PRIMARY] TEXTIMAGE_ON [PRIMARY]
+END
+GO
+CREATE NONCLUSTERED INDEX [IX_Parametry_Symbol] ON [dbo].[Parametry] 
+(
+	[SymbolParametru] ASC
+)WITH (PAD_INDEX  = OFF, STATISTICS_NORECOMPUTE  = OFF, SORT_IN_TEMPDB = OFF, IGNORE_DUP_KEY = OFF, DROP_EXISTING = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS  = ON, ALLOW_PAGE_LOCKS  = ON) ON [PRIMARY]
+GO
+CREATE TABLE [dbo].[Firmy]([SymbolFirmy] [varchar](20) NOT NULL, [Aktywna] [bit] NOT NULL,
+ CONSTRAINT [PK_Firmy] PRIMARY KEY CLUSTERED ([SymbolFirmy] ASC)) ON [PRIMARY]
+GO
+ALTER TABLE [dbo].[Firmy] ADD  CONSTRAINT [DF_Firmy_Aktywna]  DEFAULT ((1)) FOR [Aktywna]
+GO
+ALTER TABLE [dbo].[Parametry] ADD [SymbolFirmy] [varchar](20) NULL
+GO
+ALTER TABLE [dbo].[Parametry]  WITH CHECK ADD  CONSTRAINT [FK_Parametry_Firmy] FOREIGN KEY([SymbolFirmy])
+REFERENCES [dbo].[Firmy] ([SymbolFirmy])
+ON DELETE CASCADE
+GO
+ALTER TABLE [dbo].[Parametry] CHECK CONSTRAINT [FK_Parametry_Firmy]
+GO
+EXEC sys.sp_addextendedproperty @name=N'MS_Description', @value=N'opis' , @level0type=N'SCHEMA',@level0name=N'dbo', @level1type=N'TABLE',@level1name=N'Parametry'
+GO
+IF NOT EXISTS (SELECT * FROM sys.views WHERE object_id = OBJECT_ID(N'[dbo].[vParametry]'))
+EXEC dbo.sp_executesql @statement = N'CREATE VIEW [dbo].[vParametry] AS SELECT TOP 100 PERCENT SymbolParametru, Wartosc FROM dbo.Parametry'
+GO
+INSERT INTO Firmy (SymbolFirmy) VALUES ('A')
+INSERT INTO Parametry (SymbolParametru, Wartosc, SymbolFirmy) VALUES ('X', N'wartość', 'A')
+DECLARE @id int
+SET @id = SCOPE_IDENTITY()
+UPDATE Parametry SET Wartosc = Wartosc + N'!' WHERE IdParametru = @id
+");
+            using (var p = new SqlConnection(serwer.ConnectionString("Ssms")))
+            {
+                p.Open();
+                var dt = new DataTable();
+                new SqlDataAdapter("SELECT * FROM vParametry; SELECT * FROM Parametry", p).Fill(dt);
+                Assert.Equal("wartość!", dt.Rows[0]["Wartosc"]);
+                dt = new DataTable();
+                new SqlDataAdapter("SELECT * FROM Parametry", p).Fill(dt);
+                Assert.Equal(1, dt.Rows[0]["IdParametru"]);
+                Assert.IsType<DateTime>(dt.Rows[0]["DataOd"]);
+                Assert.IsType<Guid>(dt.Rows[0]["Znacznik"]);
+                Assert.Equal(true, new SqlCommand("SELECT Aktywna FROM Firmy", p).ExecuteScalar());
+                new SqlCommand("DELETE FROM Firmy", p).ExecuteNonQuery();
+                Assert.Equal(0, new SqlCommand("SELECT COUNT(*) FROM Parametry", p).ExecuteScalar());
+                Assert.Equal("(getdate())", new SqlCommand("SELECT COLUMN_DEFAULT FROM INFORMATION_SCHEMA.COLUMNS WHERE COLUMN_NAME='DataOd'", p).ExecuteScalar());
+            }
+        }
     }
 }
