@@ -189,8 +189,14 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             kolumny = null;
         }
 
-        // Typ kolumny SQLite: nazwa T-SQL (daje powinowactwo), bez "(max)", którego SQLite nie przyjmuje.
-        static string TypSqlite(TypSql t) => t.Dlugosc < 0 ? t.Nazwa : t.ToString();
+        // Typ kolumny SQLite (powinowactwo); typ T-SQL kolumny jest w __kolumny.
+        static string TypSqlite(TypSql t)
+        {
+            if (t.Znakowy || t.Nazwa == "datetime" || t.Nazwa == "smalldatetime" || t.Nazwa == "uniqueidentifier") return "TEXT";
+            if (t.Binarny) return "BLOB";
+            if (t.Nazwa == "float" || t.Nazwa == "real") return "REAL";
+            return t.Nazwa.EndsWith("int") ? "INTEGER" : "NUMERIC";
+        }
 
         static string Q(string n) => "\"" + n.Replace("\"", "\"\"") + "\"";
 
@@ -218,13 +224,22 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             return "CREATE TABLE " + Q(nazwa) + " (" + string.Join(", ", el) + ")";
         }
 
+        /// <summary>Wyzwalacze tabeli: IDENTITY (kolejna wartość, gdy nie podano) i daty zapisywane jako 'yyyy-MM-dd HH:mm:ss.fff'.</summary>
         void Wyzwalacz(string tabela, List<KolumnaDef> kol)
         {
+            Polecenie("DROP TRIGGER IF EXISTS " + Q("__tozsamosc_" + tabela));
+            Polecenie("DROP TRIGGER IF EXISTS " + Q("__daty_" + tabela));
+            Polecenie("DROP TRIGGER IF EXISTS " + Q("__daty2_" + tabela));
             var id = kol.FirstOrDefault(k => k.Tozsamosc);
-            if (id == null) return;
-            Polecenie("CREATE TRIGGER IF NOT EXISTS " + Q("__tozsamosc_" + tabela) + " AFTER INSERT ON " + Q(tabela) + " FOR EACH ROW WHEN NEW." + Q(id.Nazwa) +
-                " IS NULL BEGIN UPDATE " + Q(tabela) + " SET " + Q(id.Nazwa) + " = (SELECT IFNULL(MAX(" + Q(id.Nazwa) + "), " + (id.Ziarno - id.Przyrost) + ") + " + id.Przyrost +
-                " FROM " + Q(tabela) + ") WHERE rowid = NEW.rowid; END");
+            if (id != null)
+                Polecenie("CREATE TRIGGER " + Q("__tozsamosc_" + tabela) + " AFTER INSERT ON " + Q(tabela) + " FOR EACH ROW WHEN NEW." + Q(id.Nazwa) +
+                    " IS NULL BEGIN UPDATE " + Q(tabela) + " SET " + Q(id.Nazwa) + " = (SELECT IFNULL(MAX(" + Q(id.Nazwa) + "), " + (id.Ziarno - id.Przyrost) + ") + " + id.Przyrost +
+                    " FROM " + Q(tabela) + ") WHERE rowid = NEW.rowid; END");
+            var daty = kol.Where(k => k.Typ.Nazwa == "datetime" || k.Typ.Nazwa == "smalldatetime").Select(k => Q(k.Nazwa)).ToList();
+            if (daty.Count == 0) return;
+            string ustaw = " BEGIN UPDATE " + Q(tabela) + " SET " + string.Join(", ", daty.Select(d => d + " = tsql_data(" + d + ")")) + " WHERE rowid = NEW.rowid; END";
+            Polecenie("CREATE TRIGGER " + Q("__daty_" + tabela) + " AFTER INSERT ON " + Q(tabela) + " FOR EACH ROW" + ustaw);
+            Polecenie("CREATE TRIGGER " + Q("__daty2_" + tabela) + " AFTER UPDATE OF " + string.Join(", ", daty) + " ON " + Q(tabela) + " FOR EACH ROW" + ustaw);
         }
 
         /// <summary>Przebudowa tabeli SQLite z nowej definicji (ALTER TABLE, którego SQLite nie umie).</summary>
@@ -473,6 +488,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                     foreach (var k in kol.Skip(stare))
                         Polecenie("ALTER TABLE " + Q(tab) + " ADD COLUMN " + Q(k.Nazwa) + " " + TypSqlite(k.Typ) + (k.Typ.Znakowy ? " COLLATE PL" : "") + (k.Nulle ? "" : " NOT NULL") + (k.Domyslna != null ? " DEFAULT (" + Sqlite(k.Domyslna) + ")" : ""));
                     Zapisz(tab, kol, ogr);
+                    Wyzwalacz(tab, kol);
                 }
                 else Przebuduj(tab, kol, ogr);
                 return;

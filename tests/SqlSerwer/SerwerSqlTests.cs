@@ -282,6 +282,7 @@ DELETE FROM Listy FROM Listy LEFT OUTER JOIN TypyList ON Listy.IdentyfikatorTypu
                 s("SET IDENTITY_INSERT Listy ON; INSERT INTO Listy (IdListy, SymbolFirmy) VALUES (10, 'F4'); SET IDENTITY_INSERT Listy OFF");
                 Assert.Equal(11, s("INSERT INTO Listy (SymbolFirmy) VALUES ('F5'); SELECT SCOPE_IDENTITY()"));
                 Assert.Equal(DateTime.Now.Year, ((DateTime)s("SELECT GETDATE()")).Year);
+                Assert.Equal(1, s("INSERT INTO Listy (SymbolFirmy, Data) VALUES ('F6', '20240215'); SELECT COUNT(*) FROM Listy WHERE Data = '2024-02-15 00:00:00.000'"));
                 Assert.Equal(1, s("ALTER TABLE Listy NOCHECK CONSTRAINT ALL; ALTER TABLE Listy CHECK CONSTRAINT ALL; SELECT 1"));
                 Assert.Equal(1, s("SELECT COUNT(*) FROM TypyList WHERE Nazwa = 'PŁACE '"));
                 Assert.Equal("Nazwa", s("SELECT COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'TypyList' AND DATA_TYPE = 'varchar'"));
