@@ -332,7 +332,7 @@ namespace SqlSerwer
             switch (p)
             {
                 case "USE": Uzyj(t[1].S, z); return;
-                case "GO": case "PRINT": case "ELSE": case "END": case "RAISERROR" when false: return;
+                case "GO": case "PRINT": case "ELSE": case "END": return;
                 case "RETURN": powrot = true; return;
                 case "SET": Ustaw(t); return;
                 case "DECLARE": Deklaruj(t); return;
