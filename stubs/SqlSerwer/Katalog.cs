@@ -195,7 +195,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             if (t.Znakowy || t.Nazwa == "datetime" || t.Nazwa == "smalldatetime" || t.Nazwa == "uniqueidentifier") return "TEXT";
             if (t.Binarny) return "BLOB";
             if (t.Nazwa == "float" || t.Nazwa == "real") return "REAL";
-            return t.Nazwa.EndsWith("int") ? "INTEGER" : "NUMERIC";
+            return t.Nazwa.EndsWith("int") ? "INT" : "NUMERIC"; // nie INTEGER: kolumna nie staje się aliasem rowid
         }
 
         static string Q(string n) => "\"" + n.Replace("\"", "\"\"") + "\"";

@@ -383,5 +383,24 @@ UPDATE Parametry SET Wartosc = Wartosc + N'!' WHERE IdParametru = @id
                 Assert.Equal("(getdate())", new SqlCommand("SELECT COLUMN_DEFAULT FROM INFORMATION_SCHEMA.COLUMNS WHERE COLUMN_NAME='DataOd'", p).ExecuteScalar());
             }
         }
+
+        [Fact]
+        public void ParametrWyjsciowy_WracaZeZmiennejWsadu()
+        {
+            serwer.Wykonaj("Wyjscie", "CREATE TABLE T (Id int IDENTITY(5,5) PRIMARY KEY, A nvarchar(max))");
+            using (var pol = new SqlConnection(serwer.ConnectionString("Wyjscie")))
+            {
+                pol.Open();
+                var k = new SqlCommand("INSERT INTO T (A) VALUES (@a); SET @id = SCOPE_IDENTITY(); SELECT @dl = LEN(A) FROM T WHERE Id = @id", pol);
+                k.Parameters.AddWithValue("@a", new string('a', 5000));
+                var id = k.Parameters.Add("@id", SqlDbType.Int);
+                id.Direction = ParameterDirection.Output;
+                var dl = k.Parameters.Add("@dl", SqlDbType.Int);
+                dl.Direction = ParameterDirection.Output;
+                k.ExecuteNonQuery();
+                Assert.Equal(5, id.Value);
+                Assert.Equal(5000, dl.Value);
+            }
+        }
     }
 }
