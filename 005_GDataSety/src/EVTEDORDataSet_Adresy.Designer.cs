@@ -578,22 +578,6 @@ namespace GDataSety {
                     this[this.tableAdresy.SymbolFirmyColumn] = value;
                 }
             }
-
-            public bool IsMiejscowoscNull() {
-                return this.IsNull(this.tableAdresy.MiejscowoscColumn);
-            }
-
-            public void SetMiejscowoscNull() {
-                this[this.tableAdresy.MiejscowoscColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsUlicaNull() {
-                return this.IsNull(this.tableAdresy.UlicaColumn);
-            }
-
-            public void SetUlicaNull() {
-                this[this.tableAdresy.UlicaColumn] = global::System.Convert.DBNull;
-            }
         }
     }
 }

@@ -122,12 +122,6 @@ namespace GDataSety {
                 }
             }
 
-            public global::System.Data.DataColumn SymbolFirmyColumn {
-                get {
-                    return this.columnSymbolFirmy;
-                }
-            }
-
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -257,12 +251,6 @@ namespace GDataSety {
                 }
             }
 
-            public global::System.Data.DataColumn SymbolFirmyColumn {
-                get {
-                    return this.columnSymbolFirmy;
-                }
-            }
-
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -341,15 +329,6 @@ namespace GDataSety {
                 this.tablePracownik = ((PracownikDataTable)(this.Table));
             }
 
-            public int IdPracownika {
-                get {
-                    return ((int)(this[this.tablePracownik.IdPracownikaColumn]));
-                }
-                set {
-                    this[this.tablePracownik.IdPracownikaColumn] = value;
-                }
-            }
-
             public string Nazwisko {
                 get {
                     try {
@@ -406,26 +385,8 @@ namespace GDataSety {
                 }
             }
 
-            public string SymbolFirmy {
-                get {
-                    try {
-                        return ((string)(this[this.tablePracownik.SymbolFirmyColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SymbolFirmy\' in table \'Pracownik\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePracownik.SymbolFirmyColumn] = value;
-                }
-            }
-
             public bool IsSymbolDzialuNull() {
                 return this.IsNull(this.tablePracownik.SymbolDzialuColumn);
-            }
-
-            public void SetSymbolDzialuNull() {
-                this[this.tablePracownik.SymbolDzialuColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -518,28 +479,6 @@ namespace GDataSety {
                 set {
                     this[this.tablePrzypisanieDoDzialu.DataDoColumn] = value;
                 }
-            }
-
-            public string SymbolFirmy {
-                get {
-                    try {
-                        return ((string)(this[this.tablePrzypisanieDoDzialu.SymbolFirmyColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SymbolFirmy\' in table \'PrzypisanieDoDzialu\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePrzypisanieDoDzialu.SymbolFirmyColumn] = value;
-                }
-            }
-
-            public bool IsDataOdNull() {
-                return this.IsNull(this.tablePrzypisanieDoDzialu.DataOdColumn);
-            }
-
-            public void SetDataOdNull() {
-                this[this.tablePrzypisanieDoDzialu.DataOdColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsDataDoNull() {

@@ -168,99 +168,15 @@ namespace GDataSety {
                 }
             }
 
-            public global::System.Data.DataColumn SymbolAutomatycznyColumn {
-                get {
-                    return this.columnSymbolAutomatyczny;
-                }
-            }
-
-            public global::System.Data.DataColumn SymbolFirmowyColumn {
-                get {
-                    return this.columnSymbolFirmowy;
-                }
-            }
-
-            public global::System.Data.DataColumn MiesiacWypłatyColumn {
-                get {
-                    return this.columnMiesiacWypłaty;
-                }
-            }
-
             public global::System.Data.DataColumn MiesiacZUSColumn {
                 get {
                     return this.columnMiesiacZUS;
                 }
             }
 
-            public global::System.Data.DataColumn MiesiacKosztuColumn {
-                get {
-                    return this.columnMiesiacKosztu;
-                }
-            }
-
-            public global::System.Data.DataColumn RokKosztuColumn {
-                get {
-                    return this.columnRokKosztu;
-                }
-            }
-
-            public global::System.Data.DataColumn RokWyplatyColumn {
-                get {
-                    return this.columnRokWyplaty;
-                }
-            }
-
             public global::System.Data.DataColumn RokZusColumn {
                 get {
                     return this.columnRokZus;
-                }
-            }
-
-            public global::System.Data.DataColumn IdentyfikatorTypuColumn {
-                get {
-                    return this.columnIdentyfikatorTypu;
-                }
-            }
-
-            public global::System.Data.DataColumn SymbolFirmyColumn {
-                get {
-                    return this.columnSymbolFirmy;
-                }
-            }
-
-            public global::System.Data.DataColumn ZUSColumn {
-                get {
-                    return this.columnZUS;
-                }
-            }
-
-            public global::System.Data.DataColumn StatusGColumn {
-                get {
-                    return this.columnStatusG;
-                }
-            }
-
-            public global::System.Data.DataColumn RodzajColumn {
-                get {
-                    return this.columnRodzaj;
-                }
-            }
-
-            public global::System.Data.DataColumn SymbolDzialuColumn {
-                get {
-                    return this.columnSymbolDzialu;
-                }
-            }
-
-            public global::System.Data.DataColumn IdDzialuColumn {
-                get {
-                    return this.columnIdDzialu;
-                }
-            }
-
-            public global::System.Data.DataColumn DataWyplatyColumn {
-                get {
-                    return this.columnDataWyplaty;
                 }
             }
 
@@ -469,12 +385,6 @@ namespace GDataSety {
                 this.EndInit();
             }
 
-            public global::System.Data.DataColumn OpisColumn {
-                get {
-                    return this.columnOpis;
-                }
-            }
-
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -604,12 +514,6 @@ namespace GDataSety {
                 this.EndInit();
             }
 
-            public global::System.Data.DataColumn WartoscColumn {
-                get {
-                    return this.columnWartosc;
-                }
-            }
-
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -681,57 +585,6 @@ namespace GDataSety {
                 this.tableNaglowkiListPlac = ((NaglowkiListPlacDataTable)(this.Table));
             }
 
-            public int IdListy {
-                get {
-                    return ((int)(this[this.tableNaglowkiListPlac.IdListyColumn]));
-                }
-                set {
-                    this[this.tableNaglowkiListPlac.IdListyColumn] = value;
-                }
-            }
-
-            public string SymbolAutomatyczny {
-                get {
-                    try {
-                        return ((string)(this[this.tableNaglowkiListPlac.SymbolAutomatycznyColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SymbolAutomatyczny\' in table \'NaglowkiListPlac\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNaglowkiListPlac.SymbolAutomatycznyColumn] = value;
-                }
-            }
-
-            public string SymbolFirmowy {
-                get {
-                    try {
-                        return ((string)(this[this.tableNaglowkiListPlac.SymbolFirmowyColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SymbolFirmowy\' in table \'NaglowkiListPlac\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNaglowkiListPlac.SymbolFirmowyColumn] = value;
-                }
-            }
-
-            public int MiesiacWypłaty {
-                get {
-                    try {
-                        return ((int)(this[this.tableNaglowkiListPlac.MiesiacWypłatyColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MiesiacWypłaty\' in table \'NaglowkiListPlac\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNaglowkiListPlac.MiesiacWypłatyColumn] = value;
-                }
-            }
-
             public int MiesiacZUS {
                 get {
                     try {
@@ -743,48 +596,6 @@ namespace GDataSety {
                 }
                 set {
                     this[this.tableNaglowkiListPlac.MiesiacZUSColumn] = value;
-                }
-            }
-
-            public int MiesiacKosztu {
-                get {
-                    try {
-                        return ((int)(this[this.tableNaglowkiListPlac.MiesiacKosztuColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MiesiacKosztu\' in table \'NaglowkiListPlac\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNaglowkiListPlac.MiesiacKosztuColumn] = value;
-                }
-            }
-
-            public int RokKosztu {
-                get {
-                    try {
-                        return ((int)(this[this.tableNaglowkiListPlac.RokKosztuColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'RokKosztu\' in table \'NaglowkiListPlac\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNaglowkiListPlac.RokKosztuColumn] = value;
-                }
-            }
-
-            public int RokWyplaty {
-                get {
-                    try {
-                        return ((int)(this[this.tableNaglowkiListPlac.RokWyplatyColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'RokWyplaty\' in table \'NaglowkiListPlac\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNaglowkiListPlac.RokWyplatyColumn] = value;
                 }
             }
 
@@ -801,126 +612,6 @@ namespace GDataSety {
                     this[this.tableNaglowkiListPlac.RokZusColumn] = value;
                 }
             }
-
-            public int IdentyfikatorTypu {
-                get {
-                    try {
-                        return ((int)(this[this.tableNaglowkiListPlac.IdentyfikatorTypuColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IdentyfikatorTypu\' in table \'NaglowkiListPlac\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNaglowkiListPlac.IdentyfikatorTypuColumn] = value;
-                }
-            }
-
-            public string SymbolFirmy {
-                get {
-                    try {
-                        return ((string)(this[this.tableNaglowkiListPlac.SymbolFirmyColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SymbolFirmy\' in table \'NaglowkiListPlac\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNaglowkiListPlac.SymbolFirmyColumn] = value;
-                }
-            }
-
-            public string ZUS {
-                get {
-                    try {
-                        return ((string)(this[this.tableNaglowkiListPlac.ZUSColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ZUS\' in table \'NaglowkiListPlac\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNaglowkiListPlac.ZUSColumn] = value;
-                }
-            }
-
-            public bool StatusG {
-                get {
-                    try {
-                        return ((bool)(this[this.tableNaglowkiListPlac.StatusGColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'StatusG\' in table \'NaglowkiListPlac\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNaglowkiListPlac.StatusGColumn] = value;
-                }
-            }
-
-            public string Rodzaj {
-                get {
-                    try {
-                        return ((string)(this[this.tableNaglowkiListPlac.RodzajColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Rodzaj\' in table \'NaglowkiListPlac\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNaglowkiListPlac.RodzajColumn] = value;
-                }
-            }
-
-            public string SymbolDzialu {
-                get {
-                    try {
-                        return ((string)(this[this.tableNaglowkiListPlac.SymbolDzialuColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SymbolDzialu\' in table \'NaglowkiListPlac\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNaglowkiListPlac.SymbolDzialuColumn] = value;
-                }
-            }
-
-            public int IdDzialu {
-                get {
-                    try {
-                        return ((int)(this[this.tableNaglowkiListPlac.IdDzialuColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IdDzialu\' in table \'NaglowkiListPlac\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNaglowkiListPlac.IdDzialuColumn] = value;
-                }
-            }
-
-            public global::System.DateTime DataWyplaty {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableNaglowkiListPlac.DataWyplatyColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DataWyplaty\' in table \'NaglowkiListPlac\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNaglowkiListPlac.DataWyplatyColumn] = value;
-                }
-            }
-
-            public bool IsSymbolDzialuNull() {
-                return this.IsNull(this.tableNaglowkiListPlac.SymbolDzialuColumn);
-            }
-
-            public void SetSymbolDzialuNull() {
-                this[this.tableNaglowkiListPlac.SymbolDzialuColumn] = global::System.Convert.DBNull;
-            }
         }
 
         /// <summary>
@@ -933,14 +624,6 @@ namespace GDataSety {
             internal NaglówkiListKartaRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableNaglówkiListKarta = ((NaglówkiListKartaDataTable)(this.Table));
-            }
-
-            public bool IsOpisNull() {
-                return this.IsNull(this.tableNaglówkiListKarta.OpisColumn);
-            }
-
-            public void SetOpisNull() {
-                this[this.tableNaglówkiListKarta.OpisColumn] = global::System.Convert.DBNull;
             }
         }
 

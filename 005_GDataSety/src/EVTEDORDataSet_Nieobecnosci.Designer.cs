@@ -204,39 +204,9 @@ namespace GDataSety {
                 }
             }
 
-            public global::System.Data.DataColumn IdPracownikaColumn {
-                get {
-                    return this.columnIdPracownika;
-                }
-            }
-
-            public global::System.Data.DataColumn OpisColumn {
-                get {
-                    return this.columnOpis;
-                }
-            }
-
             public global::System.Data.DataColumn IloscDniColumn {
                 get {
                     return this.columnIloscDni;
-                }
-            }
-
-            public global::System.Data.DataColumn Rozliczenie_RokColumn {
-                get {
-                    return this.columnRozliczenie_Rok;
-                }
-            }
-
-            public global::System.Data.DataColumn Rozliczenie_MiesiacColumn {
-                get {
-                    return this.columnRozliczenie_Miesiac;
-                }
-            }
-
-            public global::System.Data.DataColumn SymbolFirmyColumn {
-                get {
-                    return this.columnSymbolFirmy;
                 }
             }
 
@@ -252,99 +222,15 @@ namespace GDataSety {
                 }
             }
 
-            public global::System.Data.DataColumn KodZUSColumn {
-                get {
-                    return this.columnKodZUS;
-                }
-            }
-
-            public global::System.Data.DataColumn ZasilekBruttoColumn {
-                get {
-                    return this.columnZasilekBrutto;
-                }
-            }
-
             public global::System.Data.DataColumn RozliczoneColumn {
                 get {
                     return this.columnRozliczone;
                 }
             }
 
-            public global::System.Data.DataColumn GodzinyColumn {
-                get {
-                    return this.columnGodziny;
-                }
-            }
-
-            public global::System.Data.DataColumn NazwiskoColumn {
-                get {
-                    return this.columnNazwisko;
-                }
-            }
-
-            public global::System.Data.DataColumn ImięPierwszeColumn {
-                get {
-                    return this.columnImięPierwsze;
-                }
-            }
-
-            public global::System.Data.DataColumn ImięDrugieColumn {
-                get {
-                    return this.columnImięDrugie;
-                }
-            }
-
-            public global::System.Data.DataColumn NIPColumn {
-                get {
-                    return this.columnNIP;
-                }
-            }
-
-            public global::System.Data.DataColumn PeselColumn {
-                get {
-                    return this.columnPesel;
-                }
-            }
-
-            public global::System.Data.DataColumn SymbolDzialuColumn {
-                get {
-                    return this.columnSymbolDzialu;
-                }
-            }
-
-            public global::System.Data.DataColumn RejestrColumn {
-                get {
-                    return this.columnRejestr;
-                }
-            }
-
-            public global::System.Data.DataColumn StatusColumn {
-                get {
-                    return this.columnStatus;
-                }
-            }
-
-            public global::System.Data.DataColumn SchematFiltruColumn {
-                get {
-                    return this.columnSchematFiltru;
-                }
-            }
-
             public global::System.Data.DataColumn IdListyWyplatyColumn {
                 get {
                     return this.columnIdListyWyplaty;
-                }
-            }
-
-            public global::System.Data.DataColumn RokZUSColumn {
-                get {
-                    return this.columnRokZUS;
-                }
-            }
-
-            public global::System.Data.DataColumn MiesiacZUSColumn {
-                get {
-                    return this.columnMiesiacZUS;
                 }
             }
 
@@ -750,34 +636,6 @@ namespace GDataSety {
                 }
             }
 
-            public int IdPracownika {
-                get {
-                    try {
-                        return ((int)(this[this.tableNieobecnosci.IdPracownikaColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IdPracownika\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.IdPracownikaColumn] = value;
-                }
-            }
-
-            public string Opis {
-                get {
-                    try {
-                        return ((string)(this[this.tableNieobecnosci.OpisColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Opis\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.OpisColumn] = value;
-                }
-            }
-
             public int IloscDni {
                 get {
                     try {
@@ -789,57 +647,6 @@ namespace GDataSety {
                 }
                 set {
                     this[this.tableNieobecnosci.IloscDniColumn] = value;
-                }
-            }
-
-            public int Rozliczenie_Rok {
-                get {
-                    try {
-                        return ((int)(this[this.tableNieobecnosci.Rozliczenie_RokColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Rozliczenie_Rok\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.Rozliczenie_RokColumn] = value;
-                }
-            }
-
-            public int Rozliczenie_Miesiac {
-                get {
-                    try {
-                        return ((int)(this[this.tableNieobecnosci.Rozliczenie_MiesiacColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Rozliczenie_Miesiac\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.Rozliczenie_MiesiacColumn] = value;
-                }
-            }
-
-            public string SymbolFirmy {
-                get {
-                    try {
-                        return ((string)(this[this.tableNieobecnosci.SymbolFirmyColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SymbolFirmy\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.SymbolFirmyColumn] = value;
-                }
-            }
-
-            public int IdInformacji {
-                get {
-                    return ((int)(this[this.tableNieobecnosci.IdInformacjiColumn]));
-                }
-                set {
-                    this[this.tableNieobecnosci.IdInformacjiColumn] = value;
                 }
             }
 
@@ -857,34 +664,6 @@ namespace GDataSety {
                 }
             }
 
-            public string KodZUS {
-                get {
-                    try {
-                        return ((string)(this[this.tableNieobecnosci.KodZUSColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'KodZUS\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.KodZUSColumn] = value;
-                }
-            }
-
-            public decimal ZasilekBrutto {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableNieobecnosci.ZasilekBruttoColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ZasilekBrutto\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.ZasilekBruttoColumn] = value;
-                }
-            }
-
             public bool Rozliczone {
                 get {
                     try {
@@ -896,146 +675,6 @@ namespace GDataSety {
                 }
                 set {
                     this[this.tableNieobecnosci.RozliczoneColumn] = value;
-                }
-            }
-
-            public decimal Godziny {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableNieobecnosci.GodzinyColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Godziny\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.GodzinyColumn] = value;
-                }
-            }
-
-            public string Nazwisko {
-                get {
-                    try {
-                        return ((string)(this[this.tableNieobecnosci.NazwiskoColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Nazwisko\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.NazwiskoColumn] = value;
-                }
-            }
-
-            public string ImięPierwsze {
-                get {
-                    try {
-                        return ((string)(this[this.tableNieobecnosci.ImięPierwszeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ImięPierwsze\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.ImięPierwszeColumn] = value;
-                }
-            }
-
-            public string ImięDrugie {
-                get {
-                    try {
-                        return ((string)(this[this.tableNieobecnosci.ImięDrugieColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ImięDrugie\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.ImięDrugieColumn] = value;
-                }
-            }
-
-            public string NIP {
-                get {
-                    try {
-                        return ((string)(this[this.tableNieobecnosci.NIPColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NIP\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.NIPColumn] = value;
-                }
-            }
-
-            public string Pesel {
-                get {
-                    try {
-                        return ((string)(this[this.tableNieobecnosci.PeselColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Pesel\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.PeselColumn] = value;
-                }
-            }
-
-            public string SymbolDzialu {
-                get {
-                    try {
-                        return ((string)(this[this.tableNieobecnosci.SymbolDzialuColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SymbolDzialu\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.SymbolDzialuColumn] = value;
-                }
-            }
-
-            public string Rejestr {
-                get {
-                    try {
-                        return ((string)(this[this.tableNieobecnosci.RejestrColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Rejestr\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.RejestrColumn] = value;
-                }
-            }
-
-            public int Status {
-                get {
-                    try {
-                        return ((int)(this[this.tableNieobecnosci.StatusColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Status\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.StatusColumn] = value;
-                }
-            }
-
-            public int SchematFiltru {
-                get {
-                    try {
-                        return ((int)(this[this.tableNieobecnosci.SchematFiltruColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SchematFiltru\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.SchematFiltruColumn] = value;
                 }
             }
 
@@ -1053,80 +692,12 @@ namespace GDataSety {
                 }
             }
 
-            public int RokZUS {
-                get {
-                    try {
-                        return ((int)(this[this.tableNieobecnosci.RokZUSColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'RokZUS\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.RokZUSColumn] = value;
-                }
-            }
-
-            public int MiesiacZUS {
-                get {
-                    try {
-                        return ((int)(this[this.tableNieobecnosci.MiesiacZUSColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MiesiacZUS\' in table \'Nieobecnosci\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableNieobecnosci.MiesiacZUSColumn] = value;
-                }
-            }
-
-            public bool IsDataOdNull() {
-                return this.IsNull(this.tableNieobecnosci.DataOdColumn);
-            }
-
-            public void SetDataOdNull() {
-                this[this.tableNieobecnosci.DataOdColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsDataDoNull() {
-                return this.IsNull(this.tableNieobecnosci.DataDoColumn);
-            }
-
-            public void SetDataDoNull() {
-                this[this.tableNieobecnosci.DataDoColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsOpisNull() {
-                return this.IsNull(this.tableNieobecnosci.OpisColumn);
-            }
-
-            public void SetOpisNull() {
-                this[this.tableNieobecnosci.OpisColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsRozliczoneNull() {
                 return this.IsNull(this.tableNieobecnosci.RozliczoneColumn);
             }
 
-            public void SetRozliczoneNull() {
-                this[this.tableNieobecnosci.RozliczoneColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSymbolDzialuNull() {
-                return this.IsNull(this.tableNieobecnosci.SymbolDzialuColumn);
-            }
-
-            public void SetSymbolDzialuNull() {
-                this[this.tableNieobecnosci.SymbolDzialuColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsIdListyWyplatyNull() {
                 return this.IsNull(this.tableNieobecnosci.IdListyWyplatyColumn);
-            }
-
-            public void SetIdListyWyplatyNull() {
-                this[this.tableNieobecnosci.IdListyWyplatyColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -1247,14 +818,6 @@ namespace GDataSety {
                 set {
                     this[this.tableKodyNieobecnosci.NiePFRONColumn] = value;
                 }
-            }
-
-            public bool IsOpisNull() {
-                return this.IsNull(this.tableKodyNieobecnosci.OpisColumn);
-            }
-
-            public void SetOpisNull() {
-                this[this.tableKodyNieobecnosci.OpisColumn] = global::System.Convert.DBNull;
             }
         }
     }

@@ -706,10 +706,6 @@ namespace GDataSety {
             public bool IsOpisNull() {
                 return this.IsNull(this.tableObrazy.OpisColumn);
             }
-
-            public void SetOpisNull() {
-                this[this.tableObrazy.OpisColumn] = global::System.Convert.DBNull;
-            }
         }
 
         /// <summary>
@@ -773,14 +769,6 @@ namespace GDataSety {
                 set {
                     this[this.tableZestawPieczatek.UzytkownikColumn] = value;
                 }
-            }
-
-            public bool IsOpisNull() {
-                return this.IsNull(this.tableZestawPieczatek.OpisColumn);
-            }
-
-            public void SetOpisNull() {
-                this[this.tableZestawPieczatek.OpisColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -985,14 +973,6 @@ namespace GDataSety {
                 set {
                     this[this.tablePieczatki.OstatniaColumn] = value;
                 }
-            }
-
-            public bool IsOpisNull() {
-                return this.IsNull(this.tablePieczatki.OpisColumn);
-            }
-
-            public void SetOpisNull() {
-                this[this.tablePieczatki.OpisColumn] = global::System.Convert.DBNull;
             }
         }
     }

@@ -900,12 +900,6 @@ namespace GDataSety {
                 this.EndInit();
             }
 
-            public global::System.Data.DataColumn SymbolDzialuColumn {
-                get {
-                    return this.columnSymbolDzialu;
-                }
-            }
-
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1135,12 +1129,6 @@ namespace GDataSety {
                 this.EndInit();
             }
 
-            public global::System.Data.DataColumn SymbolDzialuColumn {
-                get {
-                    return this.columnSymbolDzialu;
-                }
-            }
-
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1346,14 +1334,6 @@ namespace GDataSety {
                     base(rb) {
                 this.tableWRozbicuNaDzialy = ((WRozbicuNaDzialyDataTable)(this.Table));
             }
-
-            public bool IsSymbolDzialuNull() {
-                return this.IsNull(this.tableWRozbicuNaDzialy.SymbolDzialuColumn);
-            }
-
-            public void SetSymbolDzialuNull() {
-                this[this.tableWRozbicuNaDzialy.SymbolDzialuColumn] = global::System.Convert.DBNull;
-            }
         }
 
         /// <summary>
@@ -1366,14 +1346,6 @@ namespace GDataSety {
             internal WRozbiciuNaPracownikowWDzialeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableWRozbiciuNaPracownikowWDziale = ((WRozbiciuNaPracownikowWDzialeDataTable)(this.Table));
-            }
-
-            public bool IsSymbolDzialuNull() {
-                return this.IsNull(this.tableWRozbiciuNaPracownikowWDziale.SymbolDzialuColumn);
-            }
-
-            public void SetSymbolDzialuNull() {
-                this[this.tableWRozbiciuNaPracownikowWDziale.SymbolDzialuColumn] = global::System.Convert.DBNull;
             }
         }
     }

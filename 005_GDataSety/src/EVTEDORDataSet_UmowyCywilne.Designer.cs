@@ -90,12 +90,6 @@ namespace GDataSety {
                 }
             }
 
-            public global::System.Data.DataColumn IdPracownikaColumn {
-                get {
-                    return this.columnIdPracownika;
-                }
-            }
-
             public global::System.Data.DataColumn TypColumn {
                 get {
                     return this.columnTyp;
@@ -135,12 +129,6 @@ namespace GDataSety {
             public global::System.Data.DataColumn ZakonczonaColumn {
                 get {
                     return this.columnZakonczona;
-                }
-            }
-
-            public global::System.Data.DataColumn SymbolFirmyColumn {
-                get {
-                    return this.columnSymbolFirmy;
                 }
             }
 
@@ -245,20 +233,6 @@ namespace GDataSety {
                 }
             }
 
-            public int IdPracownika {
-                get {
-                    try {
-                        return ((int)(this[this.tableUmowyCywilne.IdPracownikaColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IdPracownika\' in table \'UmowyCywilne\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUmowyCywilne.IdPracownikaColumn] = value;
-                }
-            }
-
             public int Typ {
                 get {
                     try {
@@ -357,28 +331,6 @@ namespace GDataSety {
                 }
             }
 
-            public string SymbolFirmy {
-                get {
-                    try {
-                        return ((string)(this[this.tableUmowyCywilne.SymbolFirmyColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SymbolFirmy\' in table \'UmowyCywilne\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUmowyCywilne.SymbolFirmyColumn] = value;
-                }
-            }
-
-            public bool IsDataOdNull() {
-                return this.IsNull(this.tableUmowyCywilne.DataOdColumn);
-            }
-
-            public void SetDataOdNull() {
-                this[this.tableUmowyCywilne.DataOdColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsDataDoNull() {
                 return this.IsNull(this.tableUmowyCywilne.DataDoColumn);
             }
@@ -391,32 +343,16 @@ namespace GDataSety {
                 return this.IsNull(this.tableUmowyCywilne.OkresOdColumn);
             }
 
-            public void SetOkresOdNull() {
-                this[this.tableUmowyCywilne.OkresOdColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsOkresDoNull() {
                 return this.IsNull(this.tableUmowyCywilne.OkresDoColumn);
-            }
-
-            public void SetOkresDoNull() {
-                this[this.tableUmowyCywilne.OkresDoColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsWaznaDoNull() {
                 return this.IsNull(this.tableUmowyCywilne.WaznaDoColumn);
             }
 
-            public void SetWaznaDoNull() {
-                this[this.tableUmowyCywilne.WaznaDoColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsZakonczonaNull() {
                 return this.IsNull(this.tableUmowyCywilne.ZakonczonaColumn);
-            }
-
-            public void SetZakonczonaNull() {
-                this[this.tableUmowyCywilne.ZakonczonaColumn] = global::System.Convert.DBNull;
             }
         }
     }

@@ -323,12 +323,6 @@ namespace GDataSetyKontrolki {
                 }
             }
 
-            public global::System.Data.DataColumn MiejscowoscColumn {
-                get {
-                    return this.columnMiejscowosc;
-                }
-            }
-
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -483,12 +477,6 @@ namespace GDataSetyKontrolki {
                 }
             }
 
-            public global::System.Data.DataColumn MiejscowoscColumn {
-                get {
-                    return this.columnMiejscowosc;
-                }
-            }
-
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -537,14 +525,6 @@ namespace GDataSetyKontrolki {
                     base(rb) {
                 this.tableDG1 = ((DG1DataTable)(this.Table));
             }
-
-            public bool IsMiejscowoscNull() {
-                return this.IsNull(this.tableDG1.MiejscowoscColumn);
-            }
-
-            public void SetMiejscowoscNull() {
-                this[this.tableDG1.MiejscowoscColumn] = global::System.Convert.DBNull;
-            }
         }
 
         /// <summary>
@@ -557,14 +537,6 @@ namespace GDataSetyKontrolki {
             internal Z06Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableZ06 = ((Z06DataTable)(this.Table));
-            }
-
-            public bool IsMiejscowoscNull() {
-                return this.IsNull(this.tableZ06.MiejscowoscColumn);
-            }
-
-            public void SetMiejscowoscNull() {
-                this[this.tableZ06.MiejscowoscColumn] = global::System.Convert.DBNull;
             }
         }
     }

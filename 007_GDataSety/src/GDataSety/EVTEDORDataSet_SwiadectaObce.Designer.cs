@@ -82,12 +82,6 @@ namespace GDataSety {
                 }
             }
 
-            public global::System.Data.DataColumn IdPracownikaColumn {
-                get {
-                    return this.columnIdPracownika;
-                }
-            }
-
             public global::System.Data.DataColumn OkresZatrudnieniaDoColumn {
                 get {
                     return this.columnOkresZatrudnieniaDo;
@@ -97,12 +91,6 @@ namespace GDataSety {
             public global::System.Data.DataColumn UrlopRozliczonyColumn {
                 get {
                     return this.columnUrlopRozliczony;
-                }
-            }
-
-            public global::System.Data.DataColumn SymbolFirmyColumn {
-                get {
-                    return this.columnSymbolFirmy;
                 }
             }
 
@@ -186,29 +174,6 @@ namespace GDataSety {
                 this.tableSwiadectwaWlasne = ((SwiadectwaWlasneDataTable)(this.Table));
             }
 
-            public int IdWewnetrzny {
-                get {
-                    return ((int)(this[this.tableSwiadectwaWlasne.IdWewnetrznyColumn]));
-                }
-                set {
-                    this[this.tableSwiadectwaWlasne.IdWewnetrznyColumn] = value;
-                }
-            }
-
-            public int IdPracownika {
-                get {
-                    try {
-                        return ((int)(this[this.tableSwiadectwaWlasne.IdPracownikaColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'IdPracownika\' in table \'SwiadectwaWlasne\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSwiadectwaWlasne.IdPracownikaColumn] = value;
-                }
-            }
-
             public global::System.DateTime OkresZatrudnieniaDo {
                 get {
                     try {
@@ -237,26 +202,8 @@ namespace GDataSety {
                 }
             }
 
-            public string SymbolFirmy {
-                get {
-                    try {
-                        return ((string)(this[this.tableSwiadectwaWlasne.SymbolFirmyColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SymbolFirmy\' in table \'SwiadectwaWlasne\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableSwiadectwaWlasne.SymbolFirmyColumn] = value;
-                }
-            }
-
             public bool IsOkresZatrudnieniaDoNull() {
                 return this.IsNull(this.tableSwiadectwaWlasne.OkresZatrudnieniaDoColumn);
-            }
-
-            public void SetOkresZatrudnieniaDoNull() {
-                this[this.tableSwiadectwaWlasne.OkresZatrudnieniaDoColumn] = global::System.Convert.DBNull;
             }
         }
     }

@@ -257,24 +257,6 @@ namespace GDataSety {
                 }
             }
 
-            public global::System.Data.DataColumn SymbolFirmyColumn {
-                get {
-                    return this.columnSymbolFirmy;
-                }
-            }
-
-            public global::System.Data.DataColumn FirmaColumn {
-                get {
-                    return this.columnFirma;
-                }
-            }
-
-            public global::System.Data.DataColumn PracownikColumn {
-                get {
-                    return this.columnPracownik;
-                }
-            }
-
             public global::System.Data.DataColumn IdDokumentuColumn {
                 get {
                     return this.columnIdDokumentu;
@@ -302,12 +284,6 @@ namespace GDataSety {
             public global::System.Data.DataColumn TypColumn {
                 get {
                     return this.columnTyp;
-                }
-            }
-
-            public global::System.Data.DataColumn UwagiColumn {
-                get {
-                    return this.columnUwagi;
                 }
             }
 
@@ -356,60 +332,6 @@ namespace GDataSety {
             public global::System.Data.DataColumn WaznaDoColumn {
                 get {
                     return this.columnWaznaDo;
-                }
-            }
-
-            public global::System.Data.DataColumn NazwiskoColumn {
-                get {
-                    return this.columnNazwisko;
-                }
-            }
-
-            public global::System.Data.DataColumn NIPColumn {
-                get {
-                    return this.columnNIP;
-                }
-            }
-
-            public global::System.Data.DataColumn PeselColumn {
-                get {
-                    return this.columnPesel;
-                }
-            }
-
-            public global::System.Data.DataColumn ImięPierwszeColumn {
-                get {
-                    return this.columnImięPierwsze;
-                }
-            }
-
-            public global::System.Data.DataColumn SymbolDzialuColumn {
-                get {
-                    return this.columnSymbolDzialu;
-                }
-            }
-
-            public global::System.Data.DataColumn ImięDrugieColumn {
-                get {
-                    return this.columnImięDrugie;
-                }
-            }
-
-            public global::System.Data.DataColumn RejestrColumn {
-                get {
-                    return this.columnRejestr;
-                }
-            }
-
-            public global::System.Data.DataColumn StatusColumn {
-                get {
-                    return this.columnStatus;
-                }
-            }
-
-            public global::System.Data.DataColumn SchematFiltruColumn {
-                get {
-                    return this.columnSchematFiltru;
                 }
             }
 
@@ -870,48 +792,6 @@ namespace GDataSety {
                 }
             }
 
-            public string SymbolFirmy {
-                get {
-                    try {
-                        return ((string)(this[this.tableUmowyOPrace.SymbolFirmyColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SymbolFirmy\' in table \'UmowyOPrace\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUmowyOPrace.SymbolFirmyColumn] = value;
-                }
-            }
-
-            public string Firma {
-                get {
-                    try {
-                        return ((string)(this[this.tableUmowyOPrace.FirmaColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Firma\' in table \'UmowyOPrace\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUmowyOPrace.FirmaColumn] = value;
-                }
-            }
-
-            public string Pracownik {
-                get {
-                    try {
-                        return ((string)(this[this.tableUmowyOPrace.PracownikColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Pracownik\' in table \'UmowyOPrace\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUmowyOPrace.PracownikColumn] = value;
-                }
-            }
-
             public int IdDokumentu {
                 get {
                     return ((int)(this[this.tableUmowyOPrace.IdDokumentuColumn]));
@@ -974,20 +854,6 @@ namespace GDataSety {
                 }
                 set {
                     this[this.tableUmowyOPrace.TypColumn] = value;
-                }
-            }
-
-            public string Uwagi {
-                get {
-                    try {
-                        return ((string)(this[this.tableUmowyOPrace.UwagiColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Uwagi\' in table \'UmowyOPrace\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUmowyOPrace.UwagiColumn] = value;
                 }
             }
 
@@ -1103,132 +969,6 @@ namespace GDataSety {
                 }
             }
 
-            public string Nazwisko {
-                get {
-                    try {
-                        return ((string)(this[this.tableUmowyOPrace.NazwiskoColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Nazwisko\' in table \'UmowyOPrace\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUmowyOPrace.NazwiskoColumn] = value;
-                }
-            }
-
-            public string NIP {
-                get {
-                    try {
-                        return ((string)(this[this.tableUmowyOPrace.NIPColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NIP\' in table \'UmowyOPrace\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUmowyOPrace.NIPColumn] = value;
-                }
-            }
-
-            public string Pesel {
-                get {
-                    try {
-                        return ((string)(this[this.tableUmowyOPrace.PeselColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Pesel\' in table \'UmowyOPrace\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUmowyOPrace.PeselColumn] = value;
-                }
-            }
-
-            public string ImięPierwsze {
-                get {
-                    try {
-                        return ((string)(this[this.tableUmowyOPrace.ImięPierwszeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ImięPierwsze\' in table \'UmowyOPrace\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUmowyOPrace.ImięPierwszeColumn] = value;
-                }
-            }
-
-            public string SymbolDzialu {
-                get {
-                    try {
-                        return ((string)(this[this.tableUmowyOPrace.SymbolDzialuColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SymbolDzialu\' in table \'UmowyOPrace\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUmowyOPrace.SymbolDzialuColumn] = value;
-                }
-            }
-
-            public string ImięDrugie {
-                get {
-                    try {
-                        return ((string)(this[this.tableUmowyOPrace.ImięDrugieColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ImięDrugie\' in table \'UmowyOPrace\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUmowyOPrace.ImięDrugieColumn] = value;
-                }
-            }
-
-            public string Rejestr {
-                get {
-                    try {
-                        return ((string)(this[this.tableUmowyOPrace.RejestrColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Rejestr\' in table \'UmowyOPrace\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUmowyOPrace.RejestrColumn] = value;
-                }
-            }
-
-            public int Status {
-                get {
-                    try {
-                        return ((int)(this[this.tableUmowyOPrace.StatusColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Status\' in table \'UmowyOPrace\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUmowyOPrace.StatusColumn] = value;
-                }
-            }
-
-            public int SchematFiltru {
-                get {
-                    try {
-                        return ((int)(this[this.tableUmowyOPrace.SchematFiltruColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SchematFiltru\' in table \'UmowyOPrace\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableUmowyOPrace.SchematFiltruColumn] = value;
-                }
-            }
-
             public bool PrzygotowanieZawodowe {
                 get {
                     try {
@@ -1243,14 +983,6 @@ namespace GDataSety {
                 }
             }
 
-            public bool IsDataOdNull() {
-                return this.IsNull(this.tableUmowyOPrace.DataOdColumn);
-            }
-
-            public void SetDataOdNull() {
-                this[this.tableUmowyOPrace.DataOdColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsDataDoNull() {
                 return this.IsNull(this.tableUmowyOPrace.DataDoColumn);
             }
@@ -1263,72 +995,32 @@ namespace GDataSety {
                 return this.IsNull(this.tableUmowyOPrace.StanowiskoSymbolColumn);
             }
 
-            public void SetStanowiskoSymbolNull() {
-                this[this.tableUmowyOPrace.StanowiskoSymbolColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsDodatkowyOpisStanowiskaNull() {
                 return this.IsNull(this.tableUmowyOPrace.DodatkowyOpisStanowiskaColumn);
-            }
-
-            public void SetDodatkowyOpisStanowiskaNull() {
-                this[this.tableUmowyOPrace.DodatkowyOpisStanowiskaColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsRodzajWykonywanePracyNull() {
                 return this.IsNull(this.tableUmowyOPrace.RodzajWykonywanePracyColumn);
             }
 
-            public void SetRodzajWykonywanePracyNull() {
-                this[this.tableUmowyOPrace.RodzajWykonywanePracyColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsCzyStanowiskoBZNull() {
                 return this.IsNull(this.tableUmowyOPrace.CzyStanowiskoBZColumn);
-            }
-
-            public void SetCzyStanowiskoBZNull() {
-                this[this.tableUmowyOPrace.CzyStanowiskoBZColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsCzyRodzajWykPracyBZNull() {
                 return this.IsNull(this.tableUmowyOPrace.CzyRodzajWykPracyBZColumn);
             }
 
-            public void SetCzyRodzajWykPracyBZNull() {
-                this[this.tableUmowyOPrace.CzyRodzajWykPracyBZColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsCzyWymiarBZNull() {
                 return this.IsNull(this.tableUmowyOPrace.CzyWymiarBZColumn);
-            }
-
-            public void SetCzyWymiarBZNull() {
-                this[this.tableUmowyOPrace.CzyWymiarBZColumn] = global::System.Convert.DBNull;
             }
 
             public bool IsAneksDoUmowyNull() {
                 return this.IsNull(this.tableUmowyOPrace.AneksDoUmowyColumn);
             }
 
-            public void SetAneksDoUmowyNull() {
-                this[this.tableUmowyOPrace.AneksDoUmowyColumn] = global::System.Convert.DBNull;
-            }
-
             public bool IsWaznaDoNull() {
                 return this.IsNull(this.tableUmowyOPrace.WaznaDoColumn);
-            }
-
-            public void SetWaznaDoNull() {
-                this[this.tableUmowyOPrace.WaznaDoColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsSymbolDzialuNull() {
-                return this.IsNull(this.tableUmowyOPrace.SymbolDzialuColumn);
-            }
-
-            public void SetSymbolDzialuNull() {
-                this[this.tableUmowyOPrace.SymbolDzialuColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -1527,18 +1219,6 @@ namespace GDataSety {
 
             public bool IsDoDniaNull() {
                 return this.IsNull(this.tableOkresyZatrudnienia.DoDniaColumn);
-            }
-
-            public void SetDoDniaNull() {
-                this[this.tableOkresyZatrudnienia.DoDniaColumn] = global::System.Convert.DBNull;
-            }
-
-            public bool IsDodatkowyOpisStanowiskaNull() {
-                return this.IsNull(this.tableOkresyZatrudnienia.DodatkowyOpisStanowiskaColumn);
-            }
-
-            public void SetDodatkowyOpisStanowiskaNull() {
-                this[this.tableOkresyZatrudnienia.DodatkowyOpisStanowiskaColumn] = global::System.Convert.DBNull;
             }
         }
     }

@@ -136,12 +136,6 @@ namespace GDataSety {
                 this.EndInit();
             }
 
-            public global::System.Data.DataColumn SymbolDzialuColumn {
-                get {
-                    return this.columnSymbolDzialu;
-                }
-            }
-
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -298,14 +292,6 @@ namespace GDataSety {
             internal ZestawienieRachunkowSpecyfikacjaRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableZestawienieRachunkowSpecyfikacja = ((ZestawienieRachunkowSpecyfikacjaDataTable)(this.Table));
-            }
-
-            public bool IsSymbolDzialuNull() {
-                return this.IsNull(this.tableZestawienieRachunkowSpecyfikacja.SymbolDzialuColumn);
-            }
-
-            public void SetSymbolDzialuNull() {
-                this[this.tableZestawienieRachunkowSpecyfikacja.SymbolDzialuColumn] = global::System.Convert.DBNull;
             }
         }
     }

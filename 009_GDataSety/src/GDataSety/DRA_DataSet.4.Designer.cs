@@ -323,24 +323,6 @@ namespace GDataSety {
                 }
             }
 
-            public global::System.Data.DataColumn SymbolWersjiColumn {
-                get {
-                    return this.columnSymbolWersji;
-                }
-            }
-
-            public global::System.Data.DataColumn UwagiColumn {
-                get {
-                    return this.columnUwagi;
-                }
-            }
-
-            public global::System.Data.DataColumn RodzajColumn {
-                get {
-                    return this.columnRodzaj;
-                }
-            }
-
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -379,48 +361,6 @@ namespace GDataSety {
             internal ZUSDRARow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableZUSDRA = ((ZUSDRADataTable)(this.Table));
-            }
-
-            public string SymbolWersji {
-                get {
-                    try {
-                        return ((string)(this[this.tableZUSDRA.SymbolWersjiColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SymbolWersji\' in table \'ZUSDRA\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableZUSDRA.SymbolWersjiColumn] = value;
-                }
-            }
-
-            public string Uwagi {
-                get {
-                    try {
-                        return ((string)(this[this.tableZUSDRA.UwagiColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Uwagi\' in table \'ZUSDRA\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableZUSDRA.UwagiColumn] = value;
-                }
-            }
-
-            public string Rodzaj {
-                get {
-                    try {
-                        return ((string)(this[this.tableZUSDRA.RodzajColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Rodzaj\' in table \'ZUSDRA\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableZUSDRA.RodzajColumn] = value;
-                }
             }
         }
     }
