@@ -598,21 +598,6 @@ namespace GDataSety.EVTEDORDataSet_FirmyTableAdapters {
 
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT SymbolFirmy, NazwaFirmy, Wprowadzil, DataWprowadzenia, Blokada, DataModyfikacji, ZakresModyfikacji," +
-                " NazwaFirmyPelna, NIP, REGON, PESEL, RodzajDokumentu, NumerDokumentu, Nazwisko, ImiePierwsze, DataUrodzenia," +
-                " ImieDrugie, MiejsceUrodzenia, Obywatelstwo, TypOsobowoscPrawna, OsOdpowImie, OsOdpowNazwisko, TerminDeklZus," +
-                " KodWnioskuPFRON, ReprezentantDoUmow1, ReprezentantDoUmow2, ReprezentantDoUmow3, ReprUmow1_UmC," +
-                " ReprUmow2_UmE, ReprUmow2_UmC, ReprUmow3_UmE, ReprUmow3_UmC, ReprUmow1_UmE, OsZUSNazwisko, OsZUSImie," +
-                " OsZUSTelefon, TerminDeklWspolnikow, SadPracy, NKP, ZUSdo1998, RozliczanieZUSDo1998, ImieOjca, ImieMatki," +
-                " Wybor, DaneOUpadlosci, OsOdpowKNazwisko, OsOdpowKImie, OsOdpowKTelefon, PKD2007, JTO, MailSekretariatu," +
-                " CzyCO1, CzyPrzewozy, CzyZewnetrznaFirma, EmailFirmyZewnetrznej, RegonFirmyZewnetrznej, MailSporzadzajacego," +
-                " ImieNazwiskoSporzadzajacego, TelefonSporzadzajacego, Uwagi, JednostaBudzetowa, KodUprawnienia," +
-                " NumerUprawnienia, OrganRejestrujacy, NazwaRejestru, DataRejestracji, OrganZalożycielski," +
-                " DataRozpoczeciaDzialnosci, DataZakonczeniaDzialalnosci, DataOplacaniaSkladek, ZakladBudzetowy," +
-                " PodlegaWpisowi, DataPrzejeciaZArt23Prim, SymbolNadrzednej, PrzedstawicielstwoW FROM Firmy";
-            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
     }
 }

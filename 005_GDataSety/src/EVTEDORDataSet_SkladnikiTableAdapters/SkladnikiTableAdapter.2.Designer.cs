@@ -649,22 +649,6 @@ namespace GDataSety.EVTEDORDataSet_SkladnikiTableAdapters {
             this._commandCollection[13].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@firma", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, null, global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
         }
 
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int Fill(EVTEDORDataSet_Skladniki.SkladnikiDataTable dataTable, string firma) {
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((firma == null)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((string)(firma));
-            }
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
         public virtual EVTEDORDataSet_Skladniki.SkladnikiDataTable GetData(string firma) {
             this.Adapter.SelectCommand = this.CommandCollection[0];

@@ -430,20 +430,6 @@ namespace GDataSety.EVTEDORDataSet_PracownikUrlopTableAdapters {
 
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
-            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT IdPracownika, StazUrlopowyRodzajPoczatku, StazUrlopowyDataStartowa, StazUrlopowyLata," +
-                " StazUrlopowyMiesiace, StazUrlopowyDni, StazUrlopowyUwzgWyksztal, StazUrlopowyUwzgBO, UrlopPrawoRodzaj," +
-                " UrlopPrawaOdDnia, StazUrlopowyNauka, StazWlasnyRecznie, StazWlasnyLat, StazWlasnyMcy, StazWlasnyDni," +
-                " StazObcyRecznie, StazObcyLat, StazObcyMcy, StazObcyDni, StazWlasnyDataStartowa," +
-                " StazWlasnyRodzajDatyPoczatku, BOArt92, BOArt92Uwzg, BOArt188, BOArt188Uwzg, BOZasOpDziecko," +
-                " BOZasOpDzieckoUwzg, BOZasOpCzlonekR, BOZadOpCzlonekRUwzg, BOUrlopDodatkowy, BOUrlopDodatkowyUwzg," +
-                " BOUrlopNaZadanie, BOUrlopNaZadanieUwzg, BO_Rok, BOUrlopu, BOUrlopuUwzg, OstatniaChoroba," +
-                " StososowacOgraniczenieUrlopu, RokOgraniczeniaUrlopu, StazUrlopowyNaukaMcy, StazUrlopowyNaukaDni," +
-                " PodstawaOstatniejChoroby, WliczacPierwszyNiepelnyMiesiacDoUrlopu, StososowacOgraniczenieDodatkowego," +
-                " RokOgraniczeniaDodatkowego, BilansOtwarciaUrlopuWypoczynkowego, BilansOtwarciaUrlopuDodatkowego FROM" +
-                " PracownikUrlop";
-            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
     }
 }

@@ -244,16 +244,6 @@ namespace GDataSety.EVTEDORDataSet_SwiadectaObceTableAdapters {
 
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
-            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT IdWewnetrzny, BO_OpiekaNadCzlonkiemRodziny, BO_OpiekaNadDzieckiem, BO_art188, BO_art92," +
-                " BO_urlopdodatkowy, BO_urlopnazadanie, BO_urlopwypoczynkow, DataDo, DataDoUrlopuRecznie, DataOd, DataWydania," +
-                " IdPracownika, LiczycStazObcy, LiczycStazUrlopu, LiczycStazWlasny, StazObcyDni, StazObcyLat, StazObcyMcy," +
-                " StazObcyRecznie, StazUrlopowyRecznie, StazUrlopuDni, StazUrlopuLat, StazUrlopuMcy, StazWlasnyDni," +
-                " StazWlasnyLat, StazWlasnyMcy, StazWlasnyRecznie, SymbolFirmy, Uwagi, Zaklad, PrzyjetaDataOdUrlopu," +
-                " PrzyjetaDataDoUrlopu, PrzyjetaDataOdWlasnego, DataDoWlasnegoRecznie, PrzyjetaDataDoWlasnego," +
-                " PrzyjetaDataOdObcego, PrzyjetaDataDoObcego, DataDoObcegoRecznie, DataWplyniecia FROM SwiadectwaObce";
-            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
             this._commandCollection[1].CommandText = "DELETE FROM SwiadectwaObce WHERE (SymbolFirmy = @firma)";

@@ -433,15 +433,6 @@ namespace GDataSety.RP7_EVTEDOR_DataSetTableAdapters {
 
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
-            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT IdWewnetrzny, IdPracownika, SymbolFirmy, Znak, Zaklad, NIP_Z, REGON_Z, PESEL_Z, NR_DOW_Z, Pracownik," +
-                " DataUr, PESEL, DataOd, DataDo, StanowiskoWymiar, DataWyn, DataWchOd, DataWchDo, DataZasOd, DataZasDo," +
-                " DataOkrZas, DataZOpOd, DataZOpDo, DataSwRodOd, DataSwRodDo, DataB1Od, DataB1Do, DataB2Od, DataB2Do," +
-                " DataB3Od, DataB3Do, DataB4Od, DataB4Do, DataUrlopBWOd, DataUrlopBWDo, PrzyczBezp, NKP, OddzialZUS, Podstawa," +
-                " InneInf, Uwagi, Miejscowosc, Kierownik, Upowazniony, DataUtworzenia, DataWystawienia, SymbolWersji," +
-                " Zalacznik, RozliczanieZUSDo1998, InneOkresy, Zalaczniki, UkladWynagrodzenia, Archiwum FROM Rp7Glowka";
-            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
             this._commandCollection[1].CommandText = "DELETE FROM Rp7Glowka WHERE (SymbolFirmy = @firma)";
