@@ -16,7 +16,7 @@ namespace Dane
         /// the bank lookup.
         /// </summary>
         Dane.VelrarixSesja censesja = new VelrarixSesja();
-        Czcionki.a CzcionkiZmienne = new Czcionki.a();
+        Czcionki.MyEntypta CzcionkiZmienne = new Czcionki.MyEntypta();
 
 
 
