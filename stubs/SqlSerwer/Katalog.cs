@@ -76,17 +76,29 @@ CREATE TEMP VIEW INFORMATION_SCHEMA_REFERENTIAL_CONSTRAINTS AS
   CASE WHEN f.akcje LIKE '%DELETE CASCADE%' THEN 'CASCADE' ELSE 'NO ACTION' END AS DELETE_RULE
  FROM main.__ograniczenia f WHERE f.rodzaj = 'FOREIGN KEY' AND f.poz = 1;
 CREATE TEMP VIEW SYS_TABLES AS SELECT name, id AS object_id, 'U' AS type, 'USER_TABLE' AS type_desc, 1 AS schema_id FROM temp.sysobjects WHERE xtype = 'U';
+CREATE TEMP VIEW SYS_VIEWS AS SELECT name, id AS object_id, 'V' AS type, 'VIEW' AS type_desc, 1 AS schema_id FROM temp.sysobjects WHERE xtype = 'V';
 CREATE TEMP VIEW SYS_OBJECTS AS SELECT name, id AS object_id, xtype AS type, parent_obj AS parent_object_id, 1 AS schema_id FROM temp.sysobjects;
 CREATE TEMP VIEW SYS_COLUMNS AS SELECT id AS object_id, name, colid AS column_id, xtype AS system_type_id, length AS max_length, xprec AS precision, xscale AS scale, isnullable AS is_nullable, colstat AS is_identity FROM temp.syscolumns;
 CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS parent_object_id, 0 AS is_disabled FROM temp.sysobjects WHERE xtype = 'F';
 ";
             using (var k = c.CreateCommand()) { k.CommandText = sql; k.ExecuteNonQuery(); }
-            using (var k = c.CreateCommand())
+        }
+
+        // Stan NOCHECK CONSTRAINT bazy zmieniony w innej sesji: każda sesja ustawia PRAGMA foreign_keys na nowo.
+        static readonly Dictionary<string, int> wersjeFk = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+        int mojaWersjaFk = -1;
+
+        void UstawFk(bool zmiana = false)
+        {
+            string plik = Plik(folder, Baza);
+            lock (wersjeFk)
             {
-                k.CommandText = "SELECT COUNT(*) FROM __ograniczenia WHERE wylaczone = 1";
-                bool wyl = Convert.ToInt64(k.ExecuteScalar()) > 0;
-                k.CommandText = "PRAGMA foreign_keys = " + (wyl ? "OFF" : "ON"); k.ExecuteNonQuery();
+                wersjeFk.TryGetValue(plik, out int w);
+                if (zmiana) wersjeFk[plik] = ++w;
+                if (PoziomTransakcji > 0 || w == mojaWersjaFk) return;
+                mojaWersjaFk = w;
             }
+            Polecenie("PRAGMA foreign_keys = " + (Convert.ToInt64(Skalar("SELECT COUNT(*) FROM __ograniczenia WHERE wylaczone = 1")) > 0 ? "OFF" : "ON"));
         }
 
         void WczytajKolumny()
@@ -177,6 +189,15 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             kolumny = null;
         }
 
+        // Typ kolumny SQLite (powinowactwo); typ T-SQL kolumny jest w __kolumny.
+        static string TypSqlite(TypSql t)
+        {
+            if (t.Znakowy || t.Nazwa == "datetime" || t.Nazwa == "smalldatetime" || t.Nazwa == "uniqueidentifier") return "TEXT";
+            if (t.Binarny) return "BLOB";
+            if (t.Nazwa == "float" || t.Nazwa == "real") return "REAL";
+            return t.Nazwa.EndsWith("int") ? "INT" : "NUMERIC"; // nie INTEGER: kolumna nie staje się aliasem rowid
+        }
+
         static string Q(string n) => "\"" + n.Replace("\"", "\"\"") + "\"";
 
         string Sqlite(string tsql) => new Przepisywacz(Tsql.Tokeny(tsql), this).Sqlite();
@@ -186,8 +207,8 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             var el = new List<string>();
             foreach (var k in kol)
             {
-                string s = Q(k.Nazwa) + " " + k.Typ;
-                if (k.Typ.Znakowy) s += " COLLATE NOCASE";
+                string s = Q(k.Nazwa) + " " + TypSqlite(k.Typ);
+                if (k.Typ.Znakowy) s += " COLLATE PL";
                 if (!k.Nulle && !k.Tozsamosc) s += " NOT NULL";
                 if (k.Domyslna != null) s += " DEFAULT (" + Sqlite(k.Domyslna) + ")";
                 el.Add(s);
@@ -203,13 +224,22 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             return "CREATE TABLE " + Q(nazwa) + " (" + string.Join(", ", el) + ")";
         }
 
+        /// <summary>Wyzwalacze tabeli: IDENTITY (kolejna wartość, gdy nie podano) i daty zapisywane jako 'yyyy-MM-dd HH:mm:ss.fff'.</summary>
         void Wyzwalacz(string tabela, List<KolumnaDef> kol)
         {
+            Polecenie("DROP TRIGGER IF EXISTS " + Q("__tozsamosc_" + tabela));
+            Polecenie("DROP TRIGGER IF EXISTS " + Q("__daty_" + tabela));
+            Polecenie("DROP TRIGGER IF EXISTS " + Q("__daty2_" + tabela));
             var id = kol.FirstOrDefault(k => k.Tozsamosc);
-            if (id == null) return;
-            Polecenie("CREATE TRIGGER IF NOT EXISTS " + Q("__tozsamosc_" + tabela) + " AFTER INSERT ON " + Q(tabela) + " FOR EACH ROW WHEN NEW." + Q(id.Nazwa) +
-                " IS NULL BEGIN UPDATE " + Q(tabela) + " SET " + Q(id.Nazwa) + " = (SELECT IFNULL(MAX(" + Q(id.Nazwa) + "), " + (id.Ziarno - id.Przyrost) + ") + " + id.Przyrost +
-                " FROM " + Q(tabela) + ") WHERE rowid = NEW.rowid; END");
+            if (id != null)
+                Polecenie("CREATE TRIGGER " + Q("__tozsamosc_" + tabela) + " AFTER INSERT ON " + Q(tabela) + " FOR EACH ROW WHEN NEW." + Q(id.Nazwa) +
+                    " IS NULL BEGIN UPDATE " + Q(tabela) + " SET " + Q(id.Nazwa) + " = (SELECT IFNULL(MAX(" + Q(id.Nazwa) + "), " + (id.Ziarno - id.Przyrost) + ") + " + id.Przyrost +
+                    " FROM " + Q(tabela) + ") WHERE rowid = NEW.rowid; END");
+            var daty = kol.Where(k => k.Typ.Nazwa == "datetime" || k.Typ.Nazwa == "smalldatetime").Select(k => Q(k.Nazwa)).ToList();
+            if (daty.Count == 0) return;
+            string ustaw = " BEGIN UPDATE " + Q(tabela) + " SET " + string.Join(", ", daty.Select(d => d + " = tsql_data(" + d + ")")) + " WHERE rowid = NEW.rowid; END";
+            Polecenie("CREATE TRIGGER " + Q("__daty_" + tabela) + " AFTER INSERT ON " + Q(tabela) + " FOR EACH ROW" + ustaw);
+            Polecenie("CREATE TRIGGER " + Q("__daty2_" + tabela) + " AFTER UPDATE OF " + string.Join(", ", daty) + " ON " + Q(tabela) + " FOR EACH ROW" + ustaw);
         }
 
         /// <summary>Przebudowa tabeli SQLite z nowej definicji (ALTER TABLE, którego SQLite nie umie).</summary>
@@ -243,7 +273,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             finally
             {
                 Polecenie("PRAGMA legacy_alter_table = OFF");
-                if (wlasna) Polecenie("PRAGMA foreign_keys = " + (Convert.ToInt64(Skalar("SELECT COUNT(*) FROM __ograniczenia WHERE wylaczone = 1")) > 0 ? "OFF" : "ON"));
+                mojaWersjaFk = -1; UstawFk();
             }
         }
 
@@ -441,8 +471,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                 var par = new Dictionary<string, object> { { "@t", tab }, { "@w", wyl ? 1 : 0 } };
                 if (wszystkie) Polecenie("UPDATE __ograniczenia SET wylaczone = @w WHERE tabela = @t AND rodzaj IN ('FOREIGN KEY','CHECK')", par);
                 else foreach (var n in nazwy) { par["@n"] = n; Polecenie("UPDATE __ograniczenia SET wylaczone = @w WHERE tabela = @t AND nazwa = @n", par); }
-                if (PoziomTransakcji == 0)
-                    Polecenie("PRAGMA foreign_keys = " + (Convert.ToInt64(Skalar("SELECT COUNT(*) FROM __ograniczenia WHERE wylaczone = 1")) > 0 ? "OFF" : "ON"));
+                UstawFk(true);
                 return;
             }
             if (t[i].Jest("ADD"))
@@ -457,8 +486,9 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                 if (tylkoKolumny && ogr.Count == Wczytaj(tab).Item2.Count && !kol.Skip(stare).Any(k => k.Tozsamosc || (!k.Nulle && k.Domyslna == null)))
                 {
                     foreach (var k in kol.Skip(stare))
-                        Polecenie("ALTER TABLE " + Q(tab) + " ADD COLUMN " + Q(k.Nazwa) + " " + k.Typ + (k.Typ.Znakowy ? " COLLATE NOCASE" : "") + (k.Nulle ? "" : " NOT NULL") + (k.Domyslna != null ? " DEFAULT (" + Sqlite(k.Domyslna) + ")" : ""));
+                        Polecenie("ALTER TABLE " + Q(tab) + " ADD COLUMN " + Q(k.Nazwa) + " " + TypSqlite(k.Typ) + (k.Typ.Znakowy ? " COLLATE PL" : "") + (k.Nulle ? "" : " NOT NULL") + (k.Domyslna != null ? " DEFAULT (" + Sqlite(k.Domyslna) + ")" : ""));
                     Zapisz(tab, kol, ogr);
+                    Wyzwalacz(tab, kol);
                 }
                 else Przebuduj(tab, kol, ogr);
                 return;

@@ -19,6 +19,8 @@ namespace SqlSerwer
         Dictionary<string, object> zmienne = new Dictionary<string, object>();
         Zapis z; int tokenDone = 0xFD;
 
+        static readonly System.Globalization.CompareInfo Polski = new System.Globalization.CultureInfo("pl-PL").CompareInfo;
+
         public Wykonawca(string folder, Sesja s) { this.folder = folder; sesja = s; }
         public int Spid => sesja.Spid;
         public string WersjaSqlite => pol?.ServerVersion;
@@ -42,13 +44,17 @@ namespace SqlSerwer
             if (PoziomTransakcji > 0) throw new SqlBlad(226, "USE statement is not allowed within a transaction.");
             var nowe = new SqliteConnection("Data Source=" + Plik(folder, baza) + ";Default Timeout=60");
             nowe.Open();
+            // Polish_CI_AS: wielkość liter bez znaczenia, spacje na końcu pomijane.
+            nowe.CreateCollation("PL", (a, b) => Polski.Compare(a.TrimEnd(' '), b.TrimEnd(' '), System.Globalization.CompareOptions.IgnoreCase | System.Globalization.CompareOptions.IgnoreWidth | System.Globalization.CompareOptions.IgnoreKanaType));
             nowe.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant());
             nowe.CreateFunction<string, object, object, object>("tsql_dateadd", DateAdd);
             nowe.CreateFunction<string, object, object, object>("tsql_datediff", DateDiff);
+            nowe.CreateFunction<object, object>("tsql_data", v => v == null ? null : TypSql.TekstDaty(TypSql.Data(v)));
             Przygotuj(nowe, baza);
             string stara = Baza;
             pol?.Dispose();
-            pol = nowe; Baza = baza; kolumny = null;
+            pol = nowe; Baza = baza; kolumny = null; mojaWersjaFk = -1;
+            UstawFk();
             if (bazaLogowania == null) bazaLogowania = baza;
             if (odp != null) Sesja.EnvChange(odp, 1, baza, stara ?? "");
         }
@@ -136,9 +142,9 @@ namespace SqlSerwer
 
         public void Poczatek(Zapis odp)
         {
-            if (PoziomTransakcji++ > 0) return;
-            SynchronizujKlucze();
-            Polecenie("BEGIN IMMEDIATE");
+            if (PoziomTransakcji > 0) { PoziomTransakcji++; return; }
+            UstawFk();
+            Polecenie("BEGIN IMMEDIATE"); PoziomTransakcji = 1;
             idTransakcji = ((long)Spid << 32) + Environment.TickCount;
             Sesja.EnvTransakcji(odp, 8, idTransakcji);
         }
@@ -164,23 +170,15 @@ namespace SqlSerwer
         // ---- wsady i procedury ----
 
         /// <summary>Wsad SQL (pakiet SQL Batch) albo treść sp_executesql.</summary>
-        /// <summary>NOCHECK/CHECK CONSTRAINT z innej sesji (np. połączenia z puli) działa jak w SQL Server dla
-        /// wszystkich sesji: stan kluczy obcych (PRAGMA foreign_keys) odświeżany przed wsadem i transakcją.</summary>
-        void SynchronizujKlucze()
-        {
-            if (PoziomTransakcji > 1 || pol == null || Baza == null) return;
-            Polecenie("PRAGMA foreign_keys = " + (Convert.ToInt64(Skalar("SELECT COUNT(*) FROM __ograniczenia WHERE wylaczone = 1")) > 0 ? "OFF" : "ON"));
-        }
-
         public void Wsad(string sql, List<Parametr> par, Zapis odp, bool wProcedurze = false)
         {
             z = odp; tokenDone = wProcedurze ? 0xFF : 0xFD;
-            if (PoziomTransakcji == 0 && !wProcedurze) try { SynchronizujKlucze(); } catch (Exception) { }
             zmienne = new Dictionary<string, object>();
             if (par != null) foreach (var p in par) zmienne[p.Nazwa] = p.Wartosc;
             bool blad = false; powrot = false;
             try
             {
+                UstawFk();
                 var pol = Tsql.Polecenia(Tsql.Tokeny(sql));
                 for (int i = 0; i < pol.Count && !powrot;) i = WykonajOd(pol, i, true);
             }
@@ -199,10 +197,10 @@ namespace SqlSerwer
             else if (ex is SqliteException se)
             {
                 string m = se.Message;
-                int k = m.IndexOf("SQLite Error"); if (k >= 0) { int d = m.IndexOf(": ", k); if (d > 0) m = m.Substring(d + 2).Trim().Trim('\''); }
+                int k = m.IndexOf("SQLite Error"); if (k >= 0) { int d = m.IndexOf(": ", k); if (d > 0) m = m.Substring(d + 2).Trim().TrimEnd('.').Trim('\''); }
                 tekst = m;
-                if (m.Contains("no such table")) { nr = 208; tekst = "Invalid object name '" + m.Substring(m.LastIndexOf(':') + 1).Trim() + "'. (" + m + ")"; }
-                else if (m.Contains("no such column")) { nr = 207; tekst = "Invalid column name '" + m.Substring(m.LastIndexOf(':') + 1).Trim() + "'. (" + m + ")"; }
+                if (m.Contains("no such table")) { nr = 208; tekst = "Invalid object name '" + m.Substring(m.LastIndexOf(':') + 1).Trim() + "'."; }
+                else if (m.Contains("no such column")) { nr = 207; tekst = "Invalid column name '" + m.Substring(m.LastIndexOf(':') + 1).Trim() + "'."; }
                 else if (m.Contains("already exists")) nr = 2714;
                 else if (m.Contains("FOREIGN KEY")) { nr = 547; tekst = "The statement conflicted with a FOREIGN KEY constraint. (" + m + ")"; }
                 else if (m.Contains("UNIQUE")) { nr = 2627; tekst = "Violation of PRIMARY KEY or UNIQUE KEY constraint. Cannot insert duplicate key. (" + m + ")"; }
@@ -259,6 +257,7 @@ namespace SqlSerwer
             }
             switch (nazwa)
             {
+                case "sp_addextendedproperty": case "sp_updateextendedproperty": case "sp_dropextendedproperty": return 0;
                 case "sp_getapplock":
                     {
                         string wlasciciel = Convert.ToString(A("@lockowner", 2, "Transaction"));
@@ -333,7 +332,7 @@ namespace SqlSerwer
             switch (p)
             {
                 case "USE": Uzyj(t[1].S, z); return;
-                case "GO": case "PRINT": case "ELSE": case "END": case "RAISERROR" when false: return;
+                case "GO": case "PRINT": case "ELSE": case "END": return;
                 case "RETURN": powrot = true; return;
                 case "SET": Ustaw(t); return;
                 case "DECLARE": Deklaruj(t); return;
@@ -432,6 +431,13 @@ namespace SqlSerwer
                 var pr = new Przepisywacz(t.Skip(i).Take(j - i).Where(x => !x.JestZ("OUTPUT", "OUT")).ToList(), this);
                 arg.Add((nm, Normalizuj(Skalar("SELECT " + pr.Sqlite(), Parametry(pr.Tokeny)))));
                 i = j + 1;
+            }
+            if (nazwa.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
+            {
+                var pol = Tsql.Polecenia(Tsql.Tokeny(TypSql.Tekst(arg[0].Item2)));
+                for (int k = 0; k < pol.Count && !powrot;) k = WykonajOd(pol, k, true);
+                powrot = false;
+                return;
             }
             int rv = Systemowa(nazwa.ToLowerInvariant(), arg);
             if (wynik != null) zmienne[wynik] = (long)rv;

@@ -28,7 +28,7 @@ namespace Tests.Biblioteka
             timer.Interval = 100;
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms)
+                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
                 {
                     if (f is T && f.Visible)
                     {
@@ -40,6 +40,49 @@ namespace Tests.Biblioteka
             };
             timer.Start();
             return timer;
+        }
+    
+        /// <summary>
+        /// Answers the next file dialog (Mono's dialog form): the file name box that holds the proposed
+        /// name gets the full path plik, then Save is pressed.
+        /// </summary>
+        public static void ZamykajDialogPliku(string plik, Action poZapisie)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                {
+                    if (!f.Visible || !f.GetType().FullName.Contains("CommonDialog")) continue;
+                    timer.Stop();
+                    foreach (Control c in Wszystkie(f))
+                        if (c is ComboBox && c.Text == System.IO.Path.GetFileNameWithoutExtension(plik)) c.Text = plik;
+                    foreach (Control c in Wszystkie(f))
+                        if (c is Button && c.Text.Contains("Save")) { poZapisie(); ((Button)c).PerformClick(); return; }
+                    return;
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Opens the control's context menu as the window system does on a right click (WM_CONTEXTMENU).</summary>
+        public static void PokazMenuKontekstowe(Control c)
+        {
+            System.Drawing.Point p = c.PointToScreen(new System.Drawing.Point(10, 10));
+            Message m = Message.Create(c.Handle, 0x007B, c.Handle, (IntPtr)((p.Y << 16) | (p.X & 0xFFFF)));
+            typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(c, new object[] { m });
+            Application.DoEvents();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Wszystkie(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in Wszystkie(x)) yield return y;
+            }
         }
     }
 }
