@@ -77,7 +77,7 @@ namespace UslugaEmail
                 }
                 sb.AppendLine();
                 sb.Append(pole("Tresc"));
-                File.WriteAllText(Path.Combine(folder, nazwa + ".txt"), sb.ToString(), Encoding.UTF8);
+                File.WriteAllText(Path.Combine(folder, nazwa + ".txt"), sb.ToString(), new UTF8Encoding(false));
                 wynik = 1;
                 odpowiedz = "<WyslijMailaZZalacznikiemResponse xmlns=\"" + Ns + "\"><WyslijMailaZZalacznikiemResult>" + wynik + "</WyslijMailaZZalacznikiemResult></WyslijMailaZZalacznikiemResponse>";
             }
