@@ -538,7 +538,7 @@ namespace CentrumKopii
                 else
                 {
                     BibliotekaNarzedziowa.frmInfo form = new BibliotekaNarzedziowa.frmInfo(forma);
-                    form.MyInfo = "Raport wykonania";
+                    form.MyNaglowek = "Raport wykonania";
                     form.MyInfo = sb.ToString();
                     form.ShowDialog(forma);
                 }
