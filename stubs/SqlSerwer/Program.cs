@@ -44,27 +44,31 @@ namespace SqlSerwer
 
         public Sesja(TcpClient k, string folder) { klient = k; s = k.GetStream(); W = new Wykonawca(folder, this); }
 
+        sealed class Komunikat { public byte Typ, Status; public byte[] Dane; }
+
+        /// <summary>Pętla połączenia. Osobny wątek czyta komunikaty: ATTENTION (albo zamknięcie połączenia) w czasie
+        /// wykonywania żądania przerywa je; odpowiedź na ATTENTION to DONE z bitem ATTN.</summary>
         public void Obsluguj()
         {
+            var kolejka = new System.Collections.Concurrent.BlockingCollection<Komunikat>();
+            bool zajety = false;
+            new Thread(() =>
+            {
+                Komunikat k;
+                do
+                {
+                    try { k = Czytaj(); } catch (Exception) { k = null; }
+                    if ((k == null || k.Typ == 0x06) && zajety) W.Przerwij();
+                    kolejka.Add(k);
+                } while (k != null);
+            }) { IsBackground = true }.Start();
             try
             {
-                while (true)
+                for (var k = kolejka.Take(); k != null; k = kolejka.Take())
                 {
-                    byte typ, status;
-                    var dane = Czytaj(out typ, out status);
-                    if (dane == null) break;
-                    if ((status & 0x08) != 0) W.Resetuj();
                     var z = new Zapis();
-                    switch (typ)
-                    {
-                        case 0x12: Prelogin(z); Wyslij(z, 0x04); continue;
-                        case 0x10: Login(dane, z); break;
-                        case 0x01: { var o = new Odczyt(dane); PominNaglowki(o); W.Wsad(o.Tekst((dane.Length - o.Poz) / 2), null, z); break; }
-                        case 0x03: Rpc(dane, z); break;
-                        case 0x0E: Transakcja(dane, z); break;
-                        case 0x06: Done(z, 0x20, 0); break;
-                        default: Blad(z, 4002, "Nieobsługiwany pakiet TDS " + typ); Done(z, 2, 0); break;
-                    }
+                    if (k.Typ == 0x06) Done(z, 0x20, 0);
+                    else { zajety = true; Przetworz(k, z); zajety = false; }
                     Wyslij(z, 0x04);
                 }
             }
@@ -74,20 +78,37 @@ namespace SqlSerwer
             finally { W.Zamknij(); klient.Close(); }
         }
 
-        byte[] Czytaj(out byte typ, out byte status)
+        void Przetworz(Komunikat k, Zapis z)
         {
-            var ms = new MemoryStream(); typ = 0; status = 0;
+            W.Przerwane = false;
+            if ((k.Status & 0x08) != 0) W.Resetuj();
+            var dane = k.Dane;
+            switch (k.Typ)
+            {
+                case 0x12: Prelogin(z); break;
+                case 0x10: Login(dane, z); break;
+                case 0x01: { var o = new Odczyt(dane); PominNaglowki(o); W.Wsad(o.Tekst((dane.Length - o.Poz) / 2), null, z); break; }
+                case 0x03: Rpc(dane, z); break;
+                case 0x0E: Transakcja(dane, z); break;
+                default: Blad(z, 4002, "Nieobsługiwany pakiet TDS " + k.Typ); Done(z, 2, 0); break;
+            }
+        }
+
+        Komunikat Czytaj()
+        {
+            var ms = new MemoryStream(); var k = new Komunikat();
             var h = new byte[8];
             do
             {
                 if (!Pelne(h, 8)) return null;
-                typ = h[0]; status |= h[1];
+                k.Typ = h[0]; k.Status |= h[1];
                 int dl = (h[2] << 8 | h[3]) - 8;
                 var d = new byte[dl];
                 if (!Pelne(d, dl)) return null;
                 ms.Write(d, 0, dl);
             } while ((h[1] & 1) == 0);
-            return ms.ToArray();
+            k.Dane = ms.ToArray();
+            return k;
         }
 
         bool Pelne(byte[] b, int n)

@@ -104,6 +104,15 @@ namespace SqlSerwer
             return (long)(y.Date - x.Date).Days;
         }
 
+        /// <summary>ATTENTION: przerywa bieżące polecenie SQLite i oczekiwanie na blokadę.</summary>
+        public volatile bool Przerwane;
+        public void Przerwij()
+        {
+            Przerwane = true;
+            try { if (pol != null) SQLitePCL.raw.sqlite3_interrupt(pol.Handle); } catch (Exception) { }
+            Blokady.Obudz();
+        }
+
         public void Resetuj()
         {
             if (PoziomTransakcji > 0) { Polecenie("ROLLBACK"); PoziomTransakcji = 0; Blokady.Zwolnij(this, true); }
@@ -182,6 +191,7 @@ namespace SqlSerwer
                 var pol = Tsql.Polecenia(Tsql.Tokeny(sql));
                 for (int i = 0; i < pol.Count && !powrot;) i = WykonajOd(pol, i, true);
             }
+            catch (Exception) when (Przerwane) { }
             catch (Exception ex) { Blad(ex); blad = true; }
             if (par != null) foreach (var p in par) if (zmienne.TryGetValue(p.Nazwa, out var v)) p.Wartosc = v;
             if (!wProcedurze) Sesja.Done(z, blad ? 2 : 0, 0);
@@ -231,6 +241,7 @@ namespace SqlSerwer
                     status = Systemowa(n, par.Select(p => (p.Nazwa, p.Wartosc)).ToList());
                 }
             }
+            catch (Exception) when (Przerwane) { }
             catch (Exception ex) { Blad(ex); bladProcedury = true; }
             if (status != null) { z.B(0x79); z.I32(status.Value); }
             int ord = 0;
@@ -303,6 +314,7 @@ namespace SqlSerwer
                 if (i < pol.Count && pol[i][0].Jest("ELSE")) i = WykonajOd(pol, i + 1, wykonuj && !war);
                 return i;
             }
+            if (Przerwane) throw new OperationCanceledException();
             if (wykonuj && !powrot) Wykonaj(p);
             return i + 1;
         }
@@ -607,6 +619,7 @@ namespace SqlSerwer
                 while (wpisy.Any(w => w.Kto != kto && w.Baza.Equals(baza, StringComparison.OrdinalIgnoreCase) && w.Zasob.Equals(zasob, StringComparison.OrdinalIgnoreCase) && !Zgodne(w.Tryb, tryb)))
                 {
                     var zostalo = koniec - DateTime.UtcNow;
+                    if (kto.Przerwane) return -2;
                     if (zostalo <= TimeSpan.Zero) return -1;
                     Monitor.Wait(wpisy, zostalo); czekal = true;
                 }
@@ -624,6 +637,8 @@ namespace SqlSerwer
                 wpisy.Remove(w); Monitor.PulseAll(wpisy); return true;
             }
         }
+
+        public static void Obudz() { lock (wpisy) Monitor.PulseAll(wpisy); }
 
         /// <summary>Koniec transakcji (tylko transakcyjne) albo sesji (wszystkie).</summary>
         public static void Zwolnij(Wykonawca kto, bool tylkoTransakcyjne)
