@@ -101,20 +101,28 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             Polecenie("PRAGMA foreign_keys = " + (Convert.ToInt64(Skalar("SELECT COUNT(*) FROM __ograniczenia WHERE wylaczone = 1")) > 0 ? "OFF" : "ON"));
         }
 
+        Dictionary<string, string> tozsamosci;  // tabela → kolumna IDENTITY
+        long wersjaSchematu = -1;
+
+        /// <summary>Typy kolumn z __kolumny; czytane na nowo po każdej zmianie schematu pliku (także z innej sesji).</summary>
         void WczytajKolumny()
         {
-            if (kolumny != null) return;
+            long wersja = Convert.ToInt64(Skalar("PRAGMA schema_version"));
+            if (kolumny != null && wersja == wersjaSchematu) return;
+            wersjaSchematu = wersja;
             kolumny = new Dictionary<string, TypSql>(StringComparer.OrdinalIgnoreCase);
             znakowe = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            tozsamosci = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             using (var c = pol.CreateCommand())
             {
-                c.CommandText = "SELECT tabela, kolumna, typ FROM __kolumny";
+                c.CommandText = "SELECT tabela, kolumna, typ, tozsamosc FROM __kolumny";
                 using (var r = c.ExecuteReader())
                     while (r.Read())
                     {
                         var t = TypSql.Parsuj(r.GetString(2));
                         kolumny[r.GetString(0) + "." + r.GetString(1)] = t;
                         if (t != null && t.Znakowy) znakowe.Add(r.GetString(1));
+                        if (r.GetInt64(3) == 1) tozsamosci[r.GetString(0)] = r.GetString(1);
                     }
             }
         }
@@ -130,8 +138,8 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
         /// <summary>Po INSERT: wartość kolumny IDENTITY wstawionego wiersza (@@IDENTITY, SCOPE_IDENTITY()).</summary>
         void Tozsamosc(string tabela)
         {
-            var kol = Skalar("SELECT kolumna FROM __kolumny WHERE tabela = @t AND tozsamosc = 1", new Dictionary<string, object> { { "@t", tabela } }) as string;
-            if (kol == null) return;
+            WczytajKolumny();
+            if (!tozsamosci.TryGetValue(tabela, out var kol)) return;
             OstatniaTozsamosc = Skalar("SELECT \"" + kol + "\" FROM \"" + tabela + "\" WHERE rowid = last_insert_rowid()");
         }
 
@@ -411,8 +419,10 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                 foreach (var (x, y) in Tsql.Argumenty(t, a, b)) Element(t, x, y, nazwa, kol, ogr);
                 if (Convert.ToInt64(Skalar("SELECT COUNT(*) FROM sqlite_master WHERE name = @n", new Dictionary<string, object> { { "@n", nazwa } })) > 0)
                     throw new SqlBlad(2714, "There is already an object named '" + nazwa + "' in the database.");
-                Polecenie(Create(nazwa, kol, ogr));
+                // Najpierw __kolumny, potem tabela: inna sesja, widząc nową wersję schematu, czyta już pełne typy.
                 Zapisz(nazwa, kol, ogr);
+                try { Polecenie(Create(nazwa, kol, ogr)); }
+                catch { Zapisz(nazwa, new List<KolumnaDef>(), new List<Ograniczenie>()); throw; }
                 Wyzwalacz(nazwa, kol);
                 return true;
             }
@@ -485,9 +495,9 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                 }
                 if (tylkoKolumny && ogr.Count == Wczytaj(tab).Item2.Count && !kol.Skip(stare).Any(k => k.Tozsamosc || (!k.Nulle && k.Domyslna == null)))
                 {
+                    Zapisz(tab, kol, ogr);
                     foreach (var k in kol.Skip(stare))
                         Polecenie("ALTER TABLE " + Q(tab) + " ADD COLUMN " + Q(k.Nazwa) + " " + TypSqlite(k.Typ) + (k.Typ.Znakowy ? " COLLATE PL" : "") + (k.Nulle ? "" : " NOT NULL") + (k.Domyslna != null ? " DEFAULT (" + Sqlite(k.Domyslna) + ")" : ""));
-                    Zapisz(tab, kol, ogr);
                     Wyzwalacz(tab, kol);
                 }
                 else Przebuduj(tab, kol, ogr);
