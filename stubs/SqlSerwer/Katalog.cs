@@ -20,7 +20,7 @@ namespace SqlSerwer
     sealed partial class Wykonawca
     {
         Dictionary<string, TypSql> kolumny;     // "tabela.kolumna" → typ
-        HashSet<string> znakowe;                // nazwy kolumn znakowych
+        HashSet<string> znakowe, daty;          // nazwy kolumn znakowych i kolumn dat
 
         static void Przygotuj(SqliteConnection c, string baza)
         {
@@ -112,6 +112,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             wersjaSchematu = wersja;
             kolumny = new Dictionary<string, TypSql>(StringComparer.OrdinalIgnoreCase);
             znakowe = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            daty = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             tozsamosci = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             using (var c = pol.CreateCommand())
             {
@@ -122,6 +123,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                         var t = TypSql.Parsuj(r.GetString(2));
                         kolumny[r.GetString(0) + "." + r.GetString(1)] = t;
                         if (t != null && t.Znakowy) znakowe.Add(r.GetString(1));
+                        if (t != null && t.Nazwa.EndsWith("datetime")) daty.Add(r.GetString(1));
                         if (r.GetInt64(3) == 1) tozsamosci[r.GetString(0)] = r.GetString(1);
                     }
             }
@@ -134,6 +136,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
         }
 
         public bool KolumnaZnakowa(string nazwa) { WczytajKolumny(); return znakowe.Contains(nazwa); }
+        public bool KolumnaDaty(string nazwa) { WczytajKolumny(); return daty.Contains(nazwa); }
 
         /// <summary>Po INSERT: wartość kolumny IDENTITY wstawionego wiersza (@@IDENTITY, SCOPE_IDENTITY()).</summary>
         void Tozsamosc(string tabela)

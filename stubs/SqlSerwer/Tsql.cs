@@ -339,10 +339,22 @@ namespace SqlSerwer
                 if (k.JestZ("SYSTEM_USER", "CURRENT_USER", "SESSION_USER", "USER")) { sb.Append("'sa' "); continue; }
                 if (k.R == R.Zmienna) { sb.Append(Zmienna(k.S)).Append(' '); continue; }
                 if (k.Znak("+") && konkatenacje.Contains(i)) { sb.Append("|| "); continue; }
+                if (k.R == R.Tekst && PrzyDacie(i) && DateTime.TryParseExact(k.S.Trim(), new[] { "yyyy-MM-dd", "yyyyMMdd", "yyyy-MM-dd HH:mm", "yyyy-MM-dd HH:mm:ss", "yyyyMMdd HH:mm:ss", "yyyy-MM-dd HH:mm:ss.fff", "yyyy-MM-ddTHH:mm:ss" }, Inv, DateTimeStyles.None, out var data))
+                { sb.Append(Literal(TypSql.TekstDaty(data))).Append(' '); continue; }
                 sb.Append(k.ToString()).Append(' ');
             }
             if (limit != null) sb.Append(" LIMIT ").Append(limit);
             return sb.ToString();
+        }
+
+        // Tekst porównywany z kolumną datetime (=, <, >, BETWEEN ... AND ...): data w postaci, w jakiej kolumna ją trzyma.
+        bool PrzyDacie(int i)
+        {
+            bool Kolumna(int j) => j >= 0 && j < t.Count && t[j].Nazwa && !(j + 1 < t.Count && (t[j + 1].Znak("(") || t[j + 1].Znak("."))) && w.KolumnaDaty(t[j].S);
+            bool Op(int j) => j >= 0 && j < t.Count && t[j].R == R.Znak && (t[j].S == "=" || t[j].S == "<" || t[j].S == ">" || t[j].S == "<=" || t[j].S == ">=" || t[j].S == "<>" || t[j].S == "!=");
+            return (Op(i - 1) || (i > 0 && t[i - 1].Jest("BETWEEN"))) && Kolumna(i - 2)
+                || (i > 3 && t[i - 1].Jest("AND") && t[i - 3].Jest("BETWEEN") && Kolumna(i - 4))
+                || (Op(i + 1) && Kolumna(i + 2));
         }
 
         string Zmienna(string nazwa)

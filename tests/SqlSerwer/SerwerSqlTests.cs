@@ -274,6 +274,7 @@ DELETE FROM Listy FROM Listy LEFT OUTER JOIN TypyList ON Listy.IdentyfikatorTypu
                 Assert.Equal(new DateTime(2024, 2, 29), s("SELECT DATEADD(month, 1, Data) FROM Listy WHERE IdListy = 1"));
                 Assert.Equal(29, s("SELECT DATEDIFF(day, '2024-01-31', '2024-02-29')"));
                 Assert.Equal(2024, s("SELECT YEAR(Data) FROM Listy WHERE IdListy = 1"));
+                Assert.Equal(2, s("SELECT COUNT(*) FROM Listy WHERE Data = '2024-01-31' AND Listy.Data BETWEEN '20240101' AND '2024-01-31'"));
                 Assert.Equal("31.01.2024", s("SELECT CONVERT(varchar(10), Data, 104) FROM Listy WHERE IdListy = 1"));
                 Assert.Equal(12, s("SELECT CAST('12' AS int) "));
                 Assert.Equal(1, s("IF OBJECT_ID('dbo.Listy') IS NOT NULL SELECT 1 ELSE SELECT 0"));
