@@ -361,7 +361,7 @@ namespace SqlSerwer
         {
             switch (nazwa)
             {
-                case "@@identity": return Literal(w.OstatniaTozsamosc);
+                case "@@identity": return Tozsamosc();
                 case "@@rowcount": return w.OstatnieWiersze.ToString();
                 case "@@trancount": return w.PoziomTransakcji.ToString();
                 case "@@error": return "0";
@@ -371,6 +371,9 @@ namespace SqlSerwer
             }
             return nazwa;
         }
+
+        // SCOPE_IDENTITY() i @@IDENTITY są w SQL Server typu numeric(38,0): wartość ułamkowa wraca jako decimal.
+        string Tozsamosc() => w.OstatniaTozsamosc == null || w.OstatniaTozsamosc is DBNull ? "NULL" : Convert.ToInt64(w.OstatniaTozsamosc).ToString(Inv) + ".0";
 
         public static string Literal(object v)
         {
@@ -409,7 +412,7 @@ namespace SqlSerwer
                 case "USER_NAME": case "SUSER_SNAME": case "SUSER_NAME": return "'sa'";
                 case "HOST_NAME": return Literal(Environment.MachineName);
                 case "APP_NAME": return "'SqlSerwer'";
-                case "SCOPE_IDENTITY": case "IDENT_CURRENT": return Literal(w.OstatniaTozsamosc);
+                case "SCOPE_IDENTITY": case "IDENT_CURRENT": return Tozsamosc();
                 case "YEAR": return Int("strftime('%Y'," + A(0) + ")");
                 case "MONTH": return Int("strftime('%m'," + A(0) + ")");
                 case "DAY": return Int("strftime('%d'," + A(0) + ")");

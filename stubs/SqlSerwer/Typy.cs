@@ -412,7 +412,7 @@ namespace SqlSerwer
             if (tekst && daty && !calk && !ulam && !bin) return new TypSql("datetime");
             if (tekst || (bin && (calk || ulam))) return dl > 4000 ? new TypSql("ntext", -1) : new TypSql("nvarchar", 4000);
             if (bin) return binDl > 8000 ? new TypSql("image", -1) : new TypSql("varbinary", 8000);
-            if (ulam) return new TypSql("decimal", 0, 38, Math.Max(skala, 2));
+            if (ulam) return new TypSql("decimal", 0, 38, skala);
             if (calk) return maks > int.MaxValue ? new TypSql("bigint") : new TypSql("int");
             return new TypSql("int");
         }

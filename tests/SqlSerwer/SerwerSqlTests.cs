@@ -59,7 +59,7 @@ namespace Tests
                 ins.Parameters.AddWithValue("@VarBin", new byte[] { 0, 255 });
                 ins.Parameters.Add("@Obraz", SqlDbType.Image).Value = new byte[10000];
                 ins.Parameters.AddWithValue("@Guid", guid);
-                Assert.Equal(1m, Convert.ToDecimal(ins.ExecuteScalar()));
+                Assert.Equal(1m, ins.ExecuteScalar());
 
                 var sel = new SqlCommand("SELECT * FROM Typy WHERE Id = @Id AND TekstN = @TekstN AND Data = @Data", pol);
                 sel.Parameters.AddWithValue("@Id", 1);
@@ -279,9 +279,9 @@ DELETE FROM Listy FROM Listy LEFT OUTER JOIN TypyList ON Listy.IdentyfikatorTypu
                 Assert.Equal(12, s("SELECT CAST('12' AS int) "));
                 Assert.Equal(1, s("IF OBJECT_ID('dbo.Listy') IS NOT NULL SELECT 1 ELSE SELECT 0"));
                 Assert.Equal(2, s("SELECT COUNT(*) FROM sysobjects WHERE xtype = 'U'"));
-                Assert.Equal(3, s("INSERT INTO Listy (SymbolFirmy) VALUES ('F3'); SELECT @@IDENTITY"));
+                Assert.Equal(3m, s("INSERT INTO Listy (SymbolFirmy) VALUES ('F3'); SELECT @@IDENTITY"));
                 s("SET IDENTITY_INSERT Listy ON; INSERT INTO Listy (IdListy, SymbolFirmy) VALUES (10, 'F4'); SET IDENTITY_INSERT Listy OFF");
-                Assert.Equal(11, s("INSERT INTO Listy (SymbolFirmy) VALUES ('F5'); SELECT SCOPE_IDENTITY()"));
+                Assert.Equal(11m, s("INSERT INTO Listy (SymbolFirmy) VALUES ('F5'); SELECT SCOPE_IDENTITY()"));
                 Assert.Equal(DateTime.Now.Year, ((DateTime)s("SELECT GETDATE()")).Year);
                 Assert.Equal(1, s("INSERT INTO Listy (SymbolFirmy, Data) VALUES ('F6', '20240215'); SELECT COUNT(*) FROM Listy WHERE Data = '2024-02-15 00:00:00.000'"));
                 Assert.Equal(1, s("ALTER TABLE Listy NOCHECK CONSTRAINT ALL; ALTER TABLE Listy CHECK CONSTRAINT ALL; SELECT 1"));
