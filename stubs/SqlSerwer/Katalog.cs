@@ -434,7 +434,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                 int i = 1; bool uq = false;
                 while (!t[i].Jest("INDEX")) { if (t[i].Jest("UNIQUE")) uq = true; i++; }
                 string nazwa = t[i + 1].S, tab = t[i + 3].S; int a = i + 4, b = Tsql.Para(t, a);
-                Polecenie("CREATE " + (uq ? "UNIQUE " : "") + "INDEX " + Q(nazwa) + " ON " + Q(tab) + " " + new Przepisywacz(t.Skip(a).Take(b - a + 1).ToList(), this).Sqlite());
+                Polecenie("CREATE " + (uq ? "UNIQUE " : "") + "INDEX " + Q(tab + "$" + nazwa) + " ON " + Q(tab) + " " + new Przepisywacz(t.Skip(a).Take(b - a + 1).ToList(), this).Sqlite());
                 return true;
             }
             if (s0.Jest("CREATE") && s1.Jest("VIEW"))
@@ -465,7 +465,13 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                 }
                 return true;
             }
-            if (s0.Jest("DROP") && s1.Jest("INDEX")) { Polecenie("DROP INDEX IF EXISTS " + Q(t[2].S)); return true; }
+            if (s0.Jest("DROP") && s1.Jest("INDEX"))
+            {
+                // Nazwa indeksu jest w SQL Server nazwą w obrębie tabeli: DROP INDEX ix ON T albo DROP INDEX T.ix.
+                string tab = t.Count > 4 && t[3].Jest("ON") ? t[4].S : t[2].S, ix = t.Count > 4 && t[3].Znak(".") ? t[4].S : t[2].S;
+                Polecenie("DROP INDEX IF EXISTS " + Q(tab + "$" + ix));
+                return true;
+            }
             if (s0.Jest("ALTER") && s1.Jest("TABLE")) { ZmienTabele(t); return true; }
             return false;
         }

@@ -356,6 +356,11 @@ ON DELETE CASCADE
 GO
 ALTER TABLE [dbo].[Parametry] CHECK CONSTRAINT [FK_Parametry_Firmy]
 GO
+CREATE INDEX [IX_Symbol] ON [dbo].[Firmy] ([SymbolFirmy])
+CREATE INDEX [IX_Symbol] ON [dbo].[Parametry] ([SymbolFirmy])
+DROP INDEX [IX_Symbol] ON [dbo].[Firmy]
+DROP INDEX [dbo].[Parametry].[IX_Symbol]
+GO
 EXEC sys.sp_addextendedproperty @name=N'MS_Description', @value=N'opis' , @level0type=N'SCHEMA',@level0name=N'dbo', @level1type=N'TABLE',@level1name=N'Parametry'
 GO
 IF NOT EXISTS (SELECT * FROM sys.views WHERE object_id = OBJECT_ID(N'[dbo].[vParametry]'))
