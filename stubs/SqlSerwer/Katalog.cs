@@ -151,7 +151,6 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
         (List<KolumnaDef>, List<Ograniczenie>) Wczytaj(string tabela)
         {
             var kol = new List<KolumnaDef>(); var ogr = new List<Ograniczenie>();
-            var par = new Dictionary<string, object> { { "@t", tabela } };
             using (var c = pol.CreateCommand())
             {
                 c.CommandText = "SELECT kolumna, typ, nulle, domyslna, tozsamosc, ziarno, przyrost FROM __kolumny WHERE tabela = @t ORDER BY poz";

@@ -136,7 +136,7 @@ namespace SqlSerwer
         static void PominNaglowki(Odczyt o)
         {
             // ALL_HEADERS (TDS 7.2+): całkowita długość, w tym ona sama.
-            int dl = BitConverter.ToInt32(new[] { (byte)o.B(), (byte)o.B(), (byte)o.B(), (byte)o.B() }, 0);
+            int dl = o.I32();
             o.Poz += dl - 4;
         }
 
@@ -152,7 +152,6 @@ namespace SqlSerwer
 
         void Login(byte[] d, Zapis z)
         {
-            var o = new Odczyt(d);
             string Pole(int poz) { int off = BitConverter.ToUInt16(d, poz), dl = BitConverter.ToUInt16(d, poz + 2); return Encoding.Unicode.GetString(d, off, dl * 2); }
             int rozmiar = BitConverter.ToInt32(d, 8);
             string baza = Pole(68);

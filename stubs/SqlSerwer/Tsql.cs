@@ -303,7 +303,7 @@ namespace SqlSerwer
             return false;
         }
 
-        string Tekst(int a, int b) => string.Join("", t.Skip(a).Take(b - a).Select(x => x.R == R.Ident ? x.S : x.S));
+        string Tekst(int a, int b) => string.Join("", t.Skip(a).Take(b - a).Select(x => x.S));
 
         // ---- zapis SQLite ----
 
