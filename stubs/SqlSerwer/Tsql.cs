@@ -303,7 +303,7 @@ namespace SqlSerwer
             return false;
         }
 
-        string Tekst(int a, int b) => string.Join("", t.Skip(a).Take(b - a).Select(x => x.R == R.Ident ? x.S : x.S));
+        string Tekst(int a, int b) => string.Join("", t.Skip(a).Take(b - a).Select(x => x.S));
 
         // ---- zapis SQLite ----
 
@@ -339,17 +339,29 @@ namespace SqlSerwer
                 if (k.JestZ("SYSTEM_USER", "CURRENT_USER", "SESSION_USER", "USER")) { sb.Append("'sa' "); continue; }
                 if (k.R == R.Zmienna) { sb.Append(Zmienna(k.S)).Append(' '); continue; }
                 if (k.Znak("+") && konkatenacje.Contains(i)) { sb.Append("|| "); continue; }
+                if (k.R == R.Tekst && PrzyDacie(i) && DateTime.TryParseExact(k.S.Trim(), new[] { "yyyy-MM-dd", "yyyyMMdd", "yyyy-MM-dd HH:mm", "yyyy-MM-dd HH:mm:ss", "yyyyMMdd HH:mm:ss", "yyyy-MM-dd HH:mm:ss.fff", "yyyy-MM-ddTHH:mm:ss" }, Inv, DateTimeStyles.None, out var data))
+                { sb.Append(Literal(TypSql.TekstDaty(data))).Append(' '); continue; }
                 sb.Append(k.ToString()).Append(' ');
             }
             if (limit != null) sb.Append(" LIMIT ").Append(limit);
             return sb.ToString();
         }
 
+        // Tekst porównywany z kolumną datetime (=, <, >, BETWEEN ... AND ...): data w postaci, w jakiej kolumna ją trzyma.
+        bool PrzyDacie(int i)
+        {
+            bool Kolumna(int j) => j >= 0 && j < t.Count && t[j].Nazwa && !(j + 1 < t.Count && (t[j + 1].Znak("(") || t[j + 1].Znak("."))) && w.KolumnaDaty(t[j].S);
+            bool Op(int j) => j >= 0 && j < t.Count && t[j].R == R.Znak && (t[j].S == "=" || t[j].S == "<" || t[j].S == ">" || t[j].S == "<=" || t[j].S == ">=" || t[j].S == "<>" || t[j].S == "!=");
+            return (Op(i - 1) || (i > 0 && t[i - 1].Jest("BETWEEN"))) && Kolumna(i - 2)
+                || (i > 3 && t[i - 1].Jest("AND") && t[i - 3].Jest("BETWEEN") && Kolumna(i - 4))
+                || (Op(i + 1) && Kolumna(i + 2));
+        }
+
         string Zmienna(string nazwa)
         {
             switch (nazwa)
             {
-                case "@@identity": return Literal(w.OstatniaTozsamosc);
+                case "@@identity": return Tozsamosc();
                 case "@@rowcount": return w.OstatnieWiersze.ToString();
                 case "@@trancount": return w.PoziomTransakcji.ToString();
                 case "@@error": return "0";
@@ -359,6 +371,9 @@ namespace SqlSerwer
             }
             return nazwa;
         }
+
+        // SCOPE_IDENTITY() i @@IDENTITY są w SQL Server typu numeric(38,0): wartość ułamkowa wraca jako decimal.
+        string Tozsamosc() => w.OstatniaTozsamosc == null || w.OstatniaTozsamosc is DBNull ? "NULL" : Convert.ToInt64(w.OstatniaTozsamosc).ToString(Inv) + ".0";
 
         public static string Literal(object v)
         {
@@ -397,7 +412,7 @@ namespace SqlSerwer
                 case "USER_NAME": case "SUSER_SNAME": case "SUSER_NAME": return "'sa'";
                 case "HOST_NAME": return Literal(Environment.MachineName);
                 case "APP_NAME": return "'SqlSerwer'";
-                case "SCOPE_IDENTITY": case "IDENT_CURRENT": return Literal(w.OstatniaTozsamosc);
+                case "SCOPE_IDENTITY": case "IDENT_CURRENT": return Tozsamosc();
                 case "YEAR": return Int("strftime('%Y'," + A(0) + ")");
                 case "MONTH": return Int("strftime('%m'," + A(0) + ")");
                 case "DAY": return Int("strftime('%d'," + A(0) + ")");
