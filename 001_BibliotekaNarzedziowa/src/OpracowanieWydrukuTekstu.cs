@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 
@@ -30,6 +31,33 @@ namespace BibliotekaNarzedziowa
             pd.BeginPrint += (s, e) => { nastepnaLinia = 0; strona = 0; };
             pd.PrintPage += new PrintPageEventHandler(DrukujStrone);
             return pd;
+        }
+
+        /// <summary>
+        /// The pages drawn as images (A4 at 100 dpi, 1-inch margins), for a preview on a machine
+        /// without a printer.
+        /// </summary>
+        public List<Bitmap> RysujStrony(bool poziomo)
+        {
+            int szer = poziomo ? 1169 : 827;
+            int wys = poziomo ? 827 : 1169;
+            List<Bitmap> strony = new List<Bitmap>();
+            nastepnaLinia = 0;
+            strona = 0;
+            PrintPageEventArgs e;
+            do
+            {
+                Bitmap b = new Bitmap(szer, wys);
+                b.SetResolution(100, 100);
+                using (Graphics g = Graphics.FromImage(b))
+                {
+                    g.Clear(Color.White);
+                    e = new PrintPageEventArgs(g, new Rectangle(100, 100, szer - 200, wys - 200), new Rectangle(0, 0, szer, wys), null);
+                    DrukujStrone(this, e);
+                }
+                strony.Add(b);
+            } while (e.HasMorePages);
+            return strony;
         }
 
         private void DrukujStrone(object sender, PrintPageEventArgs e)

@@ -52,16 +52,46 @@ namespace BibliotekaNarzedziowa
             set { gbOrientacja.Visible = value; }
         }
 
-        /// <summary>Opens the print preview of the prepared printout.</summary>
+        /// <summary>
+        /// Opens the print preview of the prepared printout (from which it is printed); with no
+        /// printer installed the pages are shown as images.
+        /// </summary>
         public void PokazPodglad()
         {
             if (Myoprwdr == null) return;
-            using (PrintPreviewDialog ppd = new PrintPreviewDialog())
+            if (new System.Drawing.Printing.PrinterSettings().IsValid)
             {
-                ppd.Document = Myoprwdr.UtworzDokument(rbPoziomo.Checked);
-                ppd.Text = Text;
-                ppd.ShowDialog(this);
-                ppd.Document.Dispose();
+                using (PrintPreviewDialog ppd = new PrintPreviewDialog())
+                {
+                    ppd.Document = Myoprwdr.UtworzDokument(rbPoziomo.Checked);
+                    ppd.Text = Text;
+                    ppd.ShowDialog(this);
+                    ppd.Document.Dispose();
+                }
+                return;
+            }
+            using (Form podglad = new Form())
+            {
+                FlowLayoutPanel strony = new FlowLayoutPanel();
+                strony.Dock = DockStyle.Fill;
+                strony.AutoScroll = true;
+                strony.FlowDirection = FlowDirection.TopDown;
+                strony.WrapContents = false;
+                foreach (Bitmap b in Myoprwdr.RysujStrony(rbPoziomo.Checked))
+                {
+                    PictureBox pb = new PictureBox();
+                    pb.Image = b;
+                    pb.Size = b.Size;
+                    pb.BorderStyle = BorderStyle.FixedSingle;
+                    strony.Controls.Add(pb);
+                }
+                podglad.Controls.Add(strony);
+                podglad.Name = "podgladWydruku";
+                podglad.Text = "Podgląd wydruku (brak drukarki) - " + Text;
+                podglad.ClientSize = new Size(880, 700);
+                podglad.ShowInTaskbar = false;
+                podglad.ShowDialog(this);
+                foreach (Control pb in strony.Controls) ((PictureBox)pb).Image.Dispose();
             }
         }
 

@@ -260,7 +260,7 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         public Range Cells { get { return new Range(this, 1, 1, false); } }
-        public Range Columns { get { return new Range(this, 1, 1, true); } }
+        public Range Columns { get { return new Range(this, 1, 0, true); } }
 
         public void Delete()
         {
@@ -286,7 +286,7 @@ namespace Microsoft.Office.Interop.Excel
         internal Worksheet(Workbook wb, string nazwa) : base(wb, nazwa) { }
     }
 
-    /// <summary>A cell, or a whole column (kolumny = true).</summary>
+    /// <summary>A cell, a whole column (kolumny = true), or all the columns (kolumny = true, column 0).</summary>
     public class Range : IEnumerable
     {
         private readonly _Worksheet arkusz;
@@ -358,7 +358,7 @@ namespace Microsoft.Office.Interop.Excel
             foreach (KeyValuePair<long, Komorka> p in this.arkusz.Komorki)
             {
                 int k = (int)(p.Key & 0xFFFFF);
-                if (this.kolumny && this.kolumna != 1 && k != this.kolumna) continue;
+                if (this.kolumny && this.kolumna != 0 && k != this.kolumna) continue;
                 double dl = Convert.ToString(p.Value.Value, CultureInfo.CurrentCulture).Length + 1;
                 double biez;
                 if (!this.arkusz.SzerokosciKolumn.TryGetValue(k, out biez) || biez < dl) this.arkusz.SzerokosciKolumn[k] = dl;

@@ -14,7 +14,7 @@ namespace Tests.Biblioteka
         {
             Okna.NaWatkuSTA(() =>
             {
-                using (Form f = new Form())
+                using (Form f = new Form { Name = "frmSortowanieZMenu" })
                 {
                     BindingSource bs = new BindingSource();
                     bs.DataSource = SiatkaINawigatorTests.Zadania();
@@ -53,7 +53,7 @@ namespace Tests.Biblioteka
         {
             Okna.NaWatkuSTA(() =>
             {
-                using (Form f = new Form())
+                using (Form f = new Form { Name = "frmKolumnyZMenu" })
                 {
                     BindingSource bs = new BindingSource();
                     bs.DataSource = SiatkaINawigatorTests.Zadania();
@@ -80,6 +80,16 @@ namespace Tests.Biblioteka
                     Assert.True(dgv.Columns["Priorytet"].Visible);
                     Assert.False(dgv.Columns["Nazwa"].Visible);
                     Assert.False(dgv.Columns["IdWewnetrzny"].Visible);
+                    f.Close();
+                }
+                // the layout the user chose is kept for the next opening of the same window
+                using (Form f = new Form { Name = "frmKolumnyZMenu" })
+                {
+                    cMatkaDgv dgv = SiatkaINawigatorTests.Siatka(f, new BindingSource(SiatkaINawigatorTests.Zadania(), ""));
+                    f.Show();
+                    Application.DoEvents();
+                    Assert.True(dgv.Columns["Priorytet"].Visible);
+                    Assert.False(dgv.Columns["Nazwa"].Visible);
                     f.Close();
                 }
             });

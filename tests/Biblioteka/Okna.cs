@@ -21,8 +21,8 @@ namespace Tests.Biblioteka
             if (blad != null) throw new Exception("Błąd w wątku okien", blad);
         }
 
-        /// <summary>Every 100 ms looks for an open form of type T; when found, calls obsluz on it (once).</summary>
-        public static System.Windows.Forms.Timer Zamykaj<T>(Action<T> obsluz) where T : Form
+        /// <summary>Every 100 ms looks for an open form of type T (and name, if given); when found, calls obsluz on it (once).</summary>
+        public static System.Windows.Forms.Timer Zamykaj<T>(Action<T> obsluz, string nazwa = null) where T : Form
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 100;
@@ -30,7 +30,7 @@ namespace Tests.Biblioteka
             {
                 foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
                 {
-                    if (f is T && f.Visible)
+                    if (f is T && f.Visible && (nazwa == null || f.Name == nazwa))
                     {
                         timer.Stop();
                         obsluz((T)f);

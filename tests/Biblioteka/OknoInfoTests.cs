@@ -100,5 +100,30 @@ namespace Tests.Biblioteka
                 }
             });
         }
+    
+        [Fact]
+        public void Info_Drukuj_KonczySiePodglademWydruku()
+        {
+            ZBaza(folder =>
+            {
+                int stron = -1;
+                using (frmInfo form = new frmInfo(null))
+                {
+                    form.MyNaglowek = "raport";
+                    form.MyInfo = Tekst;
+                    form.Show();
+                    Application.DoEvents();
+                    Okna.Zamykaj<frmDrukowanieWybranychDokumentow>(fd =>
+                    {
+                        Okna.Zamykaj<Form>(podglad => { stron = podglad.Controls[0].Controls.Count; podglad.Close(); }, "podgladWydruku");
+                        typeof(frmDrukowanieWybranychDokumentow).GetMethod("llDrukuj_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Invoke(fd, new object[] { null, null });
+                    });
+                    typeof(frmInfo).GetMethod("llDrukuj_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                    form.Close();
+                }
+                Assert.Equal(1, stron);
+            });
+        }
     }
 }

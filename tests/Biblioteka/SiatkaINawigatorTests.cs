@@ -24,6 +24,7 @@ namespace Tests.Biblioteka
         internal static cMatkaDgv Siatka(Form f, BindingSource bs)
         {
             cMatkaDgv dgv = new cMatkaDgv();
+            dgv.Name = "cMatkaDgv1";
             dgv.AutoGenerateColumns = false;
             foreach (string kol in new string[] { "IdWewnetrzny", "Priorytet", "Nazwa" })
             {
@@ -45,7 +46,7 @@ namespace Tests.Biblioteka
         {
             Okna.NaWatkuSTA(() =>
             {
-                using (Form f = new Form())
+                using (Form f = new Form { Name = "frmNawigator" })
                 {
                     BindingSource bs = new BindingSource();
                     bs.DataSource = Zadania();
