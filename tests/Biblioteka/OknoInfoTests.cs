@@ -76,6 +76,36 @@ namespace Tests.Biblioteka
         }
 
         [Fact]
+        public void Info_DrugiRaportDoOtwartegoSkoroszytu_ZastepujeArkuszOTejNazwie()
+        {
+            ZBaza(folder =>
+            {
+                Environment.SetEnvironmentVariable("EXCEL_FOLDER", folder);
+                MatkaKontrolekZZapisem matka = new MatkaKontrolekZZapisem();
+                MatkaKontrolekZZapisem.otwartyArkusz = null;
+                foreach (string tekst in new[] { "pierwszy 1\r\n", "drugi 2\r\n" })
+                {
+                    using (frmInfo form = new frmInfo(null))
+                    {
+                        form.MyMatka = matka;
+                        form.MyNowaWartosc += MatkaKontrolekZZapisem.frm_MyNowaWartosc;
+                        form.MyInfo = tekst;
+                        form.Show();
+                        Application.DoEvents();
+                        form.ZapiszWExcell();
+                        form.Close();
+                    }
+                }
+                MatkaKontrolekZZapisem.otwartyArkusz = null;
+                XNamespace ss = "urn:schemas-microsoft-com:office:spreadsheet";
+                XElement skoroszyt = XDocument.Load(Directory.GetFiles(folder, "*.xml").Single()).Root;
+                XElement arkusz = skoroszyt.Elements(ss + "Worksheet").Single();
+                Assert.Equal("Arkusz1", (string)arkusz.Attribute(ss + "Name"));
+                Assert.Equal(new[] { "drugi", "2" }, arkusz.Descendants(ss + "Data").Select(d => d.Value).ToArray());
+            });
+        }
+
+        [Fact]
         public void Info_ZapisCsv_LinieJakoKomorkiRozdzieloneSrednikiem()
         {
             ZBaza(folder =>
