@@ -58,7 +58,7 @@ namespace Drukowanie
 
         DataTable[] myTabelePol;
 
-        Czcionki.a ca = new Czcionki.a();
+        Czcionki.MyEntypta ca = new Czcionki.MyEntypta();
         int WierszDokumentu;
 
         Dane.VelrarixSesja censesja = new VelrarixSesja();

@@ -272,7 +272,7 @@ namespace Drukowanie
         /// popsuje kod RTF. Jak ZZawijaniem jest true, to doda do zwróconej wartośi "\par<CRLF>"
         /// <returns></returns> Tekst wynikowy
         public static string PodmienPolaWTekscie(string tekstZrodlowy, DataTable[] myTabelePol, 
-            bool ZZawijaniem, int Dokument, Dane.VelrarixSesja censesja, Dane.Parametry par, Czcionki.a ca)
+            bool ZZawijaniem, int Dokument, Dane.VelrarixSesja censesja, Dane.Parametry par, Czcionki.MyEntypta ca)
         {
             // ponieważ rozmawiam z plikiem tekstowym, @"\'ca" to tekst \'ca
             string[] polskie = { "Ą", "Ć", "Ę", "Ł", "Ń", "Ó", "Ś", "Ź", "Ż", "ą", "ć", "ę", "ł", "ń", "ó", "ś", "ź", "ż" };
@@ -447,7 +447,7 @@ namespace Drukowanie
                                                 // throws.
                                                 Dane.MySlownikiKodowane slownik = (Dane.MySlownikiKodowane)
                                                     Czcionki.cFunkcjeEnuma.KonwertujStringEnumNaInt(
-                                                        Czcionki.cFunkcjeEnuma.RozwinTekstEnuma(sHlp[1]), typeof(Dane.MySlownikiKodowane));
+                                                        Czcionki.cFunkcjeEnuma.RozwinTekstEnuma(sHlp[1]), typeof(Dane.MySlownikiKodowane), 0);
                                                 string FirmaDoSłownika = Dane.CzyjSlownik.FirmaDlaSlownika(
                                                     Dane.MySlownikiKodowane.KodowanePolaWDokumentach, censesja, par);
                                                 // The dictionary name is cut to 20 characters before
