@@ -648,6 +648,7 @@ namespace Dane
 		PrzyczynyUtratyLegitymacji = 94,
 		PrzyczynyZwrotuLegitymacji = 95,
 		PrzyczynyZdeponowaniaLegitymacji = 96,
+		KodowanePolaWDokumentach = 97,
 	}
 
 	public enum MyListaRodzajowDruku
