@@ -61,3 +61,24 @@ CREATE TABLE RejestrZmian (
     Operator nvarchar(100) NULL
 )
 GO
+
+-- == drukowanie: coded dictionaries whose descriptions the documents' templates print ==
+
+-- Dictionaries (Dane.dbSlowniki, EVTEDORDataSet_Slowniki): TypSlownika is the expanded
+-- MySlownikiKodowane name cut to 20 characters; SymbolFirmy the company or 'WZORZECCPW' for the
+-- dictionaries common to all companies; names and addresses are stored encoded (MyEntypta).
+CREATE TABLE Slowniki (
+    Identyfikator int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TypSlownika nvarchar(20) NULL,
+    IdElementu nvarchar(50) NULL,
+    NazwaElementu varbinary(max) NULL,
+    Ulica varbinary(max) NULL,
+    Miejscowosc varbinary(max) NULL,
+    StronaWWW varbinary(max) NULL,
+    NumerDomu nvarchar(50) NULL,
+    NumerKonta nvarchar(50) NULL,
+    SymbolFirmy nvarchar(20) NULL,
+    Domyslny bit NULL,
+    UsuwacPrzyAktualizacji bit NULL
+)
+GO
