@@ -9,11 +9,10 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Drawing.Printing;
+using HorizontalAlignment = System.Windows.Forms.HorizontalAlignment;
 
 namespace Drukowanie
 {
-    public enum HorizontalAlignment { Left, Center, Right }
-
     public enum VerticalAlignment { Top, Middle, Bottom }
 
     /// <summary>A rectangle on the page that a section may fill.</summary>
@@ -78,7 +77,6 @@ namespace Drukowanie
     {
         Font font;
         public Brush Brush;
-        public StringAlignment StringAlignment = StringAlignment.Near;
 
         public TextStyle(Font font, Brush brush)
         {
@@ -94,9 +92,7 @@ namespace Drukowanie
         /// <summary>A new format each call, as callers change it for their own text.</summary>
         public StringFormat GetStringFormat()
         {
-            StringFormat format = new StringFormat();
-            format.Alignment = StringAlignment;
-            return format;
+            return new StringFormat();
         }
     }
 
