@@ -93,8 +93,8 @@ namespace GDataSety.EVTEDORDataSet_ProceduryNaliczenioweTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ISNULL(SUM(KwotyListyPlac.Wartosc), 0) AS Wartosc FROM KwotyListyPlac INNER JOIN Skladniki ON" +
-                " KwotyListyPlac.IdSkladnika = Skladniki.IdSkladnika INNER JOIN SpecyfikacjaListy ON" +
+            this._commandCollection[0].CommandText = "SELECT CAST(ISNULL(SUM(KwotyListyPlac.Wartosc), 0) AS decimal(18, 2)) AS Wartosc FROM KwotyListyPlac INNER" +
+                " JOIN Skladniki ON KwotyListyPlac.IdSkladnika = Skladniki.IdSkladnika INNER JOIN SpecyfikacjaListy ON" +
                 " KwotyListyPlac.IdWewnetrznySpec = SpecyfikacjaListy.IdWewnetrzny INNER JOIN NaglowkiListPlac ON" +
                 " SpecyfikacjaListy.IdListy = NaglowkiListPlac.IdListy WHERE (SpecyfikacjaListy.IdPracownika = @idBytu) AND" +
                 " (NaglowkiListPlac.RokWyplaty = @rok) AND (Skladniki.SkladkaSpolecznaTak = 1) AND (Skladniki.PodatekNie = 1)";

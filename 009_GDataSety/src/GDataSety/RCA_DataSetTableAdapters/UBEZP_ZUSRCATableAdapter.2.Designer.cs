@@ -477,10 +477,10 @@ namespace GDataSety.RCA_DataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[2];
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT ISNULL(SUM(u.III_B_4_PODWYMER), 0) AS Suma FROM UBEZP_ZUSRCA AS u INNER JOIN ZUSRCA AS z ON" +
-                " u.ID_DOK_NAD = z.ID_DOKUMENT WHERE (u.III_B_1_1KODTYTUB = @kod) AND (CAST(SUBSTRING(z.I_2_2OKRESDEKLAR, 3," +
-                " 4) AS int) = @rok) AND (CAST(SUBSTRING(z.I_2_2OKRESDEKLAR, 1, 2) AS int) <= @miesiac) AND (u.ID_UBEZPIECZONY" +
-                " = @idPracownika)";
+            this._commandCollection[1].CommandText = "SELECT CAST(ISNULL(SUM(u.III_B_4_PODWYMER), 0) AS decimal(18, 2)) AS Suma FROM UBEZP_ZUSRCA AS u INNER JOIN" +
+                " ZUSRCA AS z ON u.ID_DOK_NAD = z.ID_DOKUMENT WHERE (u.III_B_1_1KODTYTUB = @kod) AND" +
+                " (CAST(SUBSTRING(z.I_2_2OKRESDEKLAR, 3, 4) AS int) = @rok) AND (CAST(SUBSTRING(z.I_2_2OKRESDEKLAR, 1, 2) AS" +
+                " int) <= @miesiac) AND (u.ID_UBEZPIECZONY = @idPracownika)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@kod", global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, null, global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@rok", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, null, global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
