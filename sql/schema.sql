@@ -82,3 +82,14 @@ CREATE TABLE Slowniki (
     UsuwacPrzyAktualizacji bit NULL
 )
 GO
+
+-- == dane2: last-change stamps of shared resources ==
+
+-- Who last changed a shared resource and when (Dane.dbBlokady); NazwaZasobu is the Dane.MyBlokady name,
+-- Odcisk the server time of the change.
+CREATE TABLE Blokady (
+    NazwaZasobu nvarchar(50) NOT NULL PRIMARY KEY,
+    Operator nvarchar(50) NULL,
+    Odcisk datetime NULL
+)
+GO

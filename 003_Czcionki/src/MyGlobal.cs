@@ -6,15 +6,15 @@ namespace Czcionki
 
     public enum MyTypDrukowanegoDokumentu { ListaRekordow, Formularz, PismoEdytora, TabeleDanych, ZałacznikDokumentu };
 
-    public enum MyRodzajLicencji{Demo,Firmowa,Biuro};
+    public enum MyRodzajLicencji{Demo,Firmowa,Biuro,Shareware,brak};
 
-    public enum MyRodzajFunduszu { Osobowy, Bezosobowy, ZUS, Razem, FundEmerytalny, FundZdrowotny, FundUbezpieczen, FundRodzicielski };
+    public enum MyRodzajFunduszu { Osobowy, Bezosobowy, ZUS, Razem, BrakFunduszu, FundEmerytalny, FundZdrowotny, FundUbezpieczen, FundRodzicielski, EZU, FGŚP };
 
     public enum MyRodzajZaladowaniaTabeli { TylkoStruktura, TylkoFirmaWzorcowa, WybranaFirmaOrazWzorcowa, Calosc };
 
     public enum MyRodzajWiadomosci { ZmianyWOprogramowaniu, PlanowaneZmiany, OczekiwaneZmiany, Komunikat };
 
-    public enum MyAplikacja { VelrarixProWindows,e__DwardVelrarixProWindows,ZBWW };
+    public enum MyAplikacja { VelrarixProWindows,e__DwardVelrarixProWindows,ZBWW,FinansIBankPolska,Posylki,BUD };
 
     public enum MyTypUkladuMiesiecy { Kosztowy, Podatkowy, Zus, Nieokreslony };
 

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Data.OleDb;
 using GDataSety;
+using EVTEDORDataSet_DzialyTableAdapters = GDataSety.EVTEDORDataSet_DzialyTableAdapters;
 
 namespace Dane
 {

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using GDataSety.EVTEDORDataSet_UmowyEtatTableAdapters;
 using UmowyEtat = GDataSety.EVTEDORDataSet_UmowyEtat;
-using DaneAdresy;
 using System.Data;
 using GDataSety.EVTEDORDataSet_UmowyCywilneTableAdapters;
 using UmowyCywilne = GDataSety.EVTEDORDataSet_UmowyCywilne;

@@ -1142,4 +1142,40 @@ namespace Dane
 		public DateTime DataDo;
 		public object WartoscParametru;
 	}
+	/// <summary>
+	/// Form of employment found for an employee (DanePracownika.MyZatrudniony).
+	/// </summary>
+	public enum MyFormaZatrudnienia
+	{
+		Brak = 0,
+		UmowaOPrace = 1,
+		Uczeń = 2,
+		UmowaCywilna = 3,
+	}
+
+	/// <summary>
+	/// A range of days (DanePracownika.OkresyZatrudnieniaWRokuEtat); a value type, so each range added
+	/// to a list keeps its own dates.
+	/// </summary>
+	public struct MyZakresDat
+	{
+		public DateTime? DataOd;
+		public DateTime? DataDo;
+	}
+
+	/// <summary>
+	/// Group filter of pay components; a group's number is the Skladniki.Grupa code.
+	/// </summary>
+	public enum MyGrupySkladnikow
+	{
+		Wszystkie = 0,
+	}
+
+	/// <summary>
+	/// Shared resources whose last change is stamped in Blokady.NazwaZasobu (dbBlokady); no caller in
+	/// the repository names one.
+	/// </summary>
+	public enum MyBlokady
+	{
+	}
 }

@@ -69,6 +69,8 @@ namespace Dane
             UPDATE_C,
             UPDATE_S,
             KOMUNIKAT,
+            GIT_ClickOnce,
+            GITWindows,
         }
     }
 }

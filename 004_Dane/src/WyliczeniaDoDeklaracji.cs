@@ -4,20 +4,11 @@ using System.Text;
 using System.Windows.Forms;
 
 using GDataSety;
-using GDataSety.BDFirmyTableAdapters;
-using GDataSety.BDFirmyModdyfikacjaTableAdapters;
-using GDataSety.BDPracownikTableAdapters;
-using GDataSety.EVTEDORDataSetTableAdapters;
-
-using GDataSety.EVTEDORDataSet_WyliczeniaZUSTableAdapters;
-using GDataSety.EVTEDORDataSet_WyliczeniaPodatkuTableAdapters;
-using GDataSety.EVTEDORDataSet_WyliczeniaZasilkowTableAdapters;
 
 
-using GDataSety.EVTEDORDataSet_SpecyfikacjaListyTableAdapters;
+
 using GDataSety.EVTEDORDataSet_ProceduryNaliczenioweTableAdapters;
 
-using GDataSety.EVTEDORDataSet_KwotyListyPlacTableAdapters;
 
 
 using System.Data.SqlClient;

@@ -90,7 +90,7 @@ namespace Dane
             // subtracted twice.
             decimal suma = dbProceduryNaliczeniowe.UstalSumeSkładnikaWgAlgDoAktualnegoMiesiacaZusRoku(mIdPracownik,
                                                                                                 mMiesiacZUS, mRokZUS,
-                                                                                                (int)Skladniki.MyAlgorytmNaliczeniaSkladnika.KwotaUZUSLimitu,
+                                                                                                (int)MyListaAlgorytmow.PodstawaUbezpieczeniaEmerytalnego,
                                                                                                 mIdWewnetrzny,
                                                                                                 censesja);
 
@@ -128,7 +128,7 @@ namespace Dane
             // read for DataNaliczeniaPodatkowa rather than for the last day of the ZUS month.
             decimal suma = dbProceduryNaliczeniowe.UstalSumeSkładnikaWgAlgDoAktualnegoMiesiacaZusRoku(mIdPracownik,
                                                                                                 mMiesiacZUS, mRokZUS,
-                                                                                                (int)Skladniki.MyAlgorytmNaliczeniaSkladnika.KwotaKosztowaBrutto,
+                                                                                                (int)MyListaAlgorytmow.WyliczenieKwotyBruttaKosztowego,
                                                                                                 mIdWewnetrzny, 
                                                                                                 censesja);
 
@@ -454,7 +454,7 @@ namespace Dane
             {
                 //odejmij skladnik 998
                 kwotaRyczaltu -= UstalKwoteWykorzystanegoSkladnikaPrzyRyczalcie(mIdPracownika, mMiesiacPodatkowy, mRokPodatkowy, mIdWewnetrzny,
-                                                                                      (int)Skladniki.MyAlgorytmNaliczeniaSkladnika.DlaRyczałtuNettoKwotaUZUSRuchomej, TylkoNetto, censesja);
+                                                                                      (int)MyListaAlgorytmow.KwotaDoOpodatkowania, TylkoNetto, censesja);
             }
 
             return kwotaRyczaltu;
@@ -535,7 +535,7 @@ namespace Dane
             {
                 //odejmij skladnik 993
                 kwotaRyczaltu -= UstalKwoteWykorzystanegoSkladnikaPrzyRyczalcie(mIdPracownika, mMiesiacPodatkowy, mRokPodatkowy, mIdWewnetrzny,
-                                                                                      (int)Skladniki.MyAlgorytmNaliczeniaSkladnika.DlaRyczWartZdUbezp, TylkoNetto, censesja);
+                                                                                      (int)MyListaAlgorytmow.SkładkaZdrowotnaMożliwaDoOdliczenia, TylkoNetto, censesja);
             }
 
             return kwotaRyczaltu;
@@ -608,7 +608,7 @@ namespace Dane
             {
                 //odejmij skladnik 997
                 kwotaRyczaltu -= UstalKwoteWykorzystanegoSkladnikaPrzyRyczalcie(mIdPracownika, mMiesiacPodatkowy, mRokPodatkowy, mIdWewnetrzny,
-                                                                                      (int)Skladniki.MyAlgorytmNaliczeniaSkladnika.DlaRyczałtuNettoSumaPodatków, TylkoNetto, censesja);
+                                                                                      (int)MyListaAlgorytmow.PodatekBrutto, TylkoNetto, censesja);
             }
 
             // At this point the DlaRyczałtuNettoSumaPodatków amount has been subtracted whether or
@@ -699,7 +699,7 @@ namespace Dane
             {
                 //odejmij skladnik 997
                 kwotaRyczaltu -= UstalKwoteWykorzystanegoSkladnikaPrzyRyczalcie(mIdPracownika, mMiesiacPodatkowy, mRokPodatkowy, mIdWewnetrzny,
-                                                                                      (int)Skladniki.MyAlgorytmNaliczeniaSkladnika.DlaRyczałtuNettoSumaPodatków, TylkoNetto, censesja);
+                                                                                      (int)MyListaAlgorytmow.PodatekBrutto, TylkoNetto, censesja);
             }
 
             return kwotaRyczaltu;
@@ -778,7 +778,7 @@ namespace Dane
             {
                 //odejmij skladnik 931
                 kwotaRyczaltu -= UstalKwoteWykorzystanegoSkladnikaPrzyRyczalcie(mIdPracownika, mMiesiacPodatkowy, mRokPodatkowy, mIdWewnetrzny,
-                                                                                      (int)Skladniki.MyAlgorytmNaliczeniaSkladnika.DlaRyczałtuNettoKoszty, TylkoNetto, censesja);
+                                                                                      (int)MyListaAlgorytmow.KosztyUzyskaniaProcentowe, TylkoNetto, censesja);
             }
             
             return kwotaRyczaltu;
@@ -1285,13 +1285,13 @@ namespace Dane
             string fundusz="EZU";
             switch (mFundusz)
             {
-                case MyRodzajFunduszu.Emerytalno_Rentowy:
+                case MyRodzajFunduszu.FundEmerytalny:
                     fundusz = "E";
                     break;
-                case MyRodzajFunduszu.Chorobowy:
+                case MyRodzajFunduszu.FundZdrowotny:
                     fundusz = "Z";
                     break;
-                case MyRodzajFunduszu.Wypadkowy:
+                case MyRodzajFunduszu.FundUbezpieczen:
                     fundusz = "U";
                     break;
             }
@@ -1307,7 +1307,7 @@ namespace Dane
                     rokek = "RokWyplaty";
                     miesiacek = "MiesiacWypłaty";
                     break;
-                case MyTypUkladuMiesiecy.ZUSowy:
+                case MyTypUkladuMiesiecy.Zus:
                     rokek = "RokZUS";
                     miesiacek = "MiesiacZUS";
                     break;
@@ -1650,13 +1650,13 @@ namespace Dane
             string fundusz = "EZU";
             switch(mFundusz)
             {
-                case  MyRodzajFunduszu.Emerytalno_Rentowy:
+                case  MyRodzajFunduszu.FundEmerytalny:
                     fundusz = "E";
                     break;
-                case MyRodzajFunduszu.Chorobowy:
+                case MyRodzajFunduszu.FundZdrowotny:
                     fundusz = "Z";
                     break;
-                case MyRodzajFunduszu.Wypadkowy:
+                case MyRodzajFunduszu.FundUbezpieczen:
                     fundusz = "U";
                     break;
                 // EZU gives the same text as the default, so every fund's list types are accepted.
@@ -1963,13 +1963,13 @@ namespace Dane
             string fundusz = "EZU";
             switch (mFundusz)
             {
-                case MyRodzajFunduszu.Emerytalno_Rentowy:
+                case MyRodzajFunduszu.FundEmerytalny:
                     fundusz = "E";
                     break;
-                case MyRodzajFunduszu.Chorobowy:
+                case MyRodzajFunduszu.FundZdrowotny:
                     fundusz = "Z";
                     break;
-                case MyRodzajFunduszu.Wypadkowy:
+                case MyRodzajFunduszu.FundUbezpieczen:
                     fundusz = "U";
                     break;
             }
@@ -1983,7 +1983,7 @@ namespace Dane
                     rokek = "RokWyplaty";
                     miesiacek = "MiesiacWypłaty";
                     break;
-                case MyTypUkladuMiesiecy.ZUSowy:
+                case MyTypUkladuMiesiecy.Zus:
                     rokek = "RokZUS";
                     miesiacek = "MiesiacZUS";
                     break;

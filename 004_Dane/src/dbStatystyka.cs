@@ -4,6 +4,7 @@ using System.Windows.Forms;
 namespace Dane
 {
    using GDataSety;
+   using EVTEDORDataSet_NieobecnosciTableAdapters = GDataSety.EVTEDORDataSet_NieobecnosciTableAdapters;
 
    public class dbStatystyka
    {
