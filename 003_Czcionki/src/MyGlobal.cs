@@ -8,7 +8,7 @@ namespace Czcionki
 
     public enum MyRodzajLicencji{Demo,Firmowa,Biuro,Shareware,brak};
 
-    public enum MyRodzajFunduszu { Osobowy, Bezosobowy, ZUS, Razem, BrakFunduszu, FundEmerytalny, FundZdrowotny, FundUbezpieczen, FundRodzicielski, EZU, FGŚP };
+    public enum MyRodzajFunduszu { Osobowy, Bezosobowy, ZUS, Razem, FundEmerytalny, FundZdrowotny, FundUbezpieczen, FundRodzicielski, BrakFunduszu, EZU, FGŚP };
 
     public enum MyRodzajZaladowaniaTabeli { TylkoStruktura, TylkoFirmaWzorcowa, WybranaFirmaOrazWzorcowa, Calosc };
 
