@@ -104,14 +104,14 @@ namespace Drukowanie
                 }
                 else
                 {
-                    // A triplet whose value is exactly 1 takes the singular form ("jeden tysiąc",
-                    // "jeden złoty") and skips the digit parsing below. A triplet like "101" does
+                    // A triplet whose value is exactly 1 takes the singular form ("jeden tysiąc";
+                    // "jeden złoty" only for an amount of 1) and skips the digit parsing below. A triplet like "101" does
                     // not match, because it parses to 101.
                     if (int.Parse(Tempslw.Substring(i - 3, 3)) == 1)
                     {
                         switch (i)
                         {
-                            case 12: figsl = " złoty"; break;
+                            case 12: figsl = (int)Kwota == 1 ? " złoty" : " złotych"; break;
                             case 9: figsl = " tysiąc"; break;
                             case 6: figsl = " milion"; break;
                             case 3: figsl = " miliard"; break;

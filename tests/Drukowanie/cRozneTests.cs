@@ -32,6 +32,7 @@ namespace Tests
             Assert.Equal(" dwa miliony piętnaście złotych, 07 groszy", cRozne.KwotaSlownie(2000015.07m));
             Assert.Equal(" pięć milionów trzysta dwanaście tysięcy sto jedenaście złotych, 99 groszy", cRozne.KwotaSlownie(5312111.99m));
             Assert.Equal(" jeden złoty, 00 groszy", cRozne.KwotaSlownie(1m));
+            Assert.Equal(" jeden tysiąc jeden złotych, 00 groszy", cRozne.KwotaSlownie(1001m));
             Assert.Equal("minus dwanaście złotych, 50 groszy", cRozne.KwotaSlownie(-12.5m));
         }
 
