@@ -14,11 +14,11 @@ namespace Dane
         const uint PROCESS_ALL_ACCESS = 0x1F0FFF, MEM_COMMIT = 0x1000, MEM_RELEASE = 0x8000, PAGE_READWRITE = 0x04;
         const int NIM_DELETE = 2;
 
-        [StructLayout(LayoutKind.Sequential)]
-        struct NOTIFYICONDATA { public int cbSize; public IntPtr hWnd; public uint uID; public uint uFlags; public uint uCallbackMessage; public IntPtr hIcon; }
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
+        struct NOTIFYICONDATA { public int cbSize; public IntPtr hWnd; public uint uID; public uint uFlags; public uint uCallbackMessage; public IntPtr hIcon; [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)] public string szTip; }
 
-        [DllImport("user32.dll")] static extern IntPtr FindWindow(string klasa, string okno);
-        [DllImport("user32.dll")] static extern IntPtr FindWindowEx(IntPtr rodzic, IntPtr po, string klasa, string okno);
+        [DllImport("user32.dll", CharSet = CharSet.Unicode)] static extern IntPtr FindWindow(string klasa, string okno);
+        [DllImport("user32.dll", CharSet = CharSet.Unicode)] static extern IntPtr FindWindowEx(IntPtr rodzic, IntPtr po, string klasa, string okno);
         [DllImport("user32.dll")] static extern IntPtr SendMessage(IntPtr hWnd, int msg, IntPtr w, IntPtr l);
         [DllImport("user32.dll")] static extern uint GetWindowThreadProcessId(IntPtr hWnd, out uint pid);
         [DllImport("user32.dll")] static extern bool IsWindow(IntPtr hWnd);
@@ -27,7 +27,7 @@ namespace Dane
         [DllImport("kernel32.dll")] static extern bool VirtualFreeEx(IntPtr proces, IntPtr adres, uint rozmiar, uint typ);
         [DllImport("kernel32.dll")] static extern bool ReadProcessMemory(IntPtr proces, IntPtr adres, byte[] bufor, int rozmiar, out IntPtr przeczytano);
         [DllImport("kernel32.dll")] static extern bool CloseHandle(IntPtr uchwyt);
-        [DllImport("shell32.dll")] static extern bool Shell_NotifyIcon(int komunikat, ref NOTIFYICONDATA dane);
+        [DllImport("shell32.dll", CharSet = CharSet.Unicode)] static extern bool Shell_NotifyIcon(int komunikat, ref NOTIFYICONDATA dane);
 
         public static uint RemovePhantomIcons()
         {
