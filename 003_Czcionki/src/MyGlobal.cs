@@ -8,13 +8,13 @@ namespace Czcionki
 
     public enum MyRodzajLicencji{Demo,Firmowa,Biuro,Shareware,brak};
 
-    public enum MyRodzajFunduszu { Osobowy, Bezosobowy, ZUS, Razem, FundEmerytalny, FundZdrowotny, FundUbezpieczen, FundRodzicielski, BrakFunduszu };
+    public enum MyRodzajFunduszu { Osobowy, Bezosobowy, ZUS, Razem, FundEmerytalny, FundZdrowotny, FundUbezpieczen, FundRodzicielski, BrakFunduszu, EZU, FGŚP };
 
     public enum MyRodzajZaladowaniaTabeli { TylkoStruktura, TylkoFirmaWzorcowa, WybranaFirmaOrazWzorcowa, Calosc };
 
     public enum MyRodzajWiadomosci { ZmianyWOprogramowaniu, PlanowaneZmiany, OczekiwaneZmiany, Komunikat };
 
-    public enum MyAplikacja { VelrarixProWindows,e__DwardVelrarixProWindows,ZBWW,FinansIBankPolska,Posylki };
+    public enum MyAplikacja { VelrarixProWindows,e__DwardVelrarixProWindows,ZBWW,FinansIBankPolska,Posylki,BUD };
 
     public enum MyTypUkladuMiesiecy { Kosztowy, Podatkowy, Zus, Nieokreslony };
 
