@@ -58,9 +58,25 @@ namespace BibliotekaNarzedziowa
             get { return mBindingSource; }
             set
             {
+                if (mBindingSource != null) mBindingSource.ListChanged -= new System.ComponentModel.ListChangedEventHandler(mBindingSource_ListChanged);
                 mBindingSource = value;
                 bindingNavigator1.BindingSource = value;
+                if (value != null) value.ListChanged += new System.ComponentModel.ListChangedEventHandler(mBindingSource_ListChanged);
+                UstawDostepnosc();
             }
+        }
+
+        /// <summary>Details and delete need a row.</summary>
+        private void UstawDostepnosc()
+        {
+            bool sa = mBindingSource != null && mBindingSource.Count > 0;
+            przyciskZmianyTrybuPodgladu.Enabled = sa;
+            bindingNavigatorDeleteItem.Enabled = sa;
+        }
+
+        private void mBindingSource_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        {
+            UstawDostepnosc();
         }
 
         /// <summary>The grid the bar belongs to (cMatkaDgv.ustalPasek finds the bar from it).</summary>

@@ -19,6 +19,10 @@ namespace Tests.Biblioteka
                     BindingSource bs = new BindingSource();
                     bs.DataSource = SiatkaINawigatorTests.Zadania();
                     cMatkaDgv dgv = SiatkaINawigatorTests.Siatka(f, bs);
+                    cPasekNavigatora pasek = new cPasekNavigatora();
+                    pasek.myBindingSource = bs;
+                    pasek.myDataGridView = dgv;
+                    f.Controls.Add(pasek);
                     cMatkaCMS cms = new cMatkaCMS();
                     cms.MyBezSortowania = false;
                     cms.Tag = "test";

@@ -90,6 +90,11 @@ namespace Tests.Biblioteka
                     Assert.Equal(1, poUsunieciu);
                     Assert.Equal(2, bs.Count);
                     Assert.Empty(((DataView)bs.List).Table.Select("Nazwa = 'Beta'"));
+                    ts.Items["bindingNavigatorDeleteItem"].PerformClick();
+                    ts.Items["bindingNavigatorDeleteItem"].PerformClick();
+                    Assert.Equal(0, bs.Count);
+                    Assert.False(ts.Items["przyciskZmianyTrybuPodgladu"].Enabled);
+                    Assert.False(ts.Items["bindingNavigatorDeleteItem"].Enabled);
 
                     dgv.TeUsunieteKolumny = new string[] { "IdWewnetrzny" };
                     dgv.TeUkryteKolumny = new string[] { "Priorytet" };
