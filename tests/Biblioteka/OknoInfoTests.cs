@@ -72,6 +72,10 @@ namespace Tests.Biblioteka
                 Assert.Equal(3, wiersze.Length);
                 string typ = arkusz.Descendants(ss + "Row").ElementAt(1).Elements(ss + "Cell").ElementAt(1).Element(ss + "Data").Attribute(ss + "Type").Value;
                 Assert.Equal("Number", typ);
+                // column 2 formatted with the decimal places seen in it
+                XElement kolumna = arkusz.Descendants(ss + "Column").Single(c => (string)c.Attribute(ss + "Index") == "2");
+                XElement styl = XDocument.Load(plik).Root.Descendants(ss + "Style").Single(st => (string)st.Attribute(ss + "ID") == (string)kolumna.Attribute(ss + "StyleID"));
+                Assert.Equal("#,##0.00", (string)styl.Element(ss + "NumberFormat").Attribute(ss + "Format"));
             });
         }
 
