@@ -67,3 +67,35 @@ CREATE TABLE WersjaBazy (
     Wersja nvarchar(20) NOT NULL PRIMARY KEY
 )
 GO
+
+-- == drukowanie: coded dictionaries whose descriptions the documents' templates print ==
+
+-- Dictionaries (Dane.dbSlowniki, EVTEDORDataSet_Slowniki): TypSlownika is the expanded
+-- MySlownikiKodowane name cut to 20 characters; SymbolFirmy the company or 'WZORZECCPW' for the
+-- dictionaries common to all companies; names and addresses are stored encoded (MyEntypta).
+CREATE TABLE Slowniki (
+    Identyfikator int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TypSlownika nvarchar(20) NULL,
+    IdElementu nvarchar(50) NULL,
+    NazwaElementu varbinary(max) NULL,
+    Ulica varbinary(max) NULL,
+    Miejscowosc varbinary(max) NULL,
+    StronaWWW varbinary(max) NULL,
+    NumerDomu nvarchar(50) NULL,
+    NumerKonta nvarchar(50) NULL,
+    SymbolFirmy nvarchar(20) NULL,
+    Domyslny bit NULL,
+    UsuwacPrzyAktualizacji bit NULL
+)
+GO
+
+-- == dane2: last-change stamps of shared resources ==
+
+-- Who last changed a shared resource and when (Dane.dbBlokady); NazwaZasobu is the Dane.MyBlokady name,
+-- Odcisk the server time of the change.
+CREATE TABLE Blokady (
+    NazwaZasobu nvarchar(50) NOT NULL PRIMARY KEY,
+    Operator nvarchar(50) NULL,
+    Odcisk datetime NULL
+)
+GO

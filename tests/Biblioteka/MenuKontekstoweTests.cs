@@ -14,11 +14,15 @@ namespace Tests.Biblioteka
         {
             Okna.NaWatkuSTA(() =>
             {
-                using (Form f = new Form())
+                using (Form f = new Form { Name = "frmSortowanieZMenu" })
                 {
                     BindingSource bs = new BindingSource();
                     bs.DataSource = SiatkaINawigatorTests.Zadania();
                     cMatkaDgv dgv = SiatkaINawigatorTests.Siatka(f, bs);
+                    cPasekNavigatora pasek = new cPasekNavigatora();
+                    pasek.myBindingSource = bs;
+                    pasek.myDataGridView = dgv;
+                    f.Controls.Add(pasek);
                     cMatkaCMS cms = new cMatkaCMS();
                     cms.MyBezSortowania = false;
                     cms.Tag = "test";
@@ -53,7 +57,7 @@ namespace Tests.Biblioteka
         {
             Okna.NaWatkuSTA(() =>
             {
-                using (Form f = new Form())
+                using (Form f = new Form { Name = "frmKolumnyZMenu" })
                 {
                     BindingSource bs = new BindingSource();
                     bs.DataSource = SiatkaINawigatorTests.Zadania();
@@ -80,6 +84,16 @@ namespace Tests.Biblioteka
                     Assert.True(dgv.Columns["Priorytet"].Visible);
                     Assert.False(dgv.Columns["Nazwa"].Visible);
                     Assert.False(dgv.Columns["IdWewnetrzny"].Visible);
+                    f.Close();
+                }
+                // the layout the user chose is kept for the next opening of the same window
+                using (Form f = new Form { Name = "frmKolumnyZMenu" })
+                {
+                    cMatkaDgv dgv = SiatkaINawigatorTests.Siatka(f, new BindingSource(SiatkaINawigatorTests.Zadania(), ""));
+                    f.Show();
+                    Application.DoEvents();
+                    Assert.True(dgv.Columns["Priorytet"].Visible);
+                    Assert.False(dgv.Columns["Nazwa"].Visible);
                     f.Close();
                 }
             });

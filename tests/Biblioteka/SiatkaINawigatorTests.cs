@@ -24,6 +24,7 @@ namespace Tests.Biblioteka
         internal static cMatkaDgv Siatka(Form f, BindingSource bs)
         {
             cMatkaDgv dgv = new cMatkaDgv();
+            dgv.Name = "cMatkaDgv1";
             dgv.AutoGenerateColumns = false;
             foreach (string kol in new string[] { "IdWewnetrzny", "Priorytet", "Nazwa" })
             {
@@ -45,7 +46,7 @@ namespace Tests.Biblioteka
         {
             Okna.NaWatkuSTA(() =>
             {
-                using (Form f = new Form())
+                using (Form f = new Form { Name = "frmNawigator" })
                 {
                     BindingSource bs = new BindingSource();
                     bs.DataSource = Zadania();
@@ -89,6 +90,11 @@ namespace Tests.Biblioteka
                     Assert.Equal(1, poUsunieciu);
                     Assert.Equal(2, bs.Count);
                     Assert.Empty(((DataView)bs.List).Table.Select("Nazwa = 'Beta'"));
+                    ts.Items["bindingNavigatorDeleteItem"].PerformClick();
+                    ts.Items["bindingNavigatorDeleteItem"].PerformClick();
+                    Assert.Equal(0, bs.Count);
+                    Assert.False(ts.Items["przyciskZmianyTrybuPodgladu"].Enabled);
+                    Assert.False(ts.Items["bindingNavigatorDeleteItem"].Enabled);
 
                     dgv.TeUsunieteKolumny = new string[] { "IdWewnetrzny" };
                     dgv.TeUkryteKolumny = new string[] { "Priorytet" };
