@@ -57,8 +57,14 @@ namespace Tests
             Exception blad = null;
             Thread watek = new Thread(() => { try { tresc(); } catch (Exception e) { blad = e; } });
             watek.SetApartmentState(ApartmentState.STA);
+            glebokosc++;
             watek.Start();
             watek.Join();
+            if (--glebokosc == 0)
+            {
+                foreach (string f in foldery) try { Directory.Delete(f, true); } catch (IOException) { }
+                foldery.Clear();
+            }
             if (blad != null) throw new Exception(blad.Message, blad);
         }
 
@@ -73,10 +79,15 @@ namespace Tests
             return DateTime.Now.AddMinutes(minutyOdTeraz).ToString("HH:mm");
         }
 
+        static readonly List<string> foldery = new List<string>();
+        static int glebokosc = 0;
+
+        /// <summary>Folder tymczasowy, usuwany po teście (WWatku).</summary>
         public static string NowyFolder()
         {
             string f = Path.Combine(Path.GetTempPath(), "ck_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(f);
+            foldery.Add(f);
             return f;
         }
 
