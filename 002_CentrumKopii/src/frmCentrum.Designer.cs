@@ -176,6 +176,7 @@ namespace CentrumKopii
             // cMatkaCMS1
             // 
             this.cMatkaCMS1.Name = "cMatkaCMS1";
+            this.cMatkaCMS1.MyBezSortowania = false;
             // 
             // bindingSource1
             // 

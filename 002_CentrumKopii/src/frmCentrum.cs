@@ -529,7 +529,7 @@ namespace CentrumKopii
                         string tytul = "Raport wykonania  kopii zapasowych " + mAktualnaData;
                         string cialo = sb.ToString();
                         CentrumKopii.serviceUser.WebUser wuser = new CentrumKopii.serviceUser.WebUser();
-                        Dane.Rozne.UstawProxy(wuser.Proxy);
+                        wuser.Proxy = Dane.Rozne.UstawProxy(wuser.Proxy);
                         byte[] listazalacznikow = null;
                         int wyniksmtp = wuser.WyslijMailaZZalacznikiem(Odbiorcaemail, "CPW", tytul, cialo, false, listazalacznikow, "", "raporty@kopie.example", "cpw", "");
                         wuser.Dispose();
