@@ -127,6 +127,43 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
 
         public bool KolumnaZnakowa(string nazwa) { WczytajKolumny(); return znakowe.Contains(nazwa); }
 
+        /// <summary>
+        /// Typ SUM/MIN/MAX/AVG (także w ISNULL) nad kolumną decimal/numeric/money, jak w SQL Server (wynik ma typ
+        /// argumentu, nie int przy sumie całkowitej); kolumna szukana po nazwie we wszystkich tabelach. null: inny przypadek.
+        /// </summary>
+        public TypSql TypAgregatu(string sql, int k)
+        {
+            var el = ListaSelect(sql);
+            if (el == null || k >= el.Count) return null;
+            var m = System.Text.RegularExpressions.Regex.Match(el[k], @"^\s*(?:(?:IFNULL|COALESCE)\s*\(\s*)?(?:SUM|MIN|MAX|AVG|TOTAL)\s*\(\s*(?:DISTINCT\s+)?(?:""?\w+""?\s*\.\s*)?""?(\w+)""?\s*\)",
+                System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            if (!m.Success) return null;
+            WczytajKolumny();
+            var typy = kolumny.Where(p => p.Key.EndsWith("." + m.Groups[1].Value, StringComparison.OrdinalIgnoreCase)).Select(p => p.Value).ToList();
+            return typy.Count > 0 && typy.All(t => t != null && (t.Nazwa == "decimal" || t.Nazwa == "numeric" || t.Nazwa == "money" || t.Nazwa == "smallmoney")) ? typy[0] : null;
+        }
+
+        /// <summary>Wyrażenia listy pierwszego SELECT (do FROM na poziomie 0), null, gdy zapytanie nie zaczyna się od SELECT.</summary>
+        static List<string> ListaSelect(string sql)
+        {
+            var m = System.Text.RegularExpressions.Regex.Match(sql, @"^\s*SELECT\s+(?:DISTINCT\s+)?", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            if (!m.Success) return null;
+            var el = new List<string>(); int gl = 0, od = m.Length, kon = sql.Length; char cudz = '\0';
+            for (int i = od; i < sql.Length; i++)
+            {
+                char c = sql[i];
+                if (cudz != '\0') { if (c == cudz) cudz = '\0'; continue; }
+                if (c == '\'' || c == '"') cudz = c;
+                else if (c == '(') gl++;
+                else if (c == ')') gl--;
+                else if (gl == 0 && c == ',') { el.Add(sql.Substring(od, i - od)); od = i + 1; }
+                else if (gl == 0 && (i == 0 || !char.IsLetterOrDigit(sql[i - 1])) && string.Compare(sql, i, "FROM", 0, 4, StringComparison.OrdinalIgnoreCase) == 0
+                         && (i + 4 >= sql.Length || !char.IsLetterOrDigit(sql[i + 4]))) { kon = i; break; }
+            }
+            el.Add(sql.Substring(od, kon - od));
+            return el;
+        }
+
         /// <summary>Po INSERT: wartość kolumny IDENTITY wstawionego wiersza (@@IDENTITY, SCOPE_IDENTITY()).</summary>
         void Tozsamosc(string tabela)
         {
