@@ -127,6 +127,14 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
 
         public bool KolumnaZnakowa(string nazwa) { WczytajKolumny(); return znakowe.Contains(nazwa); }
 
+        /// <summary>Kolumna tej nazwy jest datetime w każdej tabeli, która ją ma.</summary>
+        public bool KolumnaDaty(string nazwa)
+        {
+            WczytajKolumny();
+            var typy = kolumny.Where(p => p.Key.EndsWith("." + nazwa, StringComparison.OrdinalIgnoreCase)).Select(p => p.Value).ToList();
+            return typy.Count > 0 && typy.All(t => t != null && (t.Nazwa == "datetime" || t.Nazwa == "smalldatetime"));
+        }
+
         /// <summary>
         /// Typ SUM/MIN/MAX/AVG (także w ISNULL) nad kolumną decimal/numeric/money, jak w SQL Server (wynik ma typ
         /// argumentu, nie int przy sumie całkowitej); kolumna szukana po nazwie we wszystkich tabelach. null: inny przypadek.
@@ -246,6 +254,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             {
                 string s = Q(k.Nazwa) + " " + TypSqlite(k.Typ);
                 if (k.Typ.Znakowy) s += " COLLATE PL";
+                if (k.Typ.Nazwa == "datetime" || k.Typ.Nazwa == "smalldatetime") s += " COLLATE DATA";
                 if (!k.Nulle && !k.Tozsamosc) s += " NOT NULL";
                 if (k.Domyslna != null) s += " DEFAULT (" + Sqlite(k.Domyslna) + ")";
                 el.Add(s);
@@ -523,7 +532,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                 if (tylkoKolumny && ogr.Count == Wczytaj(tab).Item2.Count && !kol.Skip(stare).Any(k => k.Tozsamosc || (!k.Nulle && k.Domyslna == null)))
                 {
                     foreach (var k in kol.Skip(stare))
-                        Polecenie("ALTER TABLE " + Q(tab) + " ADD COLUMN " + Q(k.Nazwa) + " " + TypSqlite(k.Typ) + (k.Typ.Znakowy ? " COLLATE PL" : "") + (k.Nulle ? "" : " NOT NULL") + (k.Domyslna != null ? " DEFAULT (" + Sqlite(k.Domyslna) + ")" : ""));
+                        Polecenie("ALTER TABLE " + Q(tab) + " ADD COLUMN " + Q(k.Nazwa) + " " + TypSqlite(k.Typ) + (k.Typ.Znakowy ? " COLLATE PL" : k.Typ.Nazwa == "datetime" || k.Typ.Nazwa == "smalldatetime" ? " COLLATE DATA" : "") + (k.Nulle ? "" : " NOT NULL") + (k.Domyslna != null ? " DEFAULT (" + Sqlite(k.Domyslna) + ")" : ""));
                     Zapisz(tab, kol, ogr);
                     Wyzwalacz(tab, kol);
                 }

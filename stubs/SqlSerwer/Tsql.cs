@@ -377,7 +377,7 @@ namespace SqlSerwer
             string Int(string e) => "CAST(" + e + " AS INTEGER)";
             switch (f)
             {
-                case "ISNULL": return "IFNULL(" + A(0) + "," + A(1) + ")";
+                case "ISNULL": return "IFNULL(" + A(0) + "," + A(1) + ")" + (arg[0].Item2 - arg[0].Item1 <= 3 && w.KolumnaDaty(t[arg[0].Item2 - 1].S) ? " COLLATE DATA" : "");
                 case "GETDATE": case "SYSDATETIME": return "(strftime(" + FormatDaty + ",'now','localtime'))";
                 case "GETUTCDATE": return "(strftime(" + FormatDaty + ",'now'))";
                 case "LEN": return "LENGTH(RTRIM(" + A(0) + "))";

@@ -46,6 +46,8 @@ namespace SqlSerwer
             nowe.Open();
             // Polish_CI_AS: wielkość liter bez znaczenia, spacje na końcu pomijane.
             nowe.CreateCollation("PL", (a, b) => Polski.Compare(a.TrimEnd(' '), b.TrimEnd(' '), System.Globalization.CompareOptions.IgnoreCase | System.Globalization.CompareOptions.IgnoreWidth | System.Globalization.CompareOptions.IgnoreKanaType));
+            // Kolumny datetime: tekst porównywany jako data ('20200101' = '2020-01-01 00:00:00.000'), jak w SQL Server.
+            nowe.CreateCollation("DATA", (a, b) => string.CompareOrdinal(TekstJakoData(a), TekstJakoData(b)));
             nowe.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant());
             nowe.CreateFunction<string, object, object, object>("tsql_dateadd", DateAdd);
             nowe.CreateFunction<string, object, object, object>("tsql_datediff", DateDiff);
@@ -441,6 +443,12 @@ namespace SqlSerwer
             }
             int rv = Systemowa(nazwa.ToLowerInvariant(), arg);
             if (wynik != null) zmienne[wynik] = (long)rv;
+        }
+
+        static string TekstJakoData(string s)
+        {
+            if (s.Length == 23 && s[4] == '-' && s[10] == ' ') return s;
+            try { return TypSql.TekstDaty(TypSql.Data(s)); } catch (Exception) { return s; }
         }
 
         // ---- zapytania ----
