@@ -23,7 +23,7 @@ INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, SymbolFirmy) VALUE
 INSERT INTO Dzialy (SymbolDzialu, OpisDzialu, Struktura) VALUES ('D1', 'Produkcja', 'ST')
 INSERT INTO Dzialy (SymbolDzialu, OpisDzialu, Struktura) VALUES ('D2', 'Biuro', 'ST')
 INSERT INTO PrzypisanieDoDzialu (IdPracownika, IdDzialu, IdTypu, DataOd, SymbolFirmy) SELECT 101, IdDzialu, 1, '2019-01-01', 'ST' FROM Dzialy WHERE SymbolDzialu = 'D1'
-INSERT INTO PrzypisanieDoDzialu (IdPracownika, IdDzialu, IdTypu, DataOd, SymbolFirmy) SELECT 102, IdDzialu, 1, '2019-01-01', 'ST' FROM Dzialy WHERE SymbolDzialu = 'D2'
+INSERT INTO PrzypisanieDoDzialu (IdPracownika, IdDzialu, IdTypu, DataOd, DataDo, SymbolFirmy) SELECT 102, IdDzialu, 1, '2019-01-01', '2020-12-31', 'ST' FROM Dzialy WHERE SymbolDzialu = 'D2'
 INSERT INTO SpecStatystyki (IdPracownika, SymbolFirmy, Rok, Miesiac, Dzien, Schemat, Zatrudniony, Norma, Przeprac, Nocne, Nad50, Nad100, Kod) VALUES (101, 'ST', 2020, 1, 1, ' ', 1, 8, 8, 1, 0, 0, '')
 INSERT INTO SpecStatystyki (IdPracownika, SymbolFirmy, Rok, Miesiac, Dzien, Schemat, Zatrudniony, Norma, Przeprac, Nocne, Nad50, Nad100, Kod) VALUES (101, 'ST', 2020, 1, 2, ' ', 1, 8, 0, 0, 0, 0, 'UW')
 INSERT INTO SpecStatystyki (IdPracownika, SymbolFirmy, Rok, Miesiac, Dzien, Schemat, Zatrudniony, Norma, Przeprac, Nocne, Nad50, Nad100, Kod) VALUES (101, 'ST', 2020, 1, 4, 'S', 1, 0, 0, 0, 0, 0, '')
