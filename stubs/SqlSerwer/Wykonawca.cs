@@ -46,6 +46,8 @@ namespace SqlSerwer
             nowe.Open();
             // Polish_CI_AS: wielkość liter bez znaczenia, spacje na końcu pomijane.
             nowe.CreateCollation("PL", (a, b) => Polski.Compare(a.TrimEnd(' '), b.TrimEnd(' '), System.Globalization.CompareOptions.IgnoreCase | System.Globalization.CompareOptions.IgnoreWidth | System.Globalization.CompareOptions.IgnoreKanaType));
+            // Kolumny datetime: tekst porównywany jako data ('20200101' = '2020-01-01 00:00:00.000'), jak w SQL Server.
+            nowe.CreateCollation("DATA", (a, b) => string.CompareOrdinal(TekstJakoData(a), TekstJakoData(b)));
             nowe.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant());
             nowe.CreateFunction<string, object, object, object>("tsql_dateadd", DateAdd);
             nowe.CreateFunction<string, object, object, object>("tsql_datediff", DateDiff);
@@ -455,6 +457,12 @@ namespace SqlSerwer
             if (wynik != null) zmienne[wynik] = (long)rv;
         }
 
+        static string TekstJakoData(string s)
+        {
+            if (s.Length == 23 && s[4] == '-' && s[10] == ' ') return s;
+            try { return TypSql.TekstDaty(TypSql.Data(s)); } catch (Exception) { return s; }
+        }
+
         // ---- zapytania ----
 
         /// <summary>Wykonuje polecenie SQLite; wynik SELECT jako COLMETADATA + ROW, liczba wierszy w DONE.</summary>
@@ -483,7 +491,7 @@ namespace SqlSerwer
                     {
                         string tab = schemat.Rows[k]["BaseTableName"] as string, kol = schemat.Rows[k]["BaseColumnName"] as string;
                         typy[k] = tab != null && kol != null ? TypKolumny(tab, kol) : null;
-                        if (typy[k] == null) typy[k] = TypSql.ZWartosci(wiersze.Select(w => w[k]));
+                        if (typy[k] == null) typy[k] = TypAgregatu(sql, k) ?? TypSql.ZWartosci(wiersze.Select(w => w[k]));
                     }
                     z.B(0x81); z.U16(n);
                     for (int k = 0; k < n; k++)
