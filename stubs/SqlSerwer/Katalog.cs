@@ -136,7 +136,6 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
         }
 
         public bool KolumnaZnakowa(string nazwa) { WczytajKolumny(); return znakowe.Contains(nazwa); }
-        public bool KolumnaDaty(string nazwa) { WczytajKolumny(); return daty.Contains(nazwa); }
 
         /// <summary>
         /// Typ SUM/MIN/MAX/AVG (także w ISNULL) nad kolumną decimal/numeric/money, jak w SQL Server (wynik ma typ
