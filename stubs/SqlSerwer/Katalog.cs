@@ -161,6 +161,40 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             return typy.Count > 0 && typy.All(t => t != null && (t.Nazwa == "decimal" || t.Nazwa == "numeric" || t.Nazwa == "money" || t.Nazwa == "smallmoney")) ? typy[0] : null;
         }
 
+        /// <summary>
+        /// Wyrażenie listy SELECT z kolumną decimal/numeric/money (nazwaną przez tabelę, alias z FROM albo samą nazwą, gdy
+        /// jest dziesiętna w każdej tabeli, która ją ma) daje decimal, jak w SQL Server (decimal - decimal, decimal * int,
+        /// także przy wartości całkowitej). COUNT, CAST do int, wartości tekstowe: null.
+        /// </summary>
+        public TypSql TypDziesietny(string sql, int k, List<object> wartosci)
+        {
+            var el = ListaSelect(sql);
+            if (el == null || k >= el.Count || wartosci.Any(v => !(v == null || v is DBNull || v is long || v is double))) return null;
+            var opcje = System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline;
+            string e = System.Text.RegularExpressions.Regex.Replace(el[k], @"'[^']*'", "''");
+            e = System.Text.RegularExpressions.Regex.Replace(e, @"\s+AS\s+""?\w+""?\s*$", "", opcje);
+            if (System.Text.RegularExpressions.Regex.IsMatch(e, @"^\s*(COUNT|COUNT_BIG)\s*\(|^\s*CAST\s*\(.*\bAS\s+INT\w*\s*\)\s*$", opcje)) return null;
+            WczytajKolumny();
+            Func<TypSql, bool> dziesietny = t => t != null && (t.Nazwa == "decimal" || t.Nazwa == "numeric" || t.Nazwa == "money" || t.Nazwa == "smallmoney");
+            TypSql dz = null;
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(e, @"(?:""?(\w+)""?\s*\.\s*)?""?(\w+)""?(?!\s*[(.\w""])"))
+            {
+                string q = m.Groups[1].Value, c = m.Groups[2].Value; TypSql t = null;
+                if (q == "")
+                {
+                    var typy = kolumny.Where(p => p.Key.EndsWith("." + c, StringComparison.OrdinalIgnoreCase)).Select(p => p.Value).ToList();
+                    if (typy.Count > 0 && typy.All(dziesietny)) t = typy[0];
+                }
+                else if (!kolumny.TryGetValue(q + "." + c, out t))
+                    foreach (System.Text.RegularExpressions.Match a in System.Text.RegularExpressions.Regex.Matches(sql, @"""?(\w+)""?\s+(?:AS\s+)?""?" + System.Text.RegularExpressions.Regex.Escape(q) + @"""?(?=[\s,)]|$)", opcje))
+                        if (kolumny.TryGetValue(a.Groups[1].Value + "." + c, out t)) break;
+                if (dziesietny(t) && (dz == null || t.Skala > dz.Skala)) dz = t;
+            }
+            if (dz == null) return null;
+            var zw = TypSql.ZWartosci(wartosci);
+            return new TypSql("decimal", 0, 38, zw.Nazwa == "decimal" ? Math.Max(zw.Skala, dz.Skala) : dz.Skala);
+        }
+
         /// <summary>Wyrażenia listy pierwszego SELECT (do FROM na poziomie 0), null, gdy zapytanie nie zaczyna się od SELECT.</summary>
         static List<string> ListaSelect(string sql)
         {

@@ -491,7 +491,7 @@ namespace SqlSerwer
                     {
                         string tab = schemat.Rows[k]["BaseTableName"] as string, kol = schemat.Rows[k]["BaseColumnName"] as string;
                         typy[k] = tab != null && kol != null ? TypKolumny(tab, kol) : null;
-                        if (typy[k] == null) typy[k] = TypAgregatu(sql, k) ?? TypSql.ZWartosci(wiersze.Select(w => w[k]));
+                        if (typy[k] == null) typy[k] = TypAgregatu(sql, k) ?? TypDziesietny(sql, k, wiersze.Select(w => w[k]).ToList()) ?? TypSql.ZWartosci(wiersze.Select(w => w[k]));
                     }
                     z.B(0x81); z.U16(n);
                     for (int k = 0; k < n; k++)
