@@ -320,7 +320,8 @@ CREATE TABLE SpecyfikacjaListy (
     DataDoUmowy datetime NULL,
     TylkoRyczalt nvarchar(255) NULL,
     NumerRachunku nvarchar(255) NULL,
-    NumerUmowy nvarchar(255) NULL
+    NumerUmowy nvarchar(255) NULL,
+    Ryczalt bit NULL
 )
 GO
 
@@ -330,7 +331,16 @@ CREATE TABLE KwotyListyPlac (
     IdSkladnika int NULL,
     IdWewnetrznySpec int NULL,
     SymbolFirmy nvarchar(20) NULL,
-    Potracenie nvarchar(255) NULL
+    Potracenie decimal(18, 2) NULL,
+    Podstawa decimal(18, 2) NULL,
+    SkladkiZUS decimal(18, 2) NULL,
+    KosztyProcentowe decimal(18, 2) NULL,
+    KosztyKwotowe decimal(18, 2) NULL,
+    Podatek decimal(18, 2) NULL,
+    Ulga decimal(18, 2) NULL,
+    ZaliczkaPodatku decimal(18, 2) NULL,
+    Zdrowotna decimal(18, 2) NULL,
+    Ryczalt bit NULL
 )
 GO
 
@@ -441,8 +451,15 @@ CREATE TABLE Pracownik (
     Pesel nvarchar(255) NULL,
     Rejestr nvarchar(255) NULL,
     SchematFiltru int NULL,
-    BytWirtualny nvarchar(255) NULL,
-    BytNadrzedny nvarchar(255) NULL,
+    BytWirtualny bit NULL,
+    BytNadrzedny int NULL,
+    BytWirtualnyU bit NULL,
+    BytNadrzednyU int NULL,
+    DodatkowaAgregacja bit NULL,
+    SumowacPrzychody bit NULL,
+    ustaloMonitoming997PodatekBrutto bit NULL,
+    Plec nvarchar(255) NULL,
+    UrodzonyData datetime NULL,
     NumerAkt nvarchar(255) NULL,
     Analityka nvarchar(255) NULL,
     Cecha1 nvarchar(255) NULL,
