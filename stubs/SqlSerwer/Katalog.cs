@@ -2,6 +2,7 @@
 // This file: the catalogue. Each database keeps its declared columns and named constraints in the side tables
 // __kolumny and __ograniczenia; CREATE/ALTER/DROP TABLE keep them and rebuild the SQLite table from them; the
 // views sysobjects, syscolumns and INFORMATION_SCHEMA.* are built from them and from sqlite_master.
+using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
 
 namespace SqlSerwer
@@ -136,25 +137,37 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
         }
 
         /// <summary>
-        /// Typ SUM/MIN/MAX/AVG (także w ISNULL) nad kolumną decimal/numeric/money, jak w SQL Server (wynik ma typ
-        /// argumentu, nie int przy sumie całkowitej); kolumna szukana po nazwie we wszystkich tabelach. null: inny przypadek.
+        /// Typ SUM/MIN/MAX/AVG (także w ISNULL) nad kolumną decimal/numeric/money, także w CASE ... THEN kolumna, jak w
+        /// SQL Server (wynik ma typ argumentu, nie int przy sumie całkowitej). Kolumna z nazwą tabeli albo szukana po
+        /// nazwie we wszystkich tabelach. null: inny przypadek.
         /// </summary>
         public TypSql TypAgregatu(string sql, int k)
         {
             var el = ListaSelect(sql);
             if (el == null || k >= el.Count) return null;
-            var m = System.Text.RegularExpressions.Regex.Match(el[k], @"^\s*(?:(?:IFNULL|COALESCE)\s*\(\s*)?(?:SUM|MIN|MAX|AVG|TOTAL)\s*\(\s*(?:DISTINCT\s+)?(?:""?\w+""?\s*\.\s*)?""?(\w+)""?\s*\)",
-                System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            var m = Regex.Match(el[k], @"^\s*(?:(?:IFNULL|COALESCE)\s*\(\s*)?(?:SUM|MIN|MAX|AVG|TOTAL)\s*\(", RegexOptions.IgnoreCase);
             if (!m.Success) return null;
+            int gl = 1, i = m.Length;
+            for (; i < el[k].Length && gl > 0; i++) { if (el[k][i] == '(') gl++; else if (el[k][i] == ')') gl--; }
+            string arg = el[k].Substring(m.Length, i - m.Length);
+            // warunki CASE nie dają typu wyniku
+            arg = Regex.Replace(arg, @"\bCASE\s+[^\s]+\s+(?=WHEN\b)", "CASE ", RegexOptions.IgnoreCase);
+            arg = Regex.Replace(arg, @"\bWHEN\b.*?\bTHEN\b", " ", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             WczytajKolumny();
-            var typy = kolumny.Where(p => p.Key.EndsWith("." + m.Groups[1].Value, StringComparison.OrdinalIgnoreCase)).Select(p => p.Value).ToList();
-            return typy.Count > 0 && typy.All(t => t != null && (t.Nazwa == "decimal" || t.Nazwa == "numeric" || t.Nazwa == "money" || t.Nazwa == "smallmoney")) ? typy[0] : null;
+            foreach (Match c in Regex.Matches(arg, @"(?:""?(\w+)""?\s*\.\s*)?""?(\w+)""?"))
+            {
+                List<TypSql> typy;
+                if (c.Groups[1].Success && kolumny.TryGetValue(c.Groups[1].Value + "." + c.Groups[2].Value, out var tk)) typy = new List<TypSql> { tk };
+                else typy = kolumny.Where(p => p.Key.EndsWith("." + c.Groups[2].Value, StringComparison.OrdinalIgnoreCase)).Select(p => p.Value).ToList();
+                if (typy.Count > 0 && typy.All(t => t != null && (t.Nazwa == "decimal" || t.Nazwa == "numeric" || t.Nazwa == "money" || t.Nazwa == "smallmoney"))) return typy[0];
+            }
+            return null;
         }
 
         /// <summary>Wyrażenia listy pierwszego SELECT (do FROM na poziomie 0), null, gdy zapytanie nie zaczyna się od SELECT.</summary>
         static List<string> ListaSelect(string sql)
         {
-            var m = System.Text.RegularExpressions.Regex.Match(sql, @"^\s*SELECT\s+(?:DISTINCT\s+)?", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            var m = Regex.Match(sql, @"^\s*SELECT\s+(?:DISTINCT\s+)?", RegexOptions.IgnoreCase);
             if (!m.Success) return null;
             var el = new List<string>(); int gl = 0, od = m.Length, kon = sql.Length; char cudz = '\0';
             for (int i = od; i < sql.Length; i++)
