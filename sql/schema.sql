@@ -255,15 +255,13 @@ CREATE TABLE PodstawySkladnikow (
 GO
 
 CREATE TABLE DefinicjaListPlac (
-    IdWewnetrzny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     IdListy int NULL,
     IdSkladnika int NULL
 )
 GO
 
 CREATE TABLE TypyListPlac (
-    IdWewnetrzny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    IdListy int NULL,
+    IdListy int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Rodzaj nvarchar(255) NULL,
     Symbol nvarchar(255) NULL
 )
@@ -289,7 +287,7 @@ CREATE TABLE NaglowkiListPlac (
     IdDzialu int NULL,
     DzienWyplaty int NULL,
     NumerKolejny int NULL,
-    ArchiwumDekretacji nvarchar(255) NULL,
+    ArchiwumDekretacji bit NULL,
     IdListyStornowanej int NULL,
     DataOdRozliczeniaUmow datetime NULL,
     DataDoRozliczeniaUmow datetime NULL
@@ -307,7 +305,7 @@ CREATE TABLE SpecyfikacjaListy (
     IdUmowy int NULL,
     DataOdUmowy datetime NULL,
     DataDoUmowy datetime NULL,
-    TylkoRyczalt nvarchar(255) NULL,
+    TylkoRyczalt bit NULL,
     NumerRachunku nvarchar(255) NULL,
     NumerUmowy nvarchar(255) NULL
 )
@@ -319,7 +317,7 @@ CREATE TABLE KwotyListyPlac (
     IdSkladnika int NULL,
     IdWewnetrznySpec int NULL,
     SymbolFirmy nvarchar(20) NULL,
-    Potracenie nvarchar(255) NULL
+    Potracenie bit NULL
 )
 GO
 
@@ -378,7 +376,6 @@ CREATE TABLE Nieobecnosci (
 GO
 
 CREATE TABLE SpecStatystyki (
-    IdWewnetrzny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     IdPracownika int NULL,
     Schemat nvarchar(1) NULL,
     Dzien int NULL,
@@ -396,7 +393,6 @@ CREATE TABLE SpecStatystyki (
 GO
 
 CREATE TABLE Statystyka (
-    IdWewnetrzny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     CzyKorDniPrzepracowane bit NULL,
     DniPrzepracowane decimal(18, 2) NULL,
     CZyKorDniNormy bit NULL,
@@ -527,7 +523,11 @@ CREATE TABLE UmowyOPrace (
 GO
 
 CREATE TABLE RozwiazaniaUmowy (
-    IdWewnetrzny int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    IdWewnetrzny int NULL,
+    IdUmowyRozwiazywanej int NULL,
+    DataKoncaOkresuWypowiedzenia datetime NULL,
+    Anulowana bit NULL,
+    SkutkujeZakonczeniemUmowy bit NULL
 )
 GO
 
