@@ -486,6 +486,8 @@ namespace SqlSerwer
                     {
                         z.I32(0); z.U16(1); typy[k].ZapiszTypeInfo(z);
                         string nazwa = r.GetName(k);
+                        // kolumna złączenia w nawiasach (podzapytanie SQLite): "IdListy:2" → "IdListy"
+                        if (System.Text.RegularExpressions.Regex.IsMatch(nazwa, @"^\w+:\d+$")) nazwa = nazwa.Substring(0, nazwa.IndexOf(':'));
                         if (schemat.Rows[k]["BaseColumnName"] is DBNull && !Identyfikator(nazwa)) nazwa = "";
                         z.BVarchar(nazwa);
                     }
