@@ -317,7 +317,7 @@ CREATE TABLE KwotyListyPlac (
     IdSkladnika int NULL,
     IdWewnetrznySpec int NULL,
     SymbolFirmy nvarchar(20) NULL,
-    Potracenie bit NULL
+    Potracenie decimal(18, 2) NULL
 )
 GO
 
