@@ -333,6 +333,14 @@ CREATE TABLE KodyNieobecnosci (
 )
 GO
 
+CREATE TABLE CzlonkowieRodzin (
+    IdCzlonkaRodziny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Nazwisko nvarchar(255) NULL,
+    Imie nvarchar(255) NULL,
+    IdPracownika int NULL
+)
+GO
+
 CREATE TABLE Nieobecnosci (
     IdInformacji int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Godziny decimal(18, 2) NULL,
