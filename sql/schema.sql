@@ -556,6 +556,7 @@ CREATE TABLE UmowyCywilne (
 GO
 
 CREATE TABLE PracownikUrlop (
+    IdPracownika int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     StazUrlopowyRodzajPoczatku int NULL,
     StazUrlopowyDataStartowa datetime NULL,
     StazUrlopowyLata int NULL,

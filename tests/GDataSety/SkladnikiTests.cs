@@ -14,28 +14,19 @@ namespace Tests
 
         public SkladnikiTests(BazaGDataSety baza) { this.baza = baza; }
 
-        /// <summary>Calls a method of many parameters with the named values, defaults for the rest.</summary>
-        static object Wywolaj(object adapter, string metoda, Dictionary<string, object> wartosci)
-        {
-            var m = adapter.GetType().GetMethod(metoda);
-            var arg = m.GetParameters().Select(p => wartosci.ContainsKey(p.Name) ? wartosci[p.Name]
-                : p.ParameterType == typeof(string) ? "" : Nullable.GetUnderlyingType(p.ParameterType) != null ? null : Activator.CreateInstance(p.ParameterType)).ToArray();
-            return m.Invoke(adapter, arg);
-        }
-
         [Fact]
         public void Skladniki_WzorzecWyszukiwanieAlgorytmIUpdate()
         {
             var a = new SkladnikiTableAdapter();
             a.Connection.ConnectionString = baza.Polaczenie;
 
-            Assert.Equal(1, Wywolaj(a, "InsertWzorcowySkladniki", new Dictionary<string, object> {
+            Assert.Equal(1, BazaGDataSety.Wywolaj(a, "InsertWzorcowySkladniki", new Dictionary<string, object> {
                 { "SymbolSkladnika", "PU" }, { "NazwaSkladnika", "Premia uznaniowa" }, { "SymbolFirmy", "WZORZECCPW" },
                 { "Grupa", 10000 }, { "NumerPozycji", 5 }, { "ProceduraWyliczenia", 7 }, { "ProcentPodatku", 18m }, { "SkladkaSpolecznaTak", true } }));
-            Assert.Equal(1, Wywolaj(a, "InsertWzorcowySkladniki", new Dictionary<string, object> {
+            Assert.Equal(1, BazaGDataSety.Wywolaj(a, "InsertWzorcowySkladniki", new Dictionary<string, object> {
                 { "SymbolSkladnika", "PZ" }, { "NazwaSkladnika", "Płaca zasadnicza" }, { "SymbolFirmy", "WZORZECCPW" }, { "ProceduraWyliczenia", 1 } }));
             Assert.Equal(1, Convert.ToInt32(a.IleJestTakichSkladnikowWzorcowych("PU")));
-            Assert.Equal(1, Wywolaj(a, "UpdateWzorcowySkladniki", new Dictionary<string, object> {
+            Assert.Equal(1, BazaGDataSety.Wywolaj(a, "UpdateWzorcowySkladniki", new Dictionary<string, object> {
                 { "SymbolSkladnika", "PU" }, { "NazwaSkladnika", "Premia kwartalna" }, { "SymbolFirmy", "WZORZECCPW" }, { "ProceduraWyliczenia", 7 }, { "ProcentPodatku", 32m }, { "SkladkaSpolecznaTak", true } }));
 
             int id = (int)a.ZnajdzIdSkladnikaDlaSymbolu("PU", "WZORZECCPW");
