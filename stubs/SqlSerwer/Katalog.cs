@@ -21,7 +21,7 @@ namespace SqlSerwer
     sealed partial class Wykonawca
     {
         Dictionary<string, TypSql> kolumny;     // "tabela.kolumna" → typ
-        HashSet<string> znakowe;                // nazwy kolumn znakowych
+        HashSet<string> znakowe, daty;          // nazwy kolumn znakowych i kolumn dat
 
         static void Przygotuj(SqliteConnection c, string baza)
         {
@@ -102,20 +102,30 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             Polecenie("PRAGMA foreign_keys = " + (Convert.ToInt64(Skalar("SELECT COUNT(*) FROM __ograniczenia WHERE wylaczone = 1")) > 0 ? "OFF" : "ON"));
         }
 
+        Dictionary<string, string> tozsamosci;  // tabela → kolumna IDENTITY
+        long wersjaSchematu = -1;
+
+        /// <summary>Typy kolumn z __kolumny; czytane na nowo po każdej zmianie schematu pliku (także z innej sesji).</summary>
         void WczytajKolumny()
         {
-            if (kolumny != null) return;
+            long wersja = Convert.ToInt64(Skalar("PRAGMA schema_version"));
+            if (kolumny != null && wersja == wersjaSchematu) return;
+            wersjaSchematu = wersja;
             kolumny = new Dictionary<string, TypSql>(StringComparer.OrdinalIgnoreCase);
             znakowe = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            daty = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            tozsamosci = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             using (var c = pol.CreateCommand())
             {
-                c.CommandText = "SELECT tabela, kolumna, typ FROM __kolumny";
+                c.CommandText = "SELECT tabela, kolumna, typ, tozsamosc FROM __kolumny";
                 using (var r = c.ExecuteReader())
                     while (r.Read())
                     {
                         var t = TypSql.Parsuj(r.GetString(2));
                         kolumny[r.GetString(0) + "." + r.GetString(1)] = t;
                         if (t != null && t.Znakowy) znakowe.Add(r.GetString(1));
+                        if (t != null && t.Nazwa.EndsWith("datetime")) daty.Add(r.GetString(1));
+                        if (r.GetInt64(3) == 1) tozsamosci[r.GetString(0)] = r.GetString(1);
                     }
             }
         }
@@ -127,14 +137,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
         }
 
         public bool KolumnaZnakowa(string nazwa) { WczytajKolumny(); return znakowe.Contains(nazwa); }
-
-        /// <summary>Kolumna tej nazwy jest datetime w każdej tabeli, która ją ma.</summary>
-        public bool KolumnaDaty(string nazwa)
-        {
-            WczytajKolumny();
-            var typy = kolumny.Where(p => p.Key.EndsWith("." + nazwa, StringComparison.OrdinalIgnoreCase)).Select(p => p.Value).ToList();
-            return typy.Count > 0 && typy.All(t => t != null && (t.Nazwa == "datetime" || t.Nazwa == "smalldatetime"));
-        }
+        public bool KolumnaDaty(string nazwa) { WczytajKolumny(); return daty.Contains(nazwa); }
 
         /// <summary>
         /// Typ SUM/MIN/MAX/AVG (także w ISNULL) nad kolumną decimal/numeric/money, także w CASE ... THEN kolumna, jak w
@@ -188,8 +191,8 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
         /// <summary>Po INSERT: wartość kolumny IDENTITY wstawionego wiersza (@@IDENTITY, SCOPE_IDENTITY()).</summary>
         void Tozsamosc(string tabela)
         {
-            var kol = Skalar("SELECT kolumna FROM __kolumny WHERE tabela = @t AND tozsamosc = 1", new Dictionary<string, object> { { "@t", tabela } }) as string;
-            if (kol == null) return;
+            WczytajKolumny();
+            if (!tozsamosci.TryGetValue(tabela, out var kol)) return;
             OstatniaTozsamosc = Skalar("SELECT \"" + kol + "\" FROM \"" + tabela + "\" WHERE rowid = last_insert_rowid()");
         }
 
@@ -198,7 +201,6 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
         (List<KolumnaDef>, List<Ograniczenie>) Wczytaj(string tabela)
         {
             var kol = new List<KolumnaDef>(); var ogr = new List<Ograniczenie>();
-            var par = new Dictionary<string, object> { { "@t", tabela } };
             using (var c = pol.CreateCommand())
             {
                 c.CommandText = "SELECT kolumna, typ, nulle, domyslna, tozsamosc, ziarno, przyrost FROM __kolumny WHERE tabela = @t ORDER BY poz";
@@ -470,8 +472,10 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                 foreach (var (x, y) in Tsql.Argumenty(t, a, b)) Element(t, x, y, nazwa, kol, ogr);
                 if (Convert.ToInt64(Skalar("SELECT COUNT(*) FROM sqlite_master WHERE name = @n", new Dictionary<string, object> { { "@n", nazwa } })) > 0)
                     throw new SqlBlad(2714, "There is already an object named '" + nazwa + "' in the database.");
-                Polecenie(Create(nazwa, kol, ogr));
+                // Najpierw __kolumny, potem tabela: inna sesja, widząc nową wersję schematu, czyta już pełne typy.
                 Zapisz(nazwa, kol, ogr);
+                try { Polecenie(Create(nazwa, kol, ogr)); }
+                catch { Zapisz(nazwa, new List<KolumnaDef>(), new List<Ograniczenie>()); throw; }
                 Wyzwalacz(nazwa, kol);
                 return true;
             }
@@ -480,7 +484,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                 int i = 1; bool uq = false;
                 while (!t[i].Jest("INDEX")) { if (t[i].Jest("UNIQUE")) uq = true; i++; }
                 string nazwa = t[i + 1].S, tab = t[i + 3].S; int a = i + 4, b = Tsql.Para(t, a);
-                Polecenie("CREATE " + (uq ? "UNIQUE " : "") + "INDEX " + Q(nazwa) + " ON " + Q(tab) + " " + new Przepisywacz(t.Skip(a).Take(b - a + 1).ToList(), this).Sqlite());
+                Polecenie("CREATE " + (uq ? "UNIQUE " : "") + "INDEX " + Q(tab + "$" + nazwa) + " ON " + Q(tab) + " " + new Przepisywacz(t.Skip(a).Take(b - a + 1).ToList(), this).Sqlite());
                 return true;
             }
             if (s0.Jest("CREATE") && s1.Jest("VIEW"))
@@ -511,7 +515,13 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                 }
                 return true;
             }
-            if (s0.Jest("DROP") && s1.Jest("INDEX")) { Polecenie("DROP INDEX IF EXISTS " + Q(t[2].S)); return true; }
+            if (s0.Jest("DROP") && s1.Jest("INDEX"))
+            {
+                // Nazwa indeksu jest w SQL Server nazwą w obrębie tabeli: DROP INDEX ix ON T albo DROP INDEX T.ix.
+                string tab = t.Count > 4 && t[3].Jest("ON") ? t[4].S : t[2].S, ix = t.Count > 4 && t[3].Znak(".") ? t[4].S : t[2].S;
+                Polecenie("DROP INDEX IF EXISTS " + Q(tab + "$" + ix));
+                return true;
+            }
             if (s0.Jest("ALTER") && s1.Jest("TABLE")) { ZmienTabele(t); return true; }
             return false;
         }
@@ -544,9 +554,9 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                 }
                 if (tylkoKolumny && ogr.Count == Wczytaj(tab).Item2.Count && !kol.Skip(stare).Any(k => k.Tozsamosc || (!k.Nulle && k.Domyslna == null)))
                 {
+                    Zapisz(tab, kol, ogr);
                     foreach (var k in kol.Skip(stare))
                         Polecenie("ALTER TABLE " + Q(tab) + " ADD COLUMN " + Q(k.Nazwa) + " " + TypSqlite(k.Typ) + (k.Typ.Znakowy ? " COLLATE PL" : k.Typ.Nazwa == "datetime" || k.Typ.Nazwa == "smalldatetime" ? " COLLATE DATA" : "") + (k.Nulle ? "" : " NOT NULL") + (k.Domyslna != null ? " DEFAULT (" + Sqlite(k.Domyslna) + ")" : ""));
-                    Zapisz(tab, kol, ogr);
                     Wyzwalacz(tab, kol);
                 }
                 else Przebuduj(tab, kol, ogr);
