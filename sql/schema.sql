@@ -234,12 +234,7 @@ CREATE TABLE Skladniki (
     IndywidualZmienne int NULL,
     StandardZmienne int NULL,
     PrzesuniecieStatystyki int NOT NULL DEFAULT 0,
-    OgraniczeniePonadUmowa bit NOT NULL DEFAULT 0,
-    KwotaNetto nvarchar(255) NULL,
-    ZmiennaStawka nvarchar(255) NULL,
-    RyczzaltDoKwoty nvarchar(255) NULL,
-    kolor nvarchar(255) NULL,
-    PrzesuniecieStatystyk nvarchar(255) NULL
+    OgraniczeniePonadUmowa bit NOT NULL DEFAULT 0
 )
 GO
 
@@ -434,8 +429,8 @@ CREATE TABLE Pracownik (
     Pesel nvarchar(255) NULL,
     Rejestr nvarchar(255) NULL,
     SchematFiltru int NULL,
-    BytWirtualny nvarchar(255) NULL,
-    BytNadrzedny nvarchar(255) NULL,
+    BytWirtualny bit NULL,
+    BytNadrzedny int NULL,
     NumerAkt nvarchar(255) NULL,
     Analityka nvarchar(255) NULL,
     Cecha1 nvarchar(255) NULL,

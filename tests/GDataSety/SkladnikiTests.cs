@@ -24,7 +24,8 @@ namespace Tests
                 { "SymbolSkladnika", "PU" }, { "NazwaSkladnika", "Premia uznaniowa" }, { "SymbolFirmy", "WZORZECCPW" },
                 { "Grupa", 10000 }, { "NumerPozycji", 5 }, { "ProceduraWyliczenia", 7 }, { "ProcentPodatku", 18m }, { "SkladkaSpolecznaTak", true } }));
             Assert.Equal(1, BazaGDataSety.Wywolaj(a, "InsertWzorcowySkladniki", new Dictionary<string, object> {
-                { "SymbolSkladnika", "PZ" }, { "NazwaSkladnika", "Płaca zasadnicza" }, { "SymbolFirmy", "WZORZECCPW" }, { "ProceduraWyliczenia", 1 } }));
+                { "SymbolSkladnika", "PZ" }, { "NazwaSkladnika", "Płaca zasadnicza" }, { "SymbolFirmy", "WZORZECCPW" }, { "ProceduraWyliczenia", 1 },
+                { "KwotaNetto", true }, { "ZmiennaStawka", true }, { "RyczzaltDoKwoty", true }, { "kolor", "#FF0000" }, { "PrzesuniecieStatystyk", 2 } }));
             Assert.Equal(1, Convert.ToInt32(a.IleJestTakichSkladnikowWzorcowych("PU")));
             Assert.Equal(1, BazaGDataSety.Wywolaj(a, "UpdateWzorcowySkladniki", new Dictionary<string, object> {
                 { "SymbolSkladnika", "PU" }, { "NazwaSkladnika", "Premia kwartalna" }, { "SymbolFirmy", "WZORZECCPW" }, { "ProceduraWyliczenia", 7 }, { "ProcentPodatku", 32m }, { "SkladkaSpolecznaTak", true } }));
@@ -38,6 +39,9 @@ namespace Tests
             var pu = t.FindByIdSkladnika(id);
             Assert.Equal(32m, pu["ProcentPodatku"]);
             Assert.Equal(true, pu["SkladkaSpolecznaTak"]);
+            // the template's values under the table's own column names
+            var pz = t.Single(r => (string)r["SymbolSkladnika"] == "PZ");
+            Assert.Equal("True True True #FF0000 2", string.Join(" ", pz["KwotaNettoTak"], pz["StawkaZmienna"], pz["RyczaltDoKwoty"], pz["KolorWyroznieniaTla"], pz["PrzesuniecieStatystyki"]));
             Assert.Equal(new[] { "PU" }, a.GetDataByAlgorytm("WZORZECCPW", 7).Select(r => (string)r["SymbolSkladnika"]).ToArray());
             Assert.True(a.GetDataByWszytkie().Count >= 2);
 

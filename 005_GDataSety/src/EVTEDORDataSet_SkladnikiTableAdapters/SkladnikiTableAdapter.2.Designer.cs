@@ -458,13 +458,13 @@ namespace GDataSety.EVTEDORDataSet_SkladnikiTableAdapters {
                 " [KosztyUzyskaniaNie], [KosztyUzyskaniaKwotowe], [KosztyUzyskaniaProcentowe], [PodatekNie], [PodatekWgSkali]," +
                 " [PodatekIndywidualny], [ProcentPodatku], [UdzialWChorobieNie], [UdzialWChorobieStaly]," +
                 " [UdzialWChorobieZmienny], [UdzialWChorobieFaktyczny], [UdzialWUrlopieNie], [UdzialWUrlopieStaly]," +
-                " [UdzialWUrlopieZmienny], [UdzialWUrlopieFaktyczny], [BlokadaSkladnika], [KwotaNetto]," +
-                " [PrzeliczanyAutomatycznie], [OgraniczenieMiesieczne], [zaokraglenie], [ZmiennaStawka]," +
+                " [UdzialWUrlopieZmienny], [UdzialWUrlopieFaktyczny], [BlokadaSkladnika], [KwotaNettoTak]," +
+                " [PrzeliczanyAutomatycznie], [OgraniczenieMiesieczne], [zaokraglenie], [StawkaZmienna]," +
                 " [PotracanieNaPozycji], [PodatekStandardowyZlecen], [IdIFT], [czestotliwoscdochoroby], [ProcentRyczaltu]," +
-                " [PodatekRyczaltowy], [RyczzaltDoKwoty], [IdPituRyczalt], [fep], [kolor], [IdPituFirmyBezosobowy]," +
+                " [PodatekRyczaltowy], [RyczaltDoKwoty], [IdPituRyczalt], [fep], [KolorWyroznieniaTla], [IdPituFirmyBezosobowy]," +
                 " [IdPituPracownikaBezosobowy], [IdDg1], [IdZ03], [IdZ06], [IdZ12], [UdzialWEkwiwUrlopNie]," +
                 " [UdzialWEkwiwUrlopStaly], [UdzialWEkwiwUrlopZmienny], [UdzialWEkwiwUrlopFaktyczny], [PrzesuniecieKosztowe]," +
-                " [DoWyplatyTak], [DoWyplatyNie], [SkladnikDodatni], [SkladnikUjemny], [PrzesuniecieStatystyk]," +
+                " [DoWyplatyTak], [DoWyplatyNie], [SkladnikDodatni], [SkladnikUjemny], [PrzesuniecieStatystyki]," +
                 " [NiePokazywacDoWartosci], [IloscMcyDoUrlopuZmiennego], [OgraniczeniePonadUmowa]) VALUES (@SymbolSkladnika," +
                 " @OpisSkadnika, @NumerPozycji, @Grupa, @ProceduraWyliczenia, @NazwaSkladnika, @IdPituPracownika," +
                 " @IdPituFirmy, @KosztyProcentowe, @SymbolFirmy, @PozycjaFormularza, @ZaleznoscOdCzasuProporcjonalna," +
