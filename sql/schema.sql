@@ -156,7 +156,7 @@ CREATE TABLE Firmy (
     ImieNazwiskoSporzadzajacego nvarchar(255) NULL,
     TelefonSporzadzajacego nvarchar(255) NULL,
     Uwagi nvarchar(255) NULL,
-    JednostaBudzetowa bit NULL,
+    JednostaBudzetowa bit NOT NULL DEFAULT 0,
     KodUprawnienia nvarchar(255) NULL,
     NumerUprawnienia nvarchar(255) NULL,
     OrganRejestrujacy nvarchar(255) NULL,
@@ -166,8 +166,8 @@ CREATE TABLE Firmy (
     DataRozpoczeciaDzialnosci datetime NULL,
     DataZakonczeniaDzialalnosci datetime NULL,
     DataOplacaniaSkladek datetime NULL,
-    ZakladBudzetowy bit NULL,
-    PodlegaWpisowi bit NULL,
+    ZakladBudzetowy bit NOT NULL DEFAULT 0,
+    PodlegaWpisowi bit NOT NULL DEFAULT 0,
     DataPrzejeciaZArt23Prim datetime NULL,
     SymbolNadrzednej nvarchar(255) NULL,
     PrzedstawicielstwoW nvarchar(255) NULL
@@ -176,8 +176,8 @@ GO
 
 CREATE TABLE Skladniki (
     IdSkladnika int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    SkladkaSpolecznaTak bit NULL,
-    PodatekNie bit NULL,
+    SkladkaSpolecznaTak bit NOT NULL DEFAULT 0,
+    PodatekNie bit NOT NULL DEFAULT 0,
     SymbolSkladnika nvarchar(255) NULL,
     OpisSkadnika nvarchar(255) NULL,
     NumerPozycji int NULL,
@@ -186,71 +186,66 @@ CREATE TABLE Skladniki (
     NazwaSkladnika nvarchar(255) NULL,
     IdPituPracownika int NULL,
     IdPituFirmy int NULL,
-    KosztyProcentowe decimal(18, 2) NULL,
+    KosztyProcentowe decimal(18, 2) NOT NULL DEFAULT 0,
     SymbolFirmy nvarchar(20) NULL,
     PozycjaFormularza int NULL,
-    ZaleznoscOdCzasuProporcjonalna bit NULL,
-    BruttoKosztoweTak bit NULL,
-    SkladkaZdrowotnaTak bit NULL,
-    KosztyUzyskaniaNie bit NULL,
-    KosztyUzyskaniaKwotowe bit NULL,
-    KosztyUzyskaniaProcentowe bit NULL,
-    PodatekWgSkali bit NULL,
-    PodatekIndywidualny bit NULL,
-    ProcentPodatku decimal(18, 2) NULL,
-    UdzialWChorobieNie bit NULL,
-    UdzialWChorobieStaly bit NULL,
-    UdzialWChorobieZmienny bit NULL,
-    UdzialWChorobieFaktyczny bit NULL,
-    UdzialWUrlopieNie bit NULL,
-    UdzialWUrlopieStaly bit NULL,
-    UdzialWUrlopieZmienny bit NULL,
-    UdzialWUrlopieFaktyczny bit NULL,
-    DoliczenieDoWyplatyNie bit NULL,
-    DoliczenieDoWyplatyZwieksza bit NULL,
-    DoliczenieDoWyplatyZmniejsza bit NULL,
-    BlokadaSkladnika bit NULL,
-    KwotaNettoTak bit NULL,
-    PrzeliczanyAutomatycznie bit NULL,
-    OgraniczenieMiesieczne bit NULL,
-    Zaokraglenie int NULL,
-    StawkaZmienna bit NULL,
-    PotracanieNaPozycji bit NULL,
-    PodatekStandardowyZlecen bit NULL,
+    ZaleznoscOdCzasuProporcjonalna bit NOT NULL DEFAULT 0,
+    BruttoKosztoweTak bit NOT NULL DEFAULT 0,
+    SkladkaZdrowotnaTak bit NOT NULL DEFAULT 0,
+    KosztyUzyskaniaNie bit NOT NULL DEFAULT 0,
+    KosztyUzyskaniaKwotowe bit NOT NULL DEFAULT 0,
+    KosztyUzyskaniaProcentowe bit NOT NULL DEFAULT 0,
+    PodatekWgSkali bit NOT NULL DEFAULT 0,
+    PodatekIndywidualny bit NOT NULL DEFAULT 0,
+    ProcentPodatku decimal(18, 2) NOT NULL DEFAULT 0,
+    UdzialWChorobieNie bit NOT NULL DEFAULT 0,
+    UdzialWChorobieStaly bit NOT NULL DEFAULT 0,
+    UdzialWChorobieZmienny bit NOT NULL DEFAULT 0,
+    UdzialWChorobieFaktyczny bit NOT NULL DEFAULT 0,
+    UdzialWUrlopieNie bit NOT NULL DEFAULT 0,
+    UdzialWUrlopieStaly bit NOT NULL DEFAULT 0,
+    UdzialWUrlopieZmienny bit NOT NULL DEFAULT 0,
+    UdzialWUrlopieFaktyczny bit NOT NULL DEFAULT 0,
+    DoliczenieDoWyplatyNie bit NOT NULL DEFAULT 0,
+    DoliczenieDoWyplatyZwieksza bit NOT NULL DEFAULT 0,
+    DoliczenieDoWyplatyZmniejsza bit NOT NULL DEFAULT 0,
+    BlokadaSkladnika bit NOT NULL DEFAULT 0,
+    KwotaNettoTak bit NOT NULL DEFAULT 0,
+    PrzeliczanyAutomatycznie bit NOT NULL DEFAULT 0,
+    OgraniczenieMiesieczne bit NOT NULL DEFAULT 0,
+    Zaokraglenie int NOT NULL DEFAULT 0,
+    StawkaZmienna bit NOT NULL DEFAULT 0,
+    PotracanieNaPozycji bit NOT NULL DEFAULT 0,
+    PodatekStandardowyZlecen bit NOT NULL DEFAULT 0,
     IdIFT int NULL,
-    CzestotliwoscDoChoroby nvarchar(255) NULL,
-    ProcentRyczaltu decimal(18, 2) NULL,
-    PodatekRyczaltowy bit NULL,
-    RyczaltDoKwoty bit NULL,
+    CzestotliwoscDoChoroby nvarchar(255) NOT NULL DEFAULT '',
+    ProcentRyczaltu decimal(18, 2) NOT NULL DEFAULT 0,
+    PodatekRyczaltowy bit NOT NULL DEFAULT 0,
+    RyczaltDoKwoty bit NOT NULL DEFAULT 0,
     IdPituRyczalt int NULL,
-    FEP bit NULL,
-    KolorWyroznieniaTla nvarchar(255) NULL,
-    IdPituFirmyBezosobowy int NULL,
-    IdPituPracownikaBezosobowy int NULL,
+    FEP bit NOT NULL DEFAULT 0,
+    KolorWyroznieniaTla nvarchar(255) NOT NULL DEFAULT '',
+    IdPituFirmyBezosobowy int NOT NULL DEFAULT 0,
+    IdPituPracownikaBezosobowy int NOT NULL DEFAULT 0,
     IdDG1 int NULL,
     IdZ03 int NULL,
     IdZ06 int NULL,
     IdZ12 int NULL,
-    UdzialWEkwiwUrlopNie bit NULL,
-    UdzialWEkwiwUrlopStaly bit NULL,
-    UdzialWEkwiwUrlopZmienny bit NULL,
-    UdzialWEkwiwUrlopFaktyczny bit NULL,
-    PrzesuniecieKosztowe int NULL,
-    DoWyplatyTak bit NULL,
-    DoWyplatyNie bit NULL,
-    SkladnikDodatni bit NULL,
-    SkladnikUjemny bit NULL,
-    NiePokazywacDoWartosci bit NULL,
+    UdzialWEkwiwUrlopNie bit NOT NULL DEFAULT 0,
+    UdzialWEkwiwUrlopStaly bit NOT NULL DEFAULT 0,
+    UdzialWEkwiwUrlopZmienny bit NOT NULL DEFAULT 0,
+    UdzialWEkwiwUrlopFaktyczny bit NOT NULL DEFAULT 0,
+    PrzesuniecieKosztowe int NOT NULL DEFAULT 0,
+    DoWyplatyTak bit NOT NULL DEFAULT 0,
+    DoWyplatyNie bit NOT NULL DEFAULT 0,
+    SkladnikDodatni bit NOT NULL DEFAULT 0,
+    SkladnikUjemny bit NOT NULL DEFAULT 0,
+    NiePokazywacDoWartosci bit NOT NULL DEFAULT 0,
     IloscMcyDoUrlopuZmiennego int NULL,
     IndywidualZmienne int NULL,
     StandardZmienne int NULL,
-    PrzesuniecieStatystyki int NULL,
-    OgraniczeniePonadUmowa bit NULL,
-    KwotaNetto nvarchar(255) NULL,
-    ZmiennaStawka nvarchar(255) NULL,
-    RyczzaltDoKwoty nvarchar(255) NULL,
-    kolor nvarchar(255) NULL,
-    PrzesuniecieStatystyk nvarchar(255) NULL
+    PrzesuniecieStatystyki int NOT NULL DEFAULT 0,
+    OgraniczeniePonadUmowa bit NOT NULL DEFAULT 0
 )
 GO
 
@@ -266,15 +261,13 @@ CREATE TABLE PodstawySkladnikow (
 GO
 
 CREATE TABLE DefinicjaListPlac (
-    IdWewnetrzny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     IdListy int NULL,
     IdSkladnika int NULL
 )
 GO
 
 CREATE TABLE TypyListPlac (
-    IdWewnetrzny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    IdListy int NULL,
+    IdListy int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Rodzaj nvarchar(255) NULL,
     Symbol nvarchar(255) NULL
 )
@@ -300,7 +293,7 @@ CREATE TABLE NaglowkiListPlac (
     IdDzialu int NULL,
     DzienWyplaty int NULL,
     NumerKolejny int NULL,
-    ArchiwumDekretacji nvarchar(255) NULL,
+    ArchiwumDekretacji bit NULL,
     IdListyStornowanej int NULL,
     DataOdRozliczeniaUmow datetime NULL,
     DataDoRozliczeniaUmow datetime NULL
@@ -318,7 +311,7 @@ CREATE TABLE SpecyfikacjaListy (
     IdUmowy int NULL,
     DataOdUmowy datetime NULL,
     DataDoUmowy datetime NULL,
-    TylkoRyczalt nvarchar(255) NULL,
+    TylkoRyczalt bit NULL,
     NumerRachunku nvarchar(255) NULL,
     NumerUmowy nvarchar(255) NULL,
     Ryczalt bit NULL
@@ -353,6 +346,14 @@ CREATE TABLE KodyNieobecnosci (
     Platne int NULL,
     Usprawiedliwione bit NULL,
     NiePFRON bit NULL
+)
+GO
+
+CREATE TABLE CzlonkowieRodzin (
+    IdCzlonkaRodziny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Nazwisko nvarchar(255) NULL,
+    Imie nvarchar(255) NULL,
+    IdPracownika int NULL
 )
 GO
 
@@ -399,7 +400,6 @@ CREATE TABLE Nieobecnosci (
 GO
 
 CREATE TABLE SpecStatystyki (
-    IdWewnetrzny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     IdPracownika int NULL,
     Schemat nvarchar(1) NULL,
     Dzien int NULL,
@@ -417,7 +417,6 @@ CREATE TABLE SpecStatystyki (
 GO
 
 CREATE TABLE Statystyka (
-    IdWewnetrzny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     CzyKorDniPrzepracowane bit NULL,
     DniPrzepracowane decimal(18, 2) NULL,
     CZyKorDniNormy bit NULL,
@@ -555,7 +554,11 @@ CREATE TABLE UmowyOPrace (
 GO
 
 CREATE TABLE RozwiazaniaUmowy (
-    IdWewnetrzny int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    IdWewnetrzny int NULL,
+    IdUmowyRozwiazywanej int NULL,
+    DataKoncaOkresuWypowiedzenia datetime NULL,
+    Anulowana bit NULL,
+    SkutkujeZakonczeniemUmowy bit NULL
 )
 GO
 
@@ -576,6 +579,7 @@ CREATE TABLE UmowyCywilne (
 GO
 
 CREATE TABLE PracownikUrlop (
+    IdPracownika int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     StazUrlopowyRodzajPoczatku int NULL,
     StazUrlopowyDataStartowa datetime NULL,
     StazUrlopowyLata int NULL,
@@ -681,7 +685,7 @@ GO
 
 CREATE TABLE ZUSDRA (
     ID_DOKUMENT int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    ID_PLATNIK nvarchar(255) NULL,
+    ID_PLATNIK nvarchar(255) NOT NULL DEFAULT '',
     I_1_TERMINDEKIRAP nvarchar(255) NULL,
     I_2_1IDDEKLS nvarchar(255) NULL,
     I_2_2OKRESDEKLAR nvarchar(255) NULL,
@@ -781,8 +785,8 @@ CREATE TABLE ZUSDRA (
     XI_SKLADKIFEP decimal(18, 2) NULL,
     VII_KWSKLZDRBP decimal(18, 2) NULL,
     OpisBledow nvarchar(255) NULL,
-    Archiwum bit NULL,
-    TylkoEtat bit NULL,
+    Archiwum bit NOT NULL DEFAULT 0,
+    TylkoEtat bit NOT NULL DEFAULT 0,
     IV_25_KWSKCHPD decimal(18, 2) NULL,
     IV_28_KWSKCHBPD decimal(18, 2) NULL,
     IV_29_KWSKWFBPD decimal(18, 2) NULL,
@@ -791,7 +795,7 @@ CREATE TABLE ZUSDRA (
     VII_5_KWSKDPRZPL decimal(18, 2) NULL,
     X_4_PODSTWYMWYP decimal(18, 2) NULL,
     VII_1_KWSKLADFPP decimal(18, 2) NULL,
-    Agregat bit NULL
+    Agregat bit NOT NULL DEFAULT 0
 )
 GO
 
