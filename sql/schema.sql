@@ -899,3 +899,14 @@ CREATE TABLE Rp7Glowka (
     Archiwum bit NULL
 )
 GO
+
+-- == dane3: workstation register and the other tables of Dane's data jobs ==
+
+-- Live sessions (Dane.dbRejestrStanowisk): one row per operator and workstation ("machine//Windows user"),
+-- Odcisk the server time of the last heartbeat.
+CREATE TABLE REJESTRUZYTKOWNIKOW (
+    Operator nvarchar(50) NOT NULL,
+    Opis nvarchar(255) NOT NULL,
+    Odcisk datetime NULL
+)
+GO
