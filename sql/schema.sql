@@ -463,7 +463,9 @@ CREATE TABLE Dzialy (
     IdDzialu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     SymbolDzialu nvarchar(255) NULL,
     OpisDzialu nvarchar(255) NULL,
-    Struktura varchar(255) NULL
+    Struktura varchar(255) NULL,
+    SymbolFirmy nvarchar(20) NULL,
+    IdTypu int NULL
 )
 GO
 
