@@ -344,7 +344,7 @@ namespace Dane
                     if (ile == 0) return ("osób");
                     if (ile == 1) return ("osoba");
                     Math.DivRem(ile, 10, out rr);
-                    if (rr >= 2 && rr <= 4) return ("osoby");
+                    if (rr >= 2 && rr <= 4 && ile / 10 != 1) return ("osoby");
                     if (ile >= 5)
                     {
                         return ("osób");
@@ -355,7 +355,7 @@ namespace Dane
                     if (ile == 0) return ("miesięcy");
                     if (ile == 1) return ("miesiąc");
                     Math.DivRem(ile, 10, out rr);
-                    if (rr >= 2 && rr <= 4) return ("miesiące");
+                    if (rr >= 2 && rr <= 4 && ile / 10 != 1) return ("miesiące");
                     if (ile >= 5)
                     {
                         return ("miesięcy");
