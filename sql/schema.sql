@@ -479,7 +479,9 @@ CREATE TABLE Dzialy (
     IdDzialu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     SymbolDzialu nvarchar(255) NULL,
     OpisDzialu nvarchar(255) NULL,
-    Struktura varchar(255) NULL
+    Struktura varchar(255) NULL,
+    SymbolFirmy nvarchar(20) NULL,
+    IdTypu int NULL
 )
 GO
 
@@ -918,5 +920,16 @@ CREATE TABLE Rp7Glowka (
     Zalaczniki nvarchar(255) NULL,
     UkladWynagrodzenia int NULL,
     Archiwum bit NULL
+)
+GO
+
+-- == dane3: workstation register and the other tables of Dane's data jobs ==
+
+-- Live sessions (Dane.dbRejestrStanowisk): one row per operator and workstation ("machine//Windows user"),
+-- Odcisk the server time of the last heartbeat.
+CREATE TABLE REJESTRUZYTKOWNIKOW (
+    Operator nvarchar(50) NOT NULL,
+    Opis nvarchar(255) NOT NULL,
+    Odcisk datetime NULL
 )
 GO
