@@ -138,6 +138,14 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
 
         public bool KolumnaZnakowa(string nazwa) { WczytajKolumny(); return znakowe.Contains(nazwa); }
 
+        /// <summary>Kolumna tej nazwy jest datetime w każdej tabeli, która ją ma.</summary>
+        public bool KolumnaDaty(string nazwa)
+        {
+            WczytajKolumny();
+            var typy = kolumny.Where(p => p.Key.EndsWith("." + nazwa, StringComparison.OrdinalIgnoreCase)).Select(p => p.Value).ToList();
+            return typy.Count > 0 && typy.All(t => t != null && (t.Nazwa == "datetime" || t.Nazwa == "smalldatetime"));
+        }
+
         /// <summary>
         /// Typ SUM/MIN/MAX/AVG (także w ISNULL) nad kolumną decimal/numeric/money, także w CASE ... THEN kolumna, jak w
         /// SQL Server (wynik ma typ argumentu, nie int przy sumie całkowitej). Kolumna z nazwą tabeli albo szukana po
