@@ -48,7 +48,7 @@ namespace Dane
                 case MyListaParametrow.HelpZdalnyAdres:
                     return Parametr("Adres pomocy zdalnej", "Pomoc", myParametr, "HELPZDALNYADRES", MyRodzajOgolnosciParametru.OgólnyBezDaty, MyDopuszczalneRozszerzenieOgolnosci.Brak, MyRodzajWartosciParametru.WartoscTekstowa, "", null, MyRodzajSlownika.Zaden, censesja);
                 case MyListaParametrow.IndywidualnaRezygnacjaZeStosowaniaOgraniczeniaStosowaiaNaliczaniaSkładekFunduszyPrzez36MiesięcyPoPowrocieZMacierzyńskiego:
-                    return Parametr("Rezygnacja ze zwolnienia ze składek FP i FGŚP przez 36 miesięcy po powrocie z macierzyńskiego", "Składki ZUS", myParametr, "REZYGNZWOLFUNDMACIERZ", MyRodzajOgolnosciParametru.PracownikaZDatą, MyDopuszczalneRozszerzenieOgolnosci.Brak, MyRodzajWartosciParametru.TabelaWartosci, "0", DajTextOpisuTabeli(typeof(MyListaNieTak)), MyRodzajSlownika.Zaden, censesja);
+                    return Parametr("Rezygnacja ze zwolnienia ze składek FP i FGŚP przez 36 miesięcy po powrocie z macierzyńskiego", "Składki ZUS", myParametr, "REZYGNZWOLFUNDMACIERZ", MyRodzajOgolnosciParametru.PracownikaZDatą, MyDopuszczalneRozszerzenieOgolnosci.Brak, MyRodzajWartosciParametru.TabelaWartosci, "1", DajTextOpisuTabeli(typeof(MyListaTakNie)), MyRodzajSlownika.Zaden, censesja);
                 case MyListaParametrow.Karteczki_CzcionkaDomyslna:
                     return Parametr("Domyślna czcionka karteczek", "Karteczki", myParametr, "KARTCZCIONKA", MyRodzajOgolnosciParametru.UżytkownikaBezDaty, MyDopuszczalneRozszerzenieOgolnosci.OgólnyLubUżytkownika, MyRodzajWartosciParametru.WartoscTekstowa, "", null, MyRodzajSlownika.Zaden, censesja);
                 case MyListaParametrow.Karteczki_KolorTla:
