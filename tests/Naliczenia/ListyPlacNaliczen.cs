@@ -81,6 +81,11 @@ UPDATE KwotyListyPlac SET ZaliczkaPodatku = 100 WHERE IdWewnetrznySpec = 1 AND I
 UPDATE KwotyListyPlac SET ZaliczkaPodatku = 360 WHERE IdWewnetrznySpec = 2 AND IdSkladnika = 1
 UPDATE KwotyListyPlac SET ZaliczkaPodatku = 60 WHERE IdWewnetrznySpec = 2 AND IdSkladnika = 3
 UPDATE KwotyListyPlac SET ZaliczkaPodatku = 540 WHERE IdWewnetrznySpec = 5 AND IdSkladnika = 1
+-- lump-sum tax of RYCZ: 360 on list L2 (not a lump-sum payslip), 90 on the lump-sum payslip 3
+UPDATE KwotyListyPlac SET ZaliczkaPodatku = 360 WHERE IdWewnetrznySpec = 2 AND IdSkladnika = 4
+UPDATE KwotyListyPlac SET ZaliczkaPodatku = 90 WHERE IdWewnetrznySpec = 3 AND IdSkladnika = 4
+-- RYCZ on L2: tax rate 18%, 20% costs
+UPDATE KwotyListyPlac SET Podatek = 18, KosztyProcentowe = 20 WHERE IdWewnetrznySpec = 2 AND IdSkladnika = 4
 UPDATE KwotyListyPlac SET ZaliczkaPodatku = 0 WHERE ZaliczkaPodatku IS NULL
 UPDATE SpecyfikacjaListy SET DataDoUmowy = DataWyplaty
 -- the typed Skladniki table holds these flags as NOT NULL

@@ -66,6 +66,11 @@ INSERT INTO UBEZP_ZUSRCA (ID_DOK_NAD, ID_UBEZPIECZONY, III_B_1_1KODTYTUB, III_B_
             // lump sum paid in April: ZUS share 2000 * 13.71% = 274.20, less the 998 base 100
             Assert.Equal(174.20m, dbProceduryNaliczeniowe.UstalKwoteRoznicyKwotyDoOpodatkowaniaPrzyRyczalcie(1, 4, 2024, 0, true, s));
             Assert.Equal(0m, dbProceduryNaliczeniowe.UstalKwoteRoznicyKwotyDoOpodatkowaniaPrzyRyczalcie(1, 4, 2024, 2, false, s));
+            // its tax at 18%: 360; health 9% of what is left after ZUS: 1725.80 * 0.09 = 155.32;
+            // 20% costs of the same: 345.16
+            Assert.Equal(360m, dbProceduryNaliczeniowe.UstalKwotePodatkuBruttoPrzyRyczalcie(1, 4, 2024, 0, false, s, 0));
+            Assert.Equal(155.32m, dbProceduryNaliczeniowe.UstalKwoteRoznicyZdrowotnejOdliczonejPrzyRyczalcie(1, 4, 2024, 0, false, s, 0.09m));
+            Assert.Equal(345.16m, dbProceduryNaliczeniowe.UstalKwoteRoznicyKosztowPrzyRyczalcie(1, 4, 2024, 0, false, s));
 
             // payments of alg 80 in cost month April 2024: one, list L4
             ArrayList wyplaty = dbProceduryNaliczeniowe.UstalWypłatySkładnikaWgAlgZbiezacegoMiesiacaKosztowegoRoku(1, 4, 2024, 80, 0, s);

@@ -37,6 +37,11 @@ namespace Tests
             Assert.Equal(1360m, (decimal)w.ObliczWartoscPozycji(Marzec, KoniecKwietnia, "F1", 911001, zaliczka, 0, MyRodzajDeklaracji.Podatkowa, "EZU", null));
             Assert.Equal(820m, (decimal)w.ObliczWartoscPozycji(Marzec, KoniecKwietnia, "F1", 911001, zaliczka, 1, MyRodzajDeklaracji.Podatkowa, "EZU", null));
 
+            // company PIT 907001 (RYCZ): amounts 2000 + 500; its tax (ZwrocStringZaliczkiPodatku for lump sums)
+            // counts only where the payslip and the amount are lump-sum: 90
+            Assert.Equal(2500m, (decimal)w.ObliczWartoscPozycji(Marzec, KoniecKwietnia, "F1", 907001, kwota, 0, MyRodzajDeklaracji.Podatkowa, "EZU", null));
+            Assert.Equal(90m, (decimal)w.ObliczWartoscPozycji(Marzec, KoniecKwietnia, "F1", 907001, zaliczka, 0, MyRodzajDeklaracji.Podatkowa, "EZU", null));
+
             // ZUS 4404 (alg 83) for ZUS month April: Jan 585.60 + his record on the contract list
             // 97.60; Anna (parameter not 5) not counted; March and April 487.80 more
             Assert.Equal(683.20m, (decimal)w.ObliczWartoscPozycji(Kwiecien, KoniecKwietnia, "F1", 4404, kwota, 0, MyRodzajDeklaracji.ZUS, "EZU", null));
@@ -103,7 +108,7 @@ UPDATE Pracownik SET UrodzonyData = '1960-03-15' WHERE IdPracownika = 1");
         {
             baza.Serwer.Wykonaj(BazaDane.Baza, "UPDATE Skladniki SET SkladkaSpolecznaTak = 1, PodatekNie = 1 WHERE IdSkladnika = 2");
             WyliczeniaDoDeklaracji w = new WyliczeniaDoDeklaracji();
-            // component FEP is ZUS-liable and untaxed: Jan has 300 + 400 + unapproved none of it in 2024
+            // component FEP is ZUS-liable and untaxed: Jan has 300 + 400 of it in 2024, Anna none
             Assert.False(w.SprawdzCzyWszystkieOzusowaneSaOpodatkowane(1, 2024, s));
             Assert.True(w.SprawdzCzyWszystkieOzusowaneSaOpodatkowane(3, 2024, s));
             Assert.True(w.SprawdzCzyWszystkieOzusowaneSaOpodatkowane(1, 2023, s));
