@@ -176,6 +176,10 @@ namespace Dane
 		Data = 22,
 		DataNieWymagana = 23,
 		WZornik = 24,
+		tekst_nierozpoznany = 25,
+		opis = 26,
+		symbol_dowolny = 27,
+		pozycja_slownikowa_wielokrotnego_wyboru = 28,
 	}
 
 	/// <summary>
@@ -217,6 +221,9 @@ namespace Dane
 		KODWYKSZTA = 31,
 		LEGITOCHRO = 32,
 		LEGITRWYCOF = 33,
+		GrupaPracowniczaCisob = 34,
+		CzasPrzystapienia = 35,
+		Wybory = 36,
 	}
 
 	public enum MyRodzajSlownikaCechy
@@ -256,6 +263,12 @@ namespace Dane
 		UmowyOPracę = 3,
 		RejestrPracowników = 4,
 		AdresyPracowników = 5,
+		PlacSkladnik = 6,
+		PlacNumerKonta = 7,
+		PlacAbsencje = 8,
+		KadryPracownicy = 9,
+		KadryPracownicy_UmowyAneksyNaPodstawie = 10,
+		KadryPracownicy_KartaPracownika = 11,
 	}
 
 	/// <summary>
@@ -649,6 +662,14 @@ namespace Dane
 		PrzyczynyZwrotuLegitymacji = 95,
 		PrzyczynyZdeponowaniaLegitymacji = 96,
 		KodowanePolaWDokumentach = 97,
+		KodT_UlgPPP = 98,
+		Kod_E_ZUS = 99,
+		Kod_N_ZUS = 100,
+		KodyLimituZmienionegoZlecenia = 101,
+		KodyZewnetrzne2 = 102,
+		KodyPrzyczynZTytuluUbezpieczenia = 103,
+		KodyRodzajowUbezpieczenia = 104,
+		KodyTemat = 105,
 	}
 
 	public enum MyListaRodzajowDruku
