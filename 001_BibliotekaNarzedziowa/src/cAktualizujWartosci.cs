@@ -89,7 +89,7 @@ namespace BibliotekaNarzedziowa
                   Dane.MyListaParametrow mylp = ((cParametr)control).MyTypParametru;
                   Dane.MyParametr mp = par.DajParametr(mylp, censesja);
                   
-                  if (mp.myOgolnosc == MyRodzajOgolnosciParametru.ogolny)
+                  if (mp.myOgolnosc == MyRodzajOgolnosciParametru.OgólnyZDatą)
                   {
                     // cofnij poprzednie wartości
                     if (frm.chbCzyszczenieParametru.Checked)
@@ -113,28 +113,28 @@ namespace BibliotekaNarzedziowa
                             // wstęp do podmiany wartości
                             switch (mp.myRodzajWartosci)
                             {
-                                case MyRodzajWartosciParametru.rok_liczba_calkowita:
+                                case MyRodzajWartosciParametru.LiczbaCalkowita:
                                     break;
-                                case MyRodzajWartosciParametru.kwota_liczba_zmiennoprzecinkowa:
+                                case MyRodzajWartosciParametru.LiczbaDecimal:
                                     break;
-                                case MyRodzajWartosciParametru.tekst:
+                                case MyRodzajWartosciParametru.WartoscTekstowa:
                                     break;
                                 case MyRodzajWartosciParametru.tekst_nierozpoznany:
                                     break;
                                 case MyRodzajWartosciParametru.opis:
                                     break;
-                                case MyRodzajWartosciParametru.wybor_z_listy:
+                                case MyRodzajWartosciParametru.TabelaWartosci:
                                     // For list parameters the file holds an index, possibly with a
                                     // ",00" suffix; "2,00" becomes index 2, the third default
                                     // entry. The resolved text is used only for comparison and the
                                     // report.
                                     wartoscParametru = mp.myListaWartoscDomyslnych[int.Parse(wsr.Wartosc.Replace(",00", ""))];
                                     break;
-                                case MyRodzajWartosciParametru.data:
+                                case MyRodzajWartosciParametru.Data:
                                     break;
                                 case MyRodzajWartosciParametru.symbol_dowolny:
                                     break;
-                                case MyRodzajWartosciParametru.pozycja_slownikowa_jednokrotnego_wyboru:
+                                case MyRodzajWartosciParametru.WartoscSlownikowa:
                                     break;
                                 case MyRodzajWartosciParametru.pozycja_slownikowa_wielokrotnego_wyboru:
                                     break;

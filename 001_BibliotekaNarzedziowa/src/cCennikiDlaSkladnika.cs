@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using Dane;
-using CzcionkiOpcje1;
-using NarzedziaSystemowe;
-using GDaneDoSprzedazy;
 
 
 namespace BibliotekaNarzedziowa

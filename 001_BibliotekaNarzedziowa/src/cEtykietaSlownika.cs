@@ -15,7 +15,7 @@ namespace BibliotekaNarzedziowa
     {
         #region stat ca
 
-        Czcionki.a ca = new Czcionki.a();
+        Czcionki.MyEntypta ca = new Czcionki.MyEntypta();
 
 
         #endregion
@@ -121,16 +121,16 @@ namespace BibliotekaNarzedziowa
                     AktualnyOpis = "";
                 }
                 else
-                if (mySlownikKodowany == MySlownikiKodowane.Nic)
+                if (mySlownikKodowany == MySlownikiKodowane.nieokreslony)
                 {
-                    if (mySlownikProsty == MySlownikiProste.FirmaNieobecnosci || mySlownikProsty == MySlownikiProste.FirmaNieobecnosciOgolne || mySlownikProsty == MySlownikiProste.FirmaUrlopy)
+                    if (mySlownikProsty == MySlownikiProste.RODZNIEOB || mySlownikProsty == MySlownikiProste.RODZNIEOB_STAT || mySlownikProsty == MySlownikiProste.RODZNIEOB_UC)
                     {
                         
                         
                         ArrayList lista;
                         Boolean ogolne = false;
 
-                        if (mySlownikProsty == MySlownikiProste.FirmaNieobecnosci || mySlownikProsty == MySlownikiProste.FirmaNieobecnosciOgolne)
+                        if (mySlownikProsty == MySlownikiProste.RODZNIEOB || mySlownikProsty == MySlownikiProste.RODZNIEOB_STAT)
                         {
                             lista = dbSlowniki.GenerujOpisyNieob(this.censesja);
                             ogolne = true;

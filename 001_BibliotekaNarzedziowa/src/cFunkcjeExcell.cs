@@ -11,10 +11,8 @@ using System.Drawing;
 using System.Deployment.Application;
 using Dane;
 using GDataSety;
-using GDataSetyKadrowe;
-using DataSetyNaliczenia;
 using Czcionki;
-using CPWHelpProvider;
+using static BibliotekaNarzedziowa.CPWHelpProvider;
 
 namespace BibliotekaNarzedziowa
 {
@@ -792,8 +790,8 @@ namespace BibliotekaNarzedziowa
                         workBook = excelApp.Workbooks.Add(Excel.XlWBATemplate.xlWBATWorksheet);
                         TworzListeWalidacji(workBook, tempTypUmowyAneksu, MyListyWalidacyjne.TypUmowyOPracę, true);
 
-                        string zrodlaSymboluStanowiska = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.KadryStanowiskoPracy, censesja, p);
-                        listaSymboliStanowiska = dbSlowniki.GenerujSymbole(MySlownikiKodowane.KadryStanowiskoPracy.ToString(), censesja, zrodlaSymboluStanowiska);
+                        string zrodlaSymboluStanowiska = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.Stanowiska, censesja, p);
+                        listaSymboliStanowiska = dbSlowniki.GenerujSymbole(MySlownikiKodowane.Stanowiska.ToString(), censesja, zrodlaSymboluStanowiska);
                         // A dictionary with no symbols gets no tab and no named range. The
                         // column-writing step later checks the same count and then writes the
                         // column without a dropdown, so a dropdown never points at a missing
@@ -832,8 +830,8 @@ namespace BibliotekaNarzedziowa
                         excelWorksheet.Name = cFunkcjeEnuma.RozwinTekstEnuma(MyListyWalidacyjne.Płeć.ToString());
                         TworzListeWalidacji(workBook, listaPlci, MyListyWalidacyjne.Płeć, false);
 
-                        string zrodlaStanuCywilnego = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.KadryStanCywilny, censesja, p);
-                        listaStanuCywilnego = dbSlowniki.GenerujSymbole(cFunkcjeEnuma.RozwinTekstEnuma(MySlownikiKodowane.KadryStanCywilny.ToString()), censesja, zrodlaStanuCywilnego, true);
+                        string zrodlaStanuCywilnego = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.StanCywilny, censesja, p);
+                        listaStanuCywilnego = dbSlowniki.GenerujSymbole(cFunkcjeEnuma.RozwinTekstEnuma(MySlownikiKodowane.StanCywilny.ToString()), censesja, zrodlaStanuCywilnego, true);
                         if (listaStanuCywilnego.Count > 0)
                         {
                             workBook.Worksheets.Add(Missing.Value, Missing.Value, Missing.Value, Missing.Value);
@@ -842,8 +840,8 @@ namespace BibliotekaNarzedziowa
                             TworzListeWalidacji(workBook, listaStanuCywilnego, MyListyWalidacyjne.StanCywilny, false);
                         }
 
-                        string zrodlaObywatelstwa = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.KadryObywatelstwo, censesja, p);
-                        listaObywatelstwa = dbSlowniki.GenerujSymbole(MySlownikiKodowane.KadryObywatelstwo.ToString(), censesja, zrodlaObywatelstwa, true);
+                        string zrodlaObywatelstwa = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.Obywatelstwo, censesja, p);
+                        listaObywatelstwa = dbSlowniki.GenerujSymbole(MySlownikiKodowane.Obywatelstwo.ToString(), censesja, zrodlaObywatelstwa, true);
                         if (listaObywatelstwa.Count > 0)
                         {
                             workBook.Worksheets.Add(Missing.Value, Missing.Value, Missing.Value, Missing.Value);
@@ -862,8 +860,8 @@ namespace BibliotekaNarzedziowa
                             TworzListeWalidacji(workBook, listaGrupPracowniczych, MyListyWalidacyjne.GrupaPracownicza, false);
                         }
 
-                        string zrodlaOznN = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.CechaPracownika1, censesja, p);
-                        listaCechaPracownika1 = dbSlowniki.GenerujSymbole(cFunkcjeEnuma.RozwinTekstEnuma(MySlownikiKodowane.CechaPracownika1.ToString()), censesja, zrodlaOznN);
+                        string zrodlaOznN = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.Cecha1, censesja, p);
+                        listaCechaPracownika1 = dbSlowniki.GenerujSymbole(cFunkcjeEnuma.RozwinTekstEnuma(MySlownikiKodowane.Cecha1.ToString()), censesja, zrodlaOznN);
 
                         if (listaCechaPracownika1.Count > 0)
                         {
@@ -873,7 +871,7 @@ namespace BibliotekaNarzedziowa
                             TworzListeWalidacji(workBook, listaCechaPracownika1, MyListyWalidacyjne.Cecha1, true);
                         }
 
-                        string zrodlaCechaPracownika2 = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.CechaPracownika2, censesja, p);
+                        string zrodlaCechaPracownika2 = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.Cecha2, censesja, p);
                         listaCechaPracownika2 = dbSlowniki.GenerujSymbole(cFunkcjeEnuma.RozwinTekstEnuma(MyListyWalidacyjne.Cecha2.ToString()), censesja, zrodlaCechaPracownika2);
 
                         if (listaCechaPracownika2.Count > 0)
@@ -884,7 +882,7 @@ namespace BibliotekaNarzedziowa
                             TworzListeWalidacji(workBook, listaCechaPracownika2, MyListyWalidacyjne.Cecha2, true);
                         }
 
-                        string zrodlaCechaPracownika3 = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.CechaPracownika3, censesja, p);
+                        string zrodlaCechaPracownika3 = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.Cecha3, censesja, p);
                         listaCechaPracownika3 = dbSlowniki.GenerujSymbole(cFunkcjeEnuma.RozwinTekstEnuma(MyListyWalidacyjne.Cecha3.ToString()), censesja, zrodlaCechaPracownika3);
                         if (listaCechaPracownika3.Count > 0)
                         {
@@ -894,7 +892,7 @@ namespace BibliotekaNarzedziowa
                             TworzListeWalidacji(workBook, listaCechaPracownika3, MyListyWalidacyjne.Cecha3, true);
                         }
 
-                        string zrodlaCechaPracownika4 = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.CechaPracownika4, censesja, p);
+                        string zrodlaCechaPracownika4 = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.Cecha4, censesja, p);
                         listaCechaPracownika4 = dbSlowniki.GenerujSymbole(cFunkcjeEnuma.RozwinTekstEnuma(MyListyWalidacyjne.Cecha4.ToString()), censesja, zrodlaCechaPracownika4);
                         if (listaCechaPracownika4.Count > 0)
                         {
@@ -904,7 +902,7 @@ namespace BibliotekaNarzedziowa
                             TworzListeWalidacji(workBook, listaCechaPracownika4, MyListyWalidacyjne.Cecha4, true);
                         }
 
-                        string zrodlaCechaPracownika5 = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.CechaPracownika5, censesja, p);
+                        string zrodlaCechaPracownika5 = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.Cecha5, censesja, p);
                         listaCechaPracownika5 = dbSlowniki.GenerujSymbole(cFunkcjeEnuma.RozwinTekstEnuma(MyListyWalidacyjne.Cecha5.ToString()), censesja, zrodlaCechaPracownika5);
                         if (listaCechaPracownika5.Count > 0)
                         {
@@ -914,8 +912,8 @@ namespace BibliotekaNarzedziowa
                             TworzListeWalidacji(workBook, listaCechaPracownika5, MyListyWalidacyjne.Cecha5, true);
                         }
 
-                        string zrodlaCechaPracownika6 = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.CechaPracownika6, censesja, p);
-                        listaCechaPracownika6 = dbSlowniki.GenerujSymbole(MySlownikiKodowane.CechaPracownika6.ToString(), censesja, zrodlaCechaPracownika6);
+                        string zrodlaCechaPracownika6 = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.Cecha6, censesja, p);
+                        listaCechaPracownika6 = dbSlowniki.GenerujSymbole(MySlownikiKodowane.Cecha6.ToString(), censesja, zrodlaCechaPracownika6);
 
                         if (listaCechaPracownika6.Count > 0)
                         {
@@ -925,7 +923,7 @@ namespace BibliotekaNarzedziowa
                             TworzListeWalidacji(workBook, listaCechaPracownika6, MyListyWalidacyjne.Cecha6, true);
                         }
 
-                        string zrodlaCechaPracownika7 = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.CechaPracownika7, censesja, p);
+                        string zrodlaCechaPracownika7 = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.Cecha7, censesja, p);
                         listaCechaPracownika7 = dbSlowniki.GenerujSymbole(cFunkcjeEnuma.RozwinTekstEnuma(MyListyWalidacyjne.Cecha7.ToString()), censesja, zrodlaCechaPracownika7);
                         if (listaCechaPracownika7.Count > 0)
                         {
@@ -935,7 +933,7 @@ namespace BibliotekaNarzedziowa
                             TworzListeWalidacji(workBook, listaCechaPracownika7, MyListyWalidacyjne.Cecha7, true);
                         }
 
-                        string zrodlaCechaPracownika8 = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.CechaPracownika8, censesja, p);
+                        string zrodlaCechaPracownika8 = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.Cecha8, censesja, p);
                         listaCechaPracownika8 = dbSlowniki.GenerujSymbole(cFunkcjeEnuma.RozwinTekstEnuma(MyListyWalidacyjne.Cecha8.ToString()), censesja, zrodlaCechaPracownika8);
                         if (listaCechaPracownika8.Count > 0)
                         {
@@ -945,7 +943,7 @@ namespace BibliotekaNarzedziowa
                             TworzListeWalidacji(workBook, listaCechaPracownika8, MyListyWalidacyjne.Cecha8, true);
                         }
 
-                        string zrodlaCechaPracownika9 = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.CechaPracownika9, censesja, p);
+                        string zrodlaCechaPracownika9 = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.Cecha9, censesja, p);
                         listaCechaPracownika9 = dbSlowniki.GenerujSymbole(cFunkcjeEnuma.RozwinTekstEnuma(MyListyWalidacyjne.Cecha9.ToString()), censesja, zrodlaCechaPracownika9);
                         if (listaCechaPracownika9.Count > 0)
                         {
@@ -955,8 +953,8 @@ namespace BibliotekaNarzedziowa
                             TworzListeWalidacji(workBook, listaCechaPracownika9, MyListyWalidacyjne.Cecha9, true);
                         }
 
-                        string zrodlaRejestru = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.KadryRejestr, censesja, p);
-                        listaRejestr = dbSlowniki.GenerujSymbole(MySlownikiKodowane.KadryRejestr.ToString(), censesja, zrodlaRejestru);
+                        string zrodlaRejestru = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.Rejestr, censesja, p);
+                        listaRejestr = dbSlowniki.GenerujSymbole(MySlownikiKodowane.Rejestr.ToString(), censesja, zrodlaRejestru);
                         if (listaRejestr.Count > 0)
                         {
                             workBook.Worksheets.Add(Missing.Value, Missing.Value, Missing.Value, Missing.Value);
@@ -1258,7 +1256,7 @@ namespace BibliotekaNarzedziowa
             //ta klasa generuje z podanego zbioru klasę walidacji
             if (listaWalidacyjna.Count > 0)
             {
-                Excel.Worksheet nowy = workbook.ActiveSheet;
+                Excel.Worksheet nowy = (Excel.Worksheet)workbook.ActiveSheet;
                 //nazwa musi spełniać restrykcjie
                 nowy.Name = Dane.cFunkcjeTekstu.DopuszczalneZnaki(cFunkcjeEnuma.RozwinTekstEnuma(lista.ToString())); 
                 // The range name is the raw enum name while the tab name is the expanded text.
@@ -1641,7 +1639,7 @@ namespace BibliotekaNarzedziowa
                                 excelWorksheet.Cells[wiersz, k] = "'" + tmp.ImięDrugie;
                                 break;
                             case MyListaKolumnImportu.Płeć:
-                                excelWorksheet.Cells[wiersz, k] = "'" + dbSlowniki.ZnajdzOpis(MySlownikiProste.Plec.ToString(), censesja, tmp.Plec);
+                                excelWorksheet.Cells[wiersz, k] = "'" + dbSlowniki.ZnajdzOpis(MySlownikiProste.PLEC.ToString(), censesja, tmp.Plec);
                                 break;
                             case MyListaKolumnImportu.DataDokumentu:
                                 if (tmp.DataDokumentu.HasValue) excelWorksheet.Cells[wiersz, k] = tmp.DataDokumentu.Value;
@@ -1901,14 +1899,14 @@ namespace BibliotekaNarzedziowa
                     listaKodów = new ArrayList(cFunkcjeEnuma.RozwinTekstEnuma(Enum.GetNames(typeof(MyRodzajPlci))));
                     listaSchematów = new ArrayList(cFunkcjeEnuma.RozwinTekstEnuma(Enum.GetNames(typeof(MyListaTypowPracownikow))));
                     listaStatusów = new ArrayList(cFunkcjeEnuma.RozwinTekstEnuma(Enum.GetNames(typeof(MyStatusPracownika))));
-                    string zrodlaStanuCywilnego = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.KadryStanCywilny, censesja, p);
-                    listaStanuCywilnego = dbSlowniki.GenerujSymbole(cFunkcjeEnuma.RozwinTekstEnuma(MySlownikiKodowane.KadryStanCywilny.ToString()), censesja, zrodlaStanuCywilnego);
-                    string zrodlaObywatelstwa = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.KadryObywatelstwo, censesja, p);
-                    listaObywatelstwa = dbSlowniki.GenerujSymbole(MySlownikiKodowane.KadryObywatelstwo.ToString(), censesja, zrodlaObywatelstwa, true);
+                    string zrodlaStanuCywilnego = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.StanCywilny, censesja, p);
+                    listaStanuCywilnego = dbSlowniki.GenerujSymbole(cFunkcjeEnuma.RozwinTekstEnuma(MySlownikiKodowane.StanCywilny.ToString()), censesja, zrodlaStanuCywilnego);
+                    string zrodlaObywatelstwa = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.Obywatelstwo, censesja, p);
+                    listaObywatelstwa = dbSlowniki.GenerujSymbole(MySlownikiKodowane.Obywatelstwo.ToString(), censesja, zrodlaObywatelstwa, true);
                     string zrodlaGrupyPracowniczej = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.GrupyPracownicze, censesja, p);
                     listaGrupPracowniczych = dbSlowniki.GenerujSymbole(cFunkcjeEnuma.RozwinTekstEnuma(MySlownikiKodowane.GrupyPracownicze.ToString()), censesja, zrodlaGrupyPracowniczej, false);
-                    string zrodlaRejestru = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.KadryRejestr, censesja, p);
-                    listaRejestrów = dbSlowniki.GenerujSymbole(MySlownikiKodowane.KadryRejestr.ToString(), censesja, zrodlaRejestru);
+                    string zrodlaRejestru = CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.Rejestr, censesja, p);
+                    listaRejestrów = dbSlowniki.GenerujSymbole(MySlownikiKodowane.Rejestr.ToString(), censesja, zrodlaRejestru);
                     break;
             }
              StringBuilder sb = new StringBuilder();
@@ -2192,7 +2190,7 @@ namespace BibliotekaNarzedziowa
                                     try
                                     {
                                         object o = CzytajKomorke(MyListaKolumnImportu.Płeć, _Worksheet, wiersz).ToString();
-                                        dip.Plec = dbSlowniki.ZnajdzIdElementuZOpisuProste(o.ToString(), MySlownikiProste.Plec.ToString());
+                                        dip.Plec = dbSlowniki.ZnajdzIdElementuZOpisuProste(o.ToString(), MySlownikiProste.PLEC.ToString());
                                     }
                                     catch (Exception)
                                     {

@@ -1046,7 +1046,7 @@ namespace BibliotekaNarzedziowa
             // 
             // imageList1
             // 
-            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            this.imageList1.Images.AddRange(global::BibliotekaNarzedziowa.Properties.Resources.ObrazyListyKarteczki);
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList1.Images.SetKeyName(0, "2608_GoldLock_16x16.png");
             this.imageList1.Images.SetKeyName(1, "112_RightArrowLong_Green_16x16_72.png");

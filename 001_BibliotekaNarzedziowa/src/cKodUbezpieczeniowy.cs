@@ -17,7 +17,7 @@ namespace BibliotekaNarzedziowa
         private bool mReadOnly;
 
         VelrarixSesja censesja = new VelrarixSesja();
-        private Czcionki.a ca = new Czcionki.a();
+        private Czcionki.MyEntypta ca = new Czcionki.MyEntypta();
 
         #endregion
 

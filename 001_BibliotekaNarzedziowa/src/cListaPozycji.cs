@@ -122,52 +122,52 @@ namespace BibliotekaNarzedziowa
 
                         switch (MyTypPitu)
                         {
-                            case MyListaTypowPitow.WierszPIT11_40:
+                            case MyListaTypowPitow.Pit11:
 
                                 myTypEnuma = typeof(MyListaWierszyPit11_40);
                                 break;
 
-                            case MyListaTypowPitow.WierszPIT8C:
+                            case MyListaTypowPitow.Pit8C:
 
                                 myTypEnuma = typeof(MyListaWierszyPit8C);
                                 break;
 
-                            case MyListaTypowPitow.WierszPit4R:
+                            case MyListaTypowPitow.Pit4R:
 
                                 myTypEnuma = typeof(MyListaWierszyPit4R);
                                 break;
 
-                            case MyListaTypowPitow.WierszPit8AR:
+                            case MyListaTypowPitow.Pit8AR:
 
                                 myTypEnuma = typeof(MyListaWierszyPit8AR);
                                 break;
 
-                            case MyListaTypowPitow.KolumnPitR:
+                            case MyListaTypowPitow.PITR:
 
                                 myTypEnuma = typeof(MyListaKolumnPitR);
                                 break;
 
-                            case MyListaTypowPitow.WierszPitIft:
+                            case MyListaTypowPitow.IFT:
 
                                 myTypEnuma = typeof(MyListaWierszyIFT);
                                 break;
 
-                            case MyListaTypowPitow.WierszPitDG1:
+                            case MyListaTypowPitow.DG1:
 
                                 myTypEnuma = typeof(MyListaWierszDG1);
                                 break;
 
-                            case MyListaTypowPitow.WierszPitZ03:
+                            case MyListaTypowPitow.Z03:
 
                                 myTypEnuma = typeof(MyListaWierszZ03);
                                 break;
 
-                            case MyListaTypowPitow.WierszPitZ06:
+                            case MyListaTypowPitow.Z06:
 
                                 myTypEnuma = typeof(MyListaWierszZ06);
                                 break;
 
-                            case MyListaTypowPitow.WierszPit_Z12:
+                            case MyListaTypowPitow.Z12:
 
                                 myTypEnuma = typeof(MyListaWierszZ12);
                                 break;

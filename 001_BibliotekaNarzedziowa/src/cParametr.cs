@@ -139,11 +139,11 @@ namespace BibliotekaNarzedziowa
             // For these scope kinds, a carrier id of 0 gets a stop message. The history form is
             // still opened afterwards.
             if (myIdNosnikaParametru == 0 &&
-                (parametr.myOgolnosc == MyRodzajOgolnosciParametru.ogolnoscpaczek_pracownicza ||
-                 parametr.myOgolnosc == MyRodzajOgolnosciParametru.ogolnoscpaczek_pracownikLubFormularz ||
-                 parametr.myOgolnosc == MyRodzajOgolnosciParametru.ogolnoscpaczek_pracownicza_HistoriaPZ ||
-                 parametr.myOgolnosc == MyRodzajOgolnosciParametru.ogolnoscpaczek_nosnik_HistoriaPN||
-                 parametr.myOgolnosc == MyRodzajOgolnosciParametru.ogolnoscpaczek_SkladnikPlacy_HistoriaSP))
+                (parametr.myOgolnosc == MyRodzajOgolnosciParametru.PracownikaBezDaty ||
+                 parametr.myOgolnosc == MyRodzajOgolnosciParametru.PracownikaZDatąWRoku ||
+                 parametr.myOgolnosc == MyRodzajOgolnosciParametru.PracownikaZDatą ||
+                 parametr.myOgolnosc == MyRodzajOgolnosciParametru.PracownikaZDatąWMiesiącu||
+                 parametr.myOgolnosc == MyRodzajOgolnosciParametru.PracownikaZSumąWRoku))
                 MessageBox.Show("Błąd wywołania " + MyTypParametru.ToString(), Rozne.mProduct, MessageBoxButtons.OK, MessageBoxIcon.Stop);
             frmHistoriaWartosciParametru frmhisparnew = new frmHistoriaWartosciParametru(parametr.myParametr, myIdNosnikaParametru, myZrodlo);
             if (myData.HasValue)

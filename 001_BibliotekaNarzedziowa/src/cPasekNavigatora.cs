@@ -10,7 +10,7 @@ namespace BibliotekaNarzedziowa
     /// push up/down, execute, a spare button, print and the Excel import sheet items.
     /// The owner does the adding, editing, moving and executing in the handlers of the events.
     /// </summary>
-    public class cPasekNavigatora : UserControl
+    public partial class cPasekNavigatora : UserControl
     {
         private BindingNavigator bindingNavigator1;
         private ToolStripButton bindingNavigatorMoveFirstItem;
@@ -69,7 +69,7 @@ namespace BibliotekaNarzedziowa
         /// <summary>Details and delete need a row.</summary>
         private void UstawDostepnosc()
         {
-            bool sa = mBindingSource != null && mBindingSource.Count > 0;
+            bool sa = mBindingSource != null ? mBindingSource.Count > 0 : mDataGridView != null && mDataGridView.Rows.Count > 0;
             przyciskZmianyTrybuPodgladu.Enabled = sa;
             bindingNavigatorDeleteItem.Enabled = sa;
         }
@@ -88,6 +88,9 @@ namespace BibliotekaNarzedziowa
                 if (mDataGridView != null && mDataGridView.pasekNawigatora == this) mDataGridView.pasekNawigatora = null;
                 mDataGridView = value;
                 if (value != null) value.pasekNawigatora = this;
+                if (value != null) value.RowsAdded += new DataGridViewRowsAddedEventHandler(mDataGridView_RowsAdded);
+                if (value != null) value.RowsRemoved += new DataGridViewRowsRemovedEventHandler(mDataGridView_RowsRemoved);
+                UstawDostepnosc();
             }
         }
 
@@ -167,6 +170,7 @@ namespace BibliotekaNarzedziowa
 
         private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
         {
+            if (!PotwierdzDodanie()) return;
             if (myButtonNowy_Click != null) myButtonNowy_Click(this, e);
         }
 
@@ -177,6 +181,12 @@ namespace BibliotekaNarzedziowa
 
         private void bindingNavigatorDeleteItem_Click(object sender, EventArgs e)
         {
+            if (!PotwierdzUsuniecie()) return;
+            if (mySlepyDelete)
+            {
+                if (myButtonDelete_Click != null) myButtonDelete_Click(this, e);
+                return;
+            }
             if (mBindingSource == null || mBindingSource.Count == 0 || mBindingSource.Position < 0) return;
             mBindingSource.RemoveCurrent();
             if (MyAfterDeleteClick != null) MyAfterDeleteClick(this, e);
@@ -288,11 +298,13 @@ namespace BibliotekaNarzedziowa
             this.bindingNavigator1.CountItem = this.bindingNavigatorCountItem;
             this.bindingNavigator1.MoveNextItem = this.bindingNavigatorMoveNextItem;
             this.bindingNavigator1.MoveLastItem = this.bindingNavigatorMoveLastItem;
+            InitializeComponentDodatki();
             this.bindingNavigator1.Items.AddRange(new ToolStripItem[] {
                 this.bindingNavigatorMoveFirstItem, this.bindingNavigatorMovePreviousItem, this.bindingNavigatorPositionItem,
                 this.bindingNavigatorCountItem, this.bindingNavigatorMoveNextItem, this.bindingNavigatorMoveLastItem, this.tssNawigacja,
                 this.bindingNavigatorAddNewItem, this.przyciskZmianyTrybuPodgladu, this.bindingNavigatorDeleteItem,
-                this.tsbPushUp, this.tsbPushDown, this.tsbWykonaj, this.tsbDoWynajecia, this.tsbDrukuj, this.tsddbExcel });
+                this.tsbPushUp, this.tsbPushDown, this.tsbWykonaj, this.tsbDoWynajecia, this.tsbDrukuj, this.tsddbExcel,
+                this.tsbExcel, this.tssSzukaj, this.tstbSzukaj, this.tslText });
             this.Controls.Add(this.bindingNavigator1);
             this.Name = "cPasekNavigatora";
             this.Size = new Size(500, 25);

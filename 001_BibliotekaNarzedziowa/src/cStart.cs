@@ -10,10 +10,11 @@ namespace BibliotekaNarzedziowa
     public class cStart : Form
     {
         public SplitContainer myHelp;
+        private SplitContainer robocze;
 
         public cStart()
         {
-            SplitContainer robocze = new SplitContainer();
+            robocze = new SplitContainer();
             robocze.Dock = DockStyle.Fill;
             myHelp = new SplitContainer();
             myHelp.Dock = DockStyle.Fill;
@@ -21,6 +22,13 @@ namespace BibliotekaNarzedziowa
             myHelp.Panel2Collapsed = true;
             Controls.Add(myHelp);
             Name = "cStart";
+        }
+
+        /// <summary>Clears the working area: closes the screen shown in it (before an update).</summary>
+        public void Start_CzyscPulpit()
+        {
+            while (robocze.Panel2.Controls.Count > 0)
+                robocze.Panel2.Controls[0].Dispose();
         }
     }
 }

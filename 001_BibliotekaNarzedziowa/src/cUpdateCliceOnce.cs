@@ -2,12 +2,10 @@ using System;
 using Dane;
 using System.Windows.Forms;
 using Czcionki;
-using PodgladWydruku;
 using System.ComponentModel;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Deployment.Application;
-using ICSharpCode.SharpZipLib.Zip;
 
 namespace BibliotekaNarzedziowa
 {
@@ -43,7 +41,7 @@ namespace BibliotekaNarzedziowa
                     }
                     catch (Exception ex)
                     {
-                        string ostatnionieudane = PobierzParametr.Get_WartoscBiezacaParametru(MyListaParametrow.OSTATNIONAUDANE_SPRAWDZENIEUPGRADU, censesja, czas).ToString();
+                        string ostatnionieudane = PobierzParametr.Get_WartoscBiezacaParametru(MyListaParametrow.OSTATNIONAUDANE_SPRAWDZENIEUPGRADU, censesja, czas, 0).ToString();
                         if (ostatnionieudane.Trim() == "")
                         {
                             PobierzParametr.Put_Parametry(MyListaParametrow.OSTATNIONAUDANE_SPRAWDZENIEUPGRADU, censesja, czas.ToString("yyyy-MM-dd HH:mm:ss"));
@@ -74,7 +72,7 @@ namespace BibliotekaNarzedziowa
                         Version DostepnaWersja = info.AvailableVersion;
                         if (Dane.cFuncjeGlosowe.VoiceMessageBox("Jest dostępna wersja " + DostepnaWersja.ToString() + " (używasz " + BiezacaWersja.ToString() + "), czy wykonać aktualizację ?", Dane.Rozne.mProduct, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                         {
-                            Dane.PolaczenieZSerweremKluczy.OdpiszUzycieZasobu(censesja, PolaczenieZSerweremKluczy.MyListaZasobow.GIT_ClickOnce, DostepnaWersja.ToString());
+                            Dane.PolaczenieZSerweremKluczy.OdpiszUzycieZasobu(censesja, PolaczenieZSerweremKluczy.MyListaZasobow.UPDATE_C, DostepnaWersja.ToString());
                             ((cStart)mForma).Start_CzyscPulpit();
                             PasekPostepu.MyZamknij += new System.EventHandler(this.PasekPostepu_MyZamknij);
                             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -136,7 +134,7 @@ namespace BibliotekaNarzedziowa
                         {
                             if (Dane.cFuncjeGlosowe.VoiceMessageBox("Jest dostępna wersja " + AktualnaWersjaV.ToString() + " (używasz " + BiezacaWersja.ToString() + "), czy wykonać aktualizację ?", Dane.Rozne.mProduct, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                             {
-                                Dane.PolaczenieZSerweremKluczy.OdpiszUzycieZasobu(censesja, PolaczenieZSerweremKluczy.MyListaZasobow.GITWindows, AktualnaWersjaV.ToString());
+                                Dane.PolaczenieZSerweremKluczy.OdpiszUzycieZasobu(censesja, PolaczenieZSerweremKluczy.MyListaZasobow.UPDATE_S, AktualnaWersjaV.ToString());
                                 ((cStart)mForma).Start_CzyscPulpit();
                                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                                 PasekPostepu.Show(mForma);
@@ -175,7 +173,7 @@ namespace BibliotekaNarzedziowa
                                         try
                                         {
                                             obslugaEx = 0;
-                                            while (!cFTP.PobiezPlik(folderServera + pl, sciezka, "FTP_USER", "FTP_PASSWORD"))
+                                            while (!cFTP.PobiezPlik(folderServera + pl, sciezka, "FTP_USER", "FTP_PASSWORD", null, null, null))
                                             {
                                                 obslugaEx++;
                                                 if (obslugaEx > 3)
@@ -297,7 +295,7 @@ namespace BibliotekaNarzedziowa
                         catch (Exception)
                         {
                             DateTime czas = DateTime.Now;
-                            string ostatnionieudane = PobierzParametr.Get_WartoscBiezacaParametru(MyListaParametrow.OSTATNIONAUDANE_SPRAWDZENIEUPGRADU, censesja, czas).ToString();
+                            string ostatnionieudane = PobierzParametr.Get_WartoscBiezacaParametru(MyListaParametrow.OSTATNIONAUDANE_SPRAWDZENIEUPGRADU, censesja, czas, 0).ToString();
                             if (ostatnionieudane.Trim() == "")
                             {
                                 PobierzParametr.Put_Parametry(MyListaParametrow.OSTATNIONAUDANE_SPRAWDZENIEUPGRADU, censesja, czas.ToString("yyyy-MM-dd HH:mm:ss"));
@@ -440,7 +438,7 @@ namespace BibliotekaNarzedziowa
                 catch (Exception ex)
                 {
                     DateTime czas = DateTime.Now;
-                    string ostatnionieudane = PobierzParametr.Get_WartoscBiezacaParametru(MyListaParametrow.OSTATNIONAUDANE_SPRAWDZENIEUPGRADU, censesja, czas).ToString();
+                    string ostatnionieudane = PobierzParametr.Get_WartoscBiezacaParametru(MyListaParametrow.OSTATNIONAUDANE_SPRAWDZENIEUPGRADU, censesja, czas, 0).ToString();
                     if (ostatnionieudane.Trim() == "")
                     {
                         PobierzParametr.Put_Parametry(MyListaParametrow.OSTATNIONAUDANE_SPRAWDZENIEUPGRADU, censesja, czas.ToString("yyyy-MM-dd HH:mm:ss"));
@@ -473,7 +471,7 @@ namespace BibliotekaNarzedziowa
                 catch (Exception ex)
                 {
                     DateTime czas = DateTime.Now;
-                    string ostatnionieudane = PobierzParametr.Get_WartoscBiezacaParametru(MyListaParametrow.OSTATNIONAUDANE_SPRAWDZENIEUPGRADU, censesja, czas).ToString();
+                    string ostatnionieudane = PobierzParametr.Get_WartoscBiezacaParametru(MyListaParametrow.OSTATNIONAUDANE_SPRAWDZENIEUPGRADU, censesja, czas, 0).ToString();
                     if (ostatnionieudane.Trim() == "")
                     {
                         PobierzParametr.Put_Parametry(MyListaParametrow.OSTATNIONAUDANE_SPRAWDZENIEUPGRADU, censesja, czas.ToString("yyyy-MM-dd HH:mm:ss"));

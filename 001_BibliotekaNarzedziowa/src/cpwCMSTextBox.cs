@@ -22,16 +22,16 @@ namespace BibliotekaNarzedziowa
         private void tsm_Click(object sender, EventArgs e)
         {
             ToolStripMenuItem tsm = (ToolStripMenuItem)sender;
-            MyTrybModeluTekstu mTryb= MyTrybModeluTekstu.Normalny;
+            MyTrybModeluTekstu mTryb= MyTrybModeluTekstu.BezZmian;
             if (tsm.Tag != null)
             {
                 switch (tsm.Tag.ToString())
                 {
-                    case "N": mTryb = MyTrybModeluTekstu.Normalny; break;
-                    case "K": mTryb = MyTrybModeluTekstu.KazdyWyrazZDuzej; break;
-                    case "Z": mTryb = MyTrybModeluTekstu.ZDuzej; break;
-                    case "D": mTryb = MyTrybModeluTekstu.Duzymi; break;
-                    case "M": mTryb = MyTrybModeluTekstu.Malymi; break;
+                    case "N": mTryb = MyTrybModeluTekstu.BezZmian; break;
+                    case "K": mTryb = MyTrybModeluTekstu.KażdyWyrazZDużej; break;
+                    case "Z": mTryb = MyTrybModeluTekstu.ZDużej; break;
+                    case "D": mTryb = MyTrybModeluTekstu.Duże; break;
+                    case "M": mTryb = MyTrybModeluTekstu.Małe; break;
                 }
             }
             // SourceControl is read before anything else; the mode is stored under its Name, so
@@ -98,11 +98,11 @@ namespace BibliotekaNarzedziowa
         /// </summary>
         internal void UstawZaznaczenie(MyTrybModeluTekstu mTryb)
         {
-            this.tsmDuzymi.Checked= (mTryb == MyTrybModeluTekstu.Duzymi);
-            this.tsmZDuzej.Checked = (mTryb == MyTrybModeluTekstu.ZDuzej);
-            this.tsmMalymi.Checked = (mTryb == MyTrybModeluTekstu.Malymi);
-            this.tsmKazdyWyrazZDuzej.Checked= (mTryb == MyTrybModeluTekstu.KazdyWyrazZDuzej);
-            this.tsmNormalny.Checked= (mTryb == MyTrybModeluTekstu.Normalny);
+            this.tsmDuzymi.Checked= (mTryb == MyTrybModeluTekstu.Duże);
+            this.tsmZDuzej.Checked = (mTryb == MyTrybModeluTekstu.ZDużej);
+            this.tsmMalymi.Checked = (mTryb == MyTrybModeluTekstu.Małe);
+            this.tsmKazdyWyrazZDuzej.Checked= (mTryb == MyTrybModeluTekstu.KażdyWyrazZDużej);
+            this.tsmNormalny.Checked= (mTryb == MyTrybModeluTekstu.BezZmian);
         }
     }
 }

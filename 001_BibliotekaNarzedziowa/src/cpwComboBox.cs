@@ -26,7 +26,7 @@ namespace BibliotekaNarzedziowa
        
         
 
-        private Dane.MyTrybModeluTekstu myTryb = MyTrybModeluTekstu.brak;        
+        private Dane.MyTrybModeluTekstu myTryb = MyTrybModeluTekstu.NieOkreślony;        
         /// <summary>
         /// Assigning Text inside OdswiezTekst raises TextChanged again; this flag keeps that from
         /// recursing.
@@ -62,7 +62,7 @@ namespace BibliotekaNarzedziowa
                 myTryb = value;
                 // Colour and list reload happen only while focused or when the mode is brak;
                 // otherwise the mode is just stored.
-                if ((this.Focused) || myTryb == MyTrybModeluTekstu.brak)
+                if ((this.Focused) || myTryb == MyTrybModeluTekstu.NieOkreślony)
                 {
                     cpwZarzadzanieEdycjaKontrolki.UstawKolorTla(this, value, censesja);
                     if (myTryb != tryb) // wymusza odświeżenie
@@ -83,7 +83,7 @@ namespace BibliotekaNarzedziowa
         public void OdswiezTekst()
         {
             wTrakcieKonwersji = true;
-            if (myTryb == MyTrybModeluTekstu.brak)
+            if (myTryb == MyTrybModeluTekstu.NieOkreślony)
             {
                 mTryb = (MyTrybModeluTekstu) par.Get_WartoscBiezacaParametru(MyListaParametrow.tryb_wprowadzania_tekstu, censesja, censesja.SesjaDzien, 0, this.Name);
             }
@@ -107,7 +107,7 @@ namespace BibliotekaNarzedziowa
         {
             if (this.Enabled)
             {
-                if (myTryb == MyTrybModeluTekstu.brak)
+                if (myTryb == MyTrybModeluTekstu.NieOkreślony)
                 {
                     mTryb = (MyTrybModeluTekstu)par.Get_WartoscBiezacaParametru(MyListaParametrow.tryb_wprowadzania_tekstu, censesja, censesja.SesjaDzien, 0, this.Name);
                 }

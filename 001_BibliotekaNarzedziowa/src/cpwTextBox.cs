@@ -16,7 +16,7 @@ namespace BibliotekaNarzedziowa
         /// Nieustalony means the mode has not been loaded yet; it is read lazily from the stored
         /// parameters.
         /// </summary>
-        private MyTrybModeluTekstu myTryb = MyTrybModeluTekstu.Nieustalony;
+        private MyTrybModeluTekstu myTryb = MyTrybModeluTekstu.NieOkreślony;
         /// <summary>
         /// Guards OdswiezTekst, whose own Text assignment raises TextChanged again.
         /// </summary>
@@ -41,7 +41,7 @@ namespace BibliotekaNarzedziowa
         {
             if (!this.ReadOnly)
             {
-                if (myTryb == MyTrybModeluTekstu.Nieustalony)
+                if (myTryb == MyTrybModeluTekstu.NieOkreślony)
                 {
                     // Setting through the property recolours the field, since it is focused here.
                     this.mTryb = (MyTrybModeluTekstu)(int)par.Get_WartoscBiezacaParametru(MyListaParametrow.TrybModeluTekstu, censesja, censesja.SesjaDzien, 0, this.Name);
@@ -62,7 +62,7 @@ namespace BibliotekaNarzedziowa
                 myTryb = value; 
                 // Colour changes only while focused (or when reset), so mode changes on an
                 // unfocused field keep the plain colour until it gets focus.
-                if (this.Focused || myTryb == MyTrybModeluTekstu.Nieustalony) cpwZarzadzanieEdycjaKontrolki.UstawKolorTla(this, value, censesja);
+                if (this.Focused || myTryb == MyTrybModeluTekstu.NieOkreślony) cpwZarzadzanieEdycjaKontrolki.UstawKolorTla(this, value, censesja);
             }
         }
         
@@ -73,7 +73,7 @@ namespace BibliotekaNarzedziowa
         public void OdswiezTekst()
         {
             wTrakcieKonwersji = true;
-            if (myTryb == MyTrybModeluTekstu.Nieustalony)
+            if (myTryb == MyTrybModeluTekstu.NieOkreślony)
             {
                 this.mTryb = (MyTrybModeluTekstu)(int)par.Get_WartoscBiezacaParametru(MyListaParametrow.TrybModeluTekstu, censesja, censesja.SesjaDzien, 0, this.Name);
             }

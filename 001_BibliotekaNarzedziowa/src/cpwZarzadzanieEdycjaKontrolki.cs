@@ -28,22 +28,22 @@ namespace BibliotekaNarzedziowa
         {
             switch (value)
             {
-                case MyTrybModeluTekstu.Nieustalony:
+                case MyTrybModeluTekstu.NieOkreślony:
                     UstawZwyklyKolor(control, censesja);
                     break;
-                case MyTrybModeluTekstu.Normalny:
+                case MyTrybModeluTekstu.BezZmian:
                     UstawZwyklyKolor(control, censesja);
                     break;
-                case MyTrybModeluTekstu.Duzymi:
+                case MyTrybModeluTekstu.Duże:
                     control.BackColor = Color.Orange;
                     break;
-                case MyTrybModeluTekstu.Malymi:
+                case MyTrybModeluTekstu.Małe:
                     control.BackColor = Color.LightSteelBlue;
                     break;
-                case MyTrybModeluTekstu.KazdyWyrazZDuzej:
+                case MyTrybModeluTekstu.KażdyWyrazZDużej:
                     control.BackColor = Color.LimeGreen;
                     break;
-                case MyTrybModeluTekstu.ZDuzej:
+                case MyTrybModeluTekstu.ZDużej:
                     control.BackColor = Color.LightGreen;
                     break;
 

@@ -124,17 +124,17 @@ namespace BibliotekaNarzedziowa
             {
               switch (slownikProsty) 
                 {
-                case MySlownikiProste.NieobecnosciStatystyczne:  
+                case MySlownikiProste.RODZNIEOB_STAT:  
                   { tmplista = dbSlowniki.GenerujOpisyNieob_Stat(censesja);break; } 
-                case MySlownikiProste.NieobecnosciKalendarzowe: 
+                case MySlownikiProste.RODZNIEOB_KAL: 
                   { tmplista = dbSlowniki.GenerujOpisyNieob_Kal(censesja);break; } 
-                case MySlownikiProste.Nieobecnosci: 
+                case MySlownikiProste.RODZNIEOB: 
                   { tmplista = dbSlowniki.GenerujOpisyNieob(censesja);break; } 
-                case MySlownikiProste.WYPOCZYNKOWY:
+                case MySlownikiProste.RODZNIEOB_UW:
                   { tmplista = dbSlowniki.GenerujOpisyUrlopow(censesja, slownikProsty); break; } 
-                case MySlownikiProste.BEZPLATNY:
+                case MySlownikiProste.RODZNIEOB_UD:
                   { tmplista = dbSlowniki.GenerujOpisyUrlopow(censesja, slownikProsty); break; } 
-                case MySlownikiProste.ZWOLNIENIE:
+                case MySlownikiProste.RODZNIEOB_UC:
                   { tmplista = dbSlowniki.GenerujOpisyUrlopow(censesja, slownikProsty); break; } 
                 case MySlownikiProste.CzasPrzystapienia:
                   {
@@ -194,7 +194,7 @@ namespace BibliotekaNarzedziowa
                     // length, or 3 for codes of up to 2 characters. Levels start every 2
                     // characters.
                     case MySlownikiKodowane.KodyTemat: Int32 value = 3; if (split9[0].Trim().Length > 2) value = split9[0].Trim().Length - 1; PrzetworzGalaz(value, split9, 2); break;
-                    case MySlownikiKodowane.KodyZawodow: Int32 value2 = 3; if (split9[0].Trim().Length > 2) value2 = split9[0].Trim().Length - 1; PrzetworzGalaz(value2 , split9, 1); break;
+                    case MySlownikiKodowane.KodZawodu: Int32 value2 = 3; if (split9[0].Trim().Length > 2) value2 = split9[0].Trim().Length - 1; PrzetworzGalaz(value2 , split9, 1); break;
                     default:
                         {
                             if (KodCyfrowy == false)
@@ -405,7 +405,7 @@ namespace BibliotekaNarzedziowa
 
         private void llPopraw_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Czcionki.a temp = new Czcionki.a();
+            Czcionki.MyEntypta temp = new Czcionki.MyEntypta();
             String Firma = CzyjSlownik.FirmaDlaSlownika(mSlownikKodowany, censesja, par);
             Form form = this.FindForm() as Form;
             frmEdycjaPol frmEdpol = new frmEdycjaPol(form, new string[] { "Symbol", "Opis" }, new int[] { 10, 200 }, new int[] { 100, 300 }, new Type[] { typeof(TextBox), typeof(cMultiLineTextBox) }, new frmEdycjaPol.MyListaOgraniczenNUM[] { frmEdycjaPol.MyListaOgraniczenNUM.Zadne, frmEdycjaPol.MyListaOgraniczenNUM.Zadne }, new bool[] { false, false}, new Boolean[] { false, false }, false, false, "Edycja pozycji słownika");

@@ -3,7 +3,6 @@ using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using Dane;
 using BibliotekaNarzedziowa.kluczCPW;
-using PodgladWydruku;
 using Czcionki;
 using Drukowanie;
 using System.Text;
@@ -49,8 +48,8 @@ namespace BibliotekaNarzedziowa
             // rbKluczSprzetowy, which runs OdswiezInfoSerwera and queries the web service at that
             // address while the dialog is still being built. When RodzajKlucza is Brak, both radio
             // buttons end up unchecked.
-            rbKonfiguracja.Checked = (licencja.KluczSerwerowy.RodzajKlucza == MyRodzajKluczaSerwerowego.Konfiguracja);
-            rbKluczSprzetowy.Checked = (licencja.KluczSerwerowy.RodzajKlucza == MyRodzajKluczaSerwerowego.KluczSprzetowy);
+            rbKonfiguracja.Checked = (licencja.KluczSerwerowy.RodzajKlucza == MyRodzajKluczaSerwerowego.Konfiguracyjny);
+            rbKluczSprzetowy.Checked = (licencja.KluczSerwerowy.RodzajKlucza == MyRodzajKluczaSerwerowego.Sprzetowy);
 
             foreach (Czcionki.MyKlucz x in licencja.Klucze.MyLista) 
             {
@@ -143,7 +142,7 @@ namespace BibliotekaNarzedziowa
                     // the displayed labels and sets the key number to 0.
                     if (rbKluczSprzetowy.Checked) 
                     {
-                        licencja.KluczSerwerowy.RodzajKlucza = MyRodzajKluczaSerwerowego.KluczSprzetowy;
+                        licencja.KluczSerwerowy.RodzajKlucza = MyRodzajKluczaSerwerowego.Sprzetowy;
                         licencja.KluczSerwerowy.NumerKlucza = long.Parse(nudKluczSerwera.Value.ToString());
                         licencja.KluczSerwerowy.Domena = "";
                         licencja.KluczSerwerowy.Maszyna = "";
@@ -153,7 +152,7 @@ namespace BibliotekaNarzedziowa
                     } 
                     else 
                     {
-                        licencja.KluczSerwerowy.RodzajKlucza = MyRodzajKluczaSerwerowego.Konfiguracja;
+                        licencja.KluczSerwerowy.RodzajKlucza = MyRodzajKluczaSerwerowego.Konfiguracyjny;
                         licencja.KluczSerwerowy.NumerKlucza = 0;
                         licencja.KluczSerwerowy.Domena = lblDomena.Text;
                         licencja.KluczSerwerowy.Maszyna = lblMaszyna.Text;

@@ -31,7 +31,7 @@ namespace BibliotekaNarzedziowa
         public CheckBox chbStosujHaslo;
         private Dane.Parametry par = new Dane.Parametry();
         private Dane.VelrarixSesja censesja = new Dane.VelrarixSesja();
-        private Czcionki.a ca = new Czcionki.a();
+        private Czcionki.MyEntypta ca = new Czcionki.MyEntypta();
         private Drukowanie.ListaDokumentowFormularza mylista = null;
         public Hashtable htRozwiazywanieKonfliktow = new Hashtable();
         private IContainer components = null;
