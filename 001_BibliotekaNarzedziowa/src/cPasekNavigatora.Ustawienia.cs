@@ -161,8 +161,7 @@ namespace BibliotekaNarzedziowa
             bindingNavigatorAddNewItem.Visible = dodaj;
             bindingNavigatorAddNewItem.Enabled = !mZablokowany && !mZablokowanyZDozwolonymKasowaniem;
             bindingNavigatorDeleteItem.Visible = usun;
-            if (mZablokowany) bindingNavigatorDeleteItem.Enabled = false;
-            else UstawDostepnosc();
+            UstawDostepnosc();
             przyciskZmianyTrybuPodgladu.Visible = !mBezSzczegolow;
             tssSzukaj.Visible = !mBezPolaSzukaj;
             tstbSzukaj.Visible = !mBezPolaSzukaj;

@@ -71,7 +71,7 @@ namespace BibliotekaNarzedziowa
         {
             bool sa = mBindingSource != null ? mBindingSource.Count > 0 : mDataGridView != null && mDataGridView.Rows.Count > 0;
             przyciskZmianyTrybuPodgladu.Enabled = sa;
-            bindingNavigatorDeleteItem.Enabled = sa;
+            bindingNavigatorDeleteItem.Enabled = sa && !mZablokowany;
         }
 
         private void mBindingSource_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
