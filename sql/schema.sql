@@ -62,6 +62,12 @@ CREATE TABLE RejestrZmian (
 )
 GO
 
+-- == program: database version marker (CentrumKopii treats a database with WersjaBazy and Parametry as the program's) ==
+CREATE TABLE WersjaBazy (
+    Wersja nvarchar(20) NOT NULL PRIMARY KEY
+)
+GO
+
 -- == drukowanie: coded dictionaries whose descriptions the documents' templates print ==
 
 -- Dictionaries (Dane.dbSlowniki, EVTEDORDataSet_Slowniki): TypSlownika is the expanded

@@ -148,9 +148,9 @@ namespace CentrumKopii
                 nowy_Czytany.Nazwa = form.txtNazwa.Text;
                 nowy_Czytany.Opis = form.txtOpis.Text;
                 // Rows.Count at this point is the number of rows before adding, so the value is
-                // only provisional. UporzadkujPozycje then renumbers every task from 1 in table
-                // order.
-                nowy_Czytany.Priorytet = (short)this.centrumKopii_DataSet1.Zadania.Rows.Count;
+                // only provisional. UporzadkujPozycje then renumbers every task from 1 in the
+                // displayed order. An edited task keeps its place.
+                if (nowy) nowy_Czytany.Priorytet = (short)this.centrumKopii_DataSet1.Zadania.Rows.Count;
 
                 nowy_Czytany.SciezkaPolaczeniaBazyDocelowej = form.txtBazaDocelowa.Text;
                 nowy_Czytany.SciezkaPolaczeniaBazyZrodlowej = form.txtBazaZrodlowa.Text;
@@ -291,8 +291,8 @@ namespace CentrumKopii
         }
 
         /// <summary>
-        /// Renumbers Priorytet as 1, 2, 3… in table row order, skipping rows whose priority is
-        /// null.
+        /// Renumbers Priorytet as 1, 2, 3… in the displayed order (by Priorytet, a new task last
+        /// among equal ones), skipping rows whose priority is null.
         /// </summary>
         private void UporzadkujPozycje()
         {
@@ -300,7 +300,7 @@ namespace CentrumKopii
             this.bindingSource1.SuspendBinding();
             int iloscWierszy = this.bindingSource1.Count;
             short licznik = 0;
-            foreach (CentrumKopii_DataSet.ZadaniaRow item in this.centrumKopii_DataSet1.Zadania.Rows)
+            foreach (CentrumKopii_DataSet.ZadaniaRow item in this.centrumKopii_DataSet1.Zadania.Select("", "Priorytet, IdWewnetrzny"))
             {
                 if (!item.IsPriorytetNull())
                 {
@@ -429,6 +429,9 @@ namespace CentrumKopii
 
         private void cPasekNavigatora1_MyAfterDeleteClick(object sender, EventArgs e)
         {
+            // The deleted row leaves the table, and the numbering closes the gap.
+            this.centrumKopii_DataSet1.Zadania.AcceptChanges();
+            this.UporzadkujPozycje();
             this.SprawdzWyswietleniePush();
         }
 
@@ -442,6 +445,8 @@ namespace CentrumKopii
             string SciezkaRaportu = this.cWyborFolderuPlikuRaportu.MyTxtNazwaFolderu;
             string AdresMailowy = this.txtAdresMailowy.Text;
             ArrayList listapoz=new ArrayList();
+            // A stop of the previous run must not stop this one.
+            this.Przerywamy = false;
             foreach(DataGridViewRow dgvwiersz in this.cMatkaDgv1.SelectedRows)
             {
                 listapoz.Add((int)dgvwiersz.Cells[this.IdSkladnika.Index].Value);
@@ -476,15 +481,19 @@ namespace CentrumKopii
                     // end moves to the next day. With the defaults 22:00 and 06:00 this gives
                     // today 22:00 to tomorrow 06:00.
                     if (poczatek > koniec) koniec = koniec.AddDays(1);
-                    // The first clause checks the current moment against today's window. The
-                    // second checks the moment 24 hours earlier against the same window.
-                    if (poczatek <= DateTime.Now && koniec >= DateTime.Now || poczatek <= DateTime.Now.AddDays(-1) && koniec >= DateTime.Now.AddDays(-1))
+                    // The first clause checks the current moment against the window that starts
+                    // today. The second checks the moment 24 hours later against it, which is the
+                    // same as checking now against the window that started yesterday, e.g. 02:00
+                    // inside 22:00-06:00.
+                    if (poczatek <= DateTime.Now && koniec >= DateTime.Now || poczatek <= DateTime.Now.AddDays(1) && koniec >= DateTime.Now.AddDays(1))
                     {
                         //wykonanie kopii zapasowej
                         if (item.SciezkaPolaczeniaBazyZrodlowej != "") WykonajKopie(item, SciezkaKopii, frmPostepu, ref sb, forma, ref Przerywamy);
                         // Backup runs before restore, so a task with both connections can load the
                         // copy it has just made.
                         if (item.SciezkaPolaczeniaBazyDocelowej != "") LadujKopie(item, SciezkaKopii, frmPostepu, ref sb, forma, ref Przerywamy);
+                        // Copies older than the set number of days are removed from the task's folder.
+                        UsunStareKopie(item, SciezkaKopii, int.Parse(WczytajParametr(MyParametryKopii.UsuwajKopieStarszeNiżDni, ds)), ref sb);
                     }
                     else
                     {
@@ -520,7 +529,7 @@ namespace CentrumKopii
                         string tytul = "Raport wykonania  kopii zapasowych " + mAktualnaData;
                         string cialo = sb.ToString();
                         CentrumKopii.serviceUser.WebUser wuser = new CentrumKopii.serviceUser.WebUser();
-                        Dane.Rozne.UstawProxy(wuser.Proxy);
+                        wuser.Proxy = Dane.Rozne.UstawProxy(wuser.Proxy);
                         byte[] listazalacznikow = null;
                         int wyniksmtp = wuser.WyslijMailaZZalacznikiem(Odbiorcaemail, "CPW", tytul, cialo, false, listazalacznikow, "", "raporty@kopie.example", "cpw", "");
                         wuser.Dispose();
@@ -529,7 +538,7 @@ namespace CentrumKopii
                 else
                 {
                     BibliotekaNarzedziowa.frmInfo form = new BibliotekaNarzedziowa.frmInfo(forma);
-                    form.MyInfo = "Raport wykonania";
+                    form.MyNaglowek = "Raport wykonania";
                     form.MyInfo = sb.ToString();
                     form.ShowDialog(forma);
                 }
@@ -538,6 +547,29 @@ namespace CentrumKopii
         }
 
 
+
+        private static void UsunStareKopie(CentrumKopii_DataSet.ZadaniaRow item, string globalnaSciezkaKopii, int dni, ref StringBuilder sb)
+        {
+            try
+            {
+                string mSciezkaKopii = item.IndywidualnaSciezkaKopii;
+                if (mSciezkaKopii == "") mSciezkaKopii = globalnaSciezkaKopii;
+                if (!Directory.Exists(mSciezkaKopii)) return;
+                foreach (FileInfo plik in new DirectoryInfo(mSciezkaKopii).GetFiles("*.cpw"))
+                {
+                    // The task's copies are found by the name prefix before '_', as in the restore search.
+                    if (plik.Name.Split(new char[] { '_' })[0].ToUpper() == item.Nazwa.ToUpper() && plik.LastWriteTime < DateTime.Now.AddDays(-dni))
+                    {
+                        plik.Delete();
+                        sb.AppendLine(Znakuj(false) + " Usunięto kopię " + plik.FullName + " starszą niż " + dni + " dni");
+                    }
+                }
+            }
+            catch (Exception blad)
+            {
+                sb.AppendLine(Znakuj(true) + "Błąd przy usuwaniu starych kopii dla " + item.Nazwa + " " + blad.Message);
+            }
+        }
 
         public static void LadujKopie(CentrumKopii_DataSet.ZadaniaRow item, string globalnaSciezkaKopii, KomunikatPostepu frmPostepu, ref StringBuilder sb, Form forma, ref bool Przerywamy)
         {
@@ -577,9 +609,9 @@ namespace CentrumKopii
                         }
                     }
                 }
-                sb.AppendLine(Znakuj(false) + " Do odtworzenia bazy " + item.SciezkaPolaczeniaBazyZrodlowej + " wybrano plik archiwum " + wybranyplik);
+                sb.AppendLine(Znakuj(false) + " Do odtworzenia bazy " + item.SciezkaPolaczeniaBazyDocelowej + " wybrano plik archiwum " + wybranyplik);
 
-                sb.AppendLine(Znakuj(false) + " Rozpoczęto odtwarzanie bazy " + item.SciezkaPolaczeniaBazyZrodlowej);
+                sb.AppendLine(Znakuj(false) + " Rozpoczęto odtwarzanie bazy " + item.SciezkaPolaczeniaBazyDocelowej);
 
                 GZipStream uncompZip = new GZipStream(File.Open(wybranyplik, FileMode.Open), CompressionMode.Decompress);
                 DataSet ds = new DataSet();
@@ -629,6 +661,7 @@ namespace CentrumKopii
                 frmPostepu.MyPostep = 0;
                 foreach (DataTable dt in ds.Tables)
                 {
+                    if (frmPostepu.Przerywany) Przerywamy = true;
                     if (!Przerywamy)
                     {
                         frmSrvMngr.ZapiszTabeleDoBazy(dt, frmPostepu, dtTabele, true, "", "", Przerywamy, cSesja, null, true, "");
@@ -644,13 +677,13 @@ namespace CentrumKopii
                     if (!Przerywamy) frmSrvMngr.WlaczFKTabeliWBazie(dt, frmPostepu, Przerywamy, cSesja, mCC, sqlBConn, dtFK_tabel);
                 }
 
-                sb.AppendLine(Znakuj(false) + " Zakończono odtwarzanie bazy " + item.SciezkaPolaczeniaBazyZrodlowej);
+                sb.AppendLine(Znakuj(false) + " Zakończono odtwarzanie bazy " + item.SciezkaPolaczeniaBazyDocelowej);
             }
             catch (Exception blad)
             {
                 // UkryjHaslo is applied to the message because it may contain the connection
                 // string, which carries a password.
-                sb.AppendLine(Znakuj(true) + "Błąd przy próbie odtworzenia kopii bazy " + item.SciezkaPolaczeniaBazyZrodlowej + " " + cFunkcjeTekstu.UkryjHaslo(blad.Message));
+                sb.AppendLine(Znakuj(true) + "Błąd przy próbie odtworzenia kopii bazy " + item.SciezkaPolaczeniaBazyDocelowej + " " + cFunkcjeTekstu.UkryjHaslo(blad.Message));
             }
         }
 
@@ -739,16 +772,18 @@ namespace CentrumKopii
                     Application.DoEvents();
                     // Tables named here are skipped in the copy.
                     List<string> wykluczone_tabele = new List<string>(new string[] { "sysdiagrams" });
-                    MyRodzajZaladowaniaTabeli rodzaj = Czcionki.MyRodzajZaladowaniaTabeli.Firmowe;
+                    MyRodzajZaladowaniaTabeli rodzaj = Czcionki.MyRodzajZaladowaniaTabeli.WybranaFirmaOrazWzorcowa;
                     string kluczeFirm = item.ListaFirmKopiowanych;
                     // An empty company list means whole tables are copied instead of
                     // company-filtered rows.
-                    if (kluczeFirm == "") rodzaj = Czcionki.MyRodzajZaladowaniaTabeli.Wszystko;
+                    if (kluczeFirm == "") rodzaj = Czcionki.MyRodzajZaladowaniaTabeli.Calosc;
                     DataSet ds = new DataSet();
                     foreach (DataRow dr in dtTabele.Rows)
                     {
                         // Each table is loaded by its name, the first column of the sysobjects
                         // query.
+                        // The progress window's stop link (Przerwij) stops the run.
+                        if (frmPostepu.Przerywany) Przerywamy = true;
                         if (wykluczone_tabele.IndexOf(dr[0].ToString()) == -1) frmSrvMngr.LadujTabele(dr[0].ToString(), frmPostepu, ds, Przerywamy, rodzaj, cSesja, kluczeFirm);
                     }
 
