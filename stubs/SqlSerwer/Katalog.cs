@@ -2,6 +2,7 @@
 // This file: the catalogue. Each database keeps its declared columns and named constraints in the side tables
 // __kolumny and __ograniczenia; CREATE/ALTER/DROP TABLE keep them and rebuild the SQLite table from them; the
 // views sysobjects, syscolumns and INFORMATION_SCHEMA.* are built from them and from sqlite_master.
+using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
 
 namespace SqlSerwer
@@ -136,7 +137,97 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
         }
 
         public bool KolumnaZnakowa(string nazwa) { WczytajKolumny(); return znakowe.Contains(nazwa); }
-        public bool KolumnaDaty(string nazwa) { WczytajKolumny(); return daty.Contains(nazwa); }
+
+        /// <summary>Kolumna tej nazwy jest datetime w każdej tabeli, która ją ma.</summary>
+        public bool KolumnaDaty(string nazwa)
+        {
+            WczytajKolumny();
+            var typy = kolumny.Where(p => p.Key.EndsWith("." + nazwa, StringComparison.OrdinalIgnoreCase)).Select(p => p.Value).ToList();
+            return typy.Count > 0 && typy.All(t => t != null && (t.Nazwa == "datetime" || t.Nazwa == "smalldatetime"));
+        }
+
+        /// <summary>
+        /// Typ SUM/MIN/MAX/AVG (także w ISNULL) nad kolumną decimal/numeric/money, także w CASE ... THEN kolumna, jak w
+        /// SQL Server (wynik ma typ argumentu, nie int przy sumie całkowitej). Kolumna z nazwą tabeli albo szukana po
+        /// nazwie we wszystkich tabelach. null: inny przypadek.
+        /// </summary>
+        public TypSql TypAgregatu(string sql, int k)
+        {
+            var el = ListaSelect(sql);
+            if (el == null || k >= el.Count) return null;
+            var m = Regex.Match(el[k], @"^\s*(?:(?:IFNULL|COALESCE)\s*\(\s*)?(?:SUM|MIN|MAX|AVG|TOTAL)\s*\(", RegexOptions.IgnoreCase);
+            if (!m.Success) return null;
+            int gl = 1, i = m.Length;
+            for (; i < el[k].Length && gl > 0; i++) { if (el[k][i] == '(') gl++; else if (el[k][i] == ')') gl--; }
+            string arg = el[k].Substring(m.Length, i - m.Length);
+            // warunki CASE nie dają typu wyniku
+            arg = Regex.Replace(arg, @"\bCASE\s+[^\s]+\s+(?=WHEN\b)", "CASE ", RegexOptions.IgnoreCase);
+            arg = Regex.Replace(arg, @"\bWHEN\b.*?\bTHEN\b", " ", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            WczytajKolumny();
+            foreach (Match c in Regex.Matches(arg, @"(?:""?(\w+)""?\s*\.\s*)?""?(\w+)""?"))
+            {
+                List<TypSql> typy;
+                if (c.Groups[1].Success && kolumny.TryGetValue(c.Groups[1].Value + "." + c.Groups[2].Value, out var tk)) typy = new List<TypSql> { tk };
+                else typy = kolumny.Where(p => p.Key.EndsWith("." + c.Groups[2].Value, StringComparison.OrdinalIgnoreCase)).Select(p => p.Value).ToList();
+                if (typy.Count > 0 && typy.All(t => t != null && (t.Nazwa == "decimal" || t.Nazwa == "numeric" || t.Nazwa == "money" || t.Nazwa == "smallmoney"))) return typy[0];
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Wyrażenie listy SELECT z kolumną decimal/numeric/money (nazwaną przez tabelę, alias z FROM albo samą nazwą, gdy
+        /// jest dziesiętna w każdej tabeli, która ją ma) daje decimal, jak w SQL Server (decimal - decimal, decimal * int,
+        /// także przy wartości całkowitej). COUNT, CAST do int, wartości tekstowe: null.
+        /// </summary>
+        public TypSql TypDziesietny(string sql, int k, List<object> wartosci)
+        {
+            var el = ListaSelect(sql);
+            if (el == null || k >= el.Count || wartosci.Any(v => !(v == null || v is DBNull || v is long || v is double))) return null;
+            var opcje = System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline;
+            string e = System.Text.RegularExpressions.Regex.Replace(el[k], @"'[^']*'", "''");
+            e = System.Text.RegularExpressions.Regex.Replace(e, @"\s+AS\s+""?\w+""?\s*$", "", opcje);
+            if (System.Text.RegularExpressions.Regex.IsMatch(e, @"^\s*(COUNT|COUNT_BIG)\s*\(|^\s*CAST\s*\(.*\bAS\s+INT\w*\s*\)\s*$", opcje)) return null;
+            WczytajKolumny();
+            Func<TypSql, bool> dziesietny = t => t != null && (t.Nazwa == "decimal" || t.Nazwa == "numeric" || t.Nazwa == "money" || t.Nazwa == "smallmoney");
+            TypSql dz = null;
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(e, @"(?:""?(\w+)""?\s*\.\s*)?""?(\w+)""?(?!\s*[(.\w""])"))
+            {
+                string q = m.Groups[1].Value, c = m.Groups[2].Value; TypSql t = null;
+                if (q == "")
+                {
+                    var typy = kolumny.Where(p => p.Key.EndsWith("." + c, StringComparison.OrdinalIgnoreCase)).Select(p => p.Value).ToList();
+                    if (typy.Count > 0 && typy.All(dziesietny)) t = typy[0];
+                }
+                else if (!kolumny.TryGetValue(q + "." + c, out t))
+                    foreach (System.Text.RegularExpressions.Match a in System.Text.RegularExpressions.Regex.Matches(sql, @"""?(\w+)""?\s+(?:AS\s+)?""?" + System.Text.RegularExpressions.Regex.Escape(q) + @"""?(?=[\s,)]|$)", opcje))
+                        if (kolumny.TryGetValue(a.Groups[1].Value + "." + c, out t)) break;
+                if (dziesietny(t) && (dz == null || t.Skala > dz.Skala)) dz = t;
+            }
+            if (dz == null) return null;
+            var zw = TypSql.ZWartosci(wartosci);
+            return new TypSql("decimal", 0, 38, zw.Nazwa == "decimal" ? Math.Max(zw.Skala, dz.Skala) : dz.Skala);
+        }
+
+        /// <summary>Wyrażenia listy pierwszego SELECT (do FROM na poziomie 0), null, gdy zapytanie nie zaczyna się od SELECT.</summary>
+        static List<string> ListaSelect(string sql)
+        {
+            var m = Regex.Match(sql, @"^\s*SELECT\s+(?:DISTINCT\s+)?", RegexOptions.IgnoreCase);
+            if (!m.Success) return null;
+            var el = new List<string>(); int gl = 0, od = m.Length, kon = sql.Length; char cudz = '\0';
+            for (int i = od; i < sql.Length; i++)
+            {
+                char c = sql[i];
+                if (cudz != '\0') { if (c == cudz) cudz = '\0'; continue; }
+                if (c == '\'' || c == '"') cudz = c;
+                else if (c == '(') gl++;
+                else if (c == ')') gl--;
+                else if (gl == 0 && c == ',') { el.Add(sql.Substring(od, i - od)); od = i + 1; }
+                else if (gl == 0 && (i == 0 || !char.IsLetterOrDigit(sql[i - 1])) && string.Compare(sql, i, "FROM", 0, 4, StringComparison.OrdinalIgnoreCase) == 0
+                         && (i + 4 >= sql.Length || !char.IsLetterOrDigit(sql[i + 4]))) { kon = i; break; }
+            }
+            el.Add(sql.Substring(od, kon - od));
+            return el;
+        }
 
         /// <summary>Po INSERT: wartość kolumny IDENTITY wstawionego wiersza (@@IDENTITY, SCOPE_IDENTITY()).</summary>
         void Tozsamosc(string tabela)
@@ -219,6 +310,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             {
                 string s = Q(k.Nazwa) + " " + TypSqlite(k.Typ);
                 if (k.Typ.Znakowy) s += " COLLATE PL";
+                if (k.Typ.Nazwa == "datetime" || k.Typ.Nazwa == "smalldatetime") s += " COLLATE DATA";
                 if (!k.Nulle && !k.Tozsamosc) s += " NOT NULL";
                 if (k.Domyslna != null) s += " DEFAULT (" + Sqlite(k.Domyslna) + ")";
                 el.Add(s);
@@ -505,7 +597,7 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
                 {
                     Zapisz(tab, kol, ogr);
                     foreach (var k in kol.Skip(stare))
-                        Polecenie("ALTER TABLE " + Q(tab) + " ADD COLUMN " + Q(k.Nazwa) + " " + TypSqlite(k.Typ) + (k.Typ.Znakowy ? " COLLATE PL" : "") + (k.Nulle ? "" : " NOT NULL") + (k.Domyslna != null ? " DEFAULT (" + Sqlite(k.Domyslna) + ")" : ""));
+                        Polecenie("ALTER TABLE " + Q(tab) + " ADD COLUMN " + Q(k.Nazwa) + " " + TypSqlite(k.Typ) + (k.Typ.Znakowy ? " COLLATE PL" : k.Typ.Nazwa == "datetime" || k.Typ.Nazwa == "smalldatetime" ? " COLLATE DATA" : "") + (k.Nulle ? "" : " NOT NULL") + (k.Domyslna != null ? " DEFAULT (" + Sqlite(k.Domyslna) + ")" : ""));
                     Wyzwalacz(tab, kol);
                 }
                 else Przebuduj(tab, kol, ogr);
