@@ -362,7 +362,7 @@ namespace BibliotekaNarzedziowa
             {
                 System.IO.FileInfo fileInf = new System.IO.FileInfo(plik);
 
-                string url = mUrl + "/" + plik.Split('\\')[plik.Split('\\').Length - 1];
+                string url = mUrl + "/" + System.IO.Path.GetFileName(plik);
 
                 //utworzenie obiektu żądania
                 FtpWebRequest reqFTP;

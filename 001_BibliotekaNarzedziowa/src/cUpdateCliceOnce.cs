@@ -122,7 +122,7 @@ namespace BibliotekaNarzedziowa
                     Version AktualnaWersjaV = new Version(int.Parse(listaM[0]), int.Parse(listaM[1]), int.Parse(listaM[2]), int.Parse(listaM[3]));
 
                     FolderPobranychPlikow = Application.ExecutablePath;
-                    FolderPobranychPlikow = FolderPobranychPlikow.Substring(0, FolderPobranychPlikow.LastIndexOf('\\'));
+                    FolderPobranychPlikow = Path.GetDirectoryName(FolderPobranychPlikow);
 
                     Version BiezacaWersja = new Version(0, 0, 0, 0);
                     listaM = Application.ProductVersion.Split('.');
@@ -139,7 +139,7 @@ namespace BibliotekaNarzedziowa
                                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                                 PasekPostepu.Show(mForma);
                                 Application.DoEvents();
-                                string folderServera = "ftp://ftp.updates.example/VelrarixProWindows_" + AktualnaWersjaV.Major.ToString().PadLeft(2, '0') + "_" + AktualnaWersjaV.Minor.ToString().PadLeft(2, '0') + "_" + AktualnaWersjaV.Build.ToString().PadLeft(2, '0') + "_" + AktualnaWersjaV.Revision.ToString() + "/";
+                                string folderServera = "ftp://" + Properties.Settings.Default.SerwerFtpAktualizacji + "/VelrarixProWindows_" + AktualnaWersjaV.Major.ToString().PadLeft(2, '0') + "_" + AktualnaWersjaV.Minor.ToString().PadLeft(2, '0') + "_" + AktualnaWersjaV.Build.ToString().PadLeft(2, '0') + "_" + AktualnaWersjaV.Revision.ToString() + "/";
                                 listaPlikow = null;
 
                                 czyUaktualniac = true;
@@ -421,7 +421,7 @@ namespace BibliotekaNarzedziowa
                     Version AktualnaWersjaV = new Version(int.Parse(listaM[0]), int.Parse(listaM[1]), int.Parse(listaM[2]), int.Parse(listaM[3]));
 
                     string FolderPobranychPlikow = Application.ExecutablePath;
-                    FolderPobranychPlikow = FolderPobranychPlikow.Substring(0, FolderPobranychPlikow.LastIndexOf('\\'));
+                    FolderPobranychPlikow = Path.GetDirectoryName(FolderPobranychPlikow);
 
                     Version BiezacaWersja = new Version(0, 0, 0, 0);
                     listaM = Application.ProductVersion.Split('.');

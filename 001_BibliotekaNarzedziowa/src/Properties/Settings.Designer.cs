@@ -49,5 +49,14 @@ namespace BibliotekaNarzedziowa.Properties {
                 return ((string)(this["EmailNadawca"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1")]
+        public string SerwerFtpAktualizacji {
+            get {
+                return ((string)(this["SerwerFtpAktualizacji"]));
+            }
+        }
     }
 }
