@@ -78,9 +78,9 @@ namespace BibliotekaNarzedziowa
                 DateTime okresp = okres[0].Value;
                 DateTime? okresk = okres[1];
               
-                // A gap strictly inside one period splits it in two: 1.01-31.12 minus 10.03-20.03
-                // gives 1.01-9.03 and 21.03-31.12. The loop stops after that split.
-                if ((datap > okresp) && (datak < okresk))
+                // A gap strictly inside one period (an open-ended one too) splits it in two: 1.01-31.12
+                // minus 10.03-20.03 gives 1.01-9.03 and 21.03-31.12. The loop stops after that split.
+                if ((datap > okresp) && ((okresk == null) || (datak < okresk)))
                 {                    
                     okres[1] = datap.AddDays(-1);
                     okresy.Add(new DateTime?[2]{datak.AddDays(1),okresk});
