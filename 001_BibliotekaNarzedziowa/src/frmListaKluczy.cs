@@ -242,11 +242,11 @@ namespace BibliotekaNarzedziowa
                 BibliotekaNarzedziowa.kluczCPW.KluczCPW kcp = new KluczCPW();
                 try 
                 {
-                    // An empty address falls back to the built-in service URL. Otherwise
+                    // An empty address falls back to the service URL of the settings. Otherwise
                     // "/KluczCPW.asmx" is appended, so the address must not end with a slash.
                     if (txtAdresSerwisu.Text == "") 
                     {
-                        kcp.Url = "http://keys.vendor.example/CPW/KluczCPW.asmx";
+                        kcp.Url = Properties.Settings.Default.BibliotekaNarzedziowa_kluczCPW_KluczCPW;
                     } 
                     else 
                     {
@@ -347,7 +347,7 @@ namespace BibliotekaNarzedziowa
                 {
                     if (txtAdresSerwisu.Text == "") 
                     {
-                        kcp.Url = "http://keys.vendor.example/CPW/KluczCPW.asmx";
+                        kcp.Url = Properties.Settings.Default.BibliotekaNarzedziowa_kluczCPW_KluczCPW;
                     } 
                     else 
                     {
