@@ -278,7 +278,7 @@ namespace BibliotekaNarzedziowa
         public static void Wyswietl(string sciezka, object sender, cStart frmStart)
         {
             // domyslny adres repozytorium pomocy
-            string adresURL = "http://help.example/cpw/Help/html/index.html";
+            string adresURL = Properties.Settings.Default.AdresPomocy;
             Dane.Parametry param = new Dane.Parametry();
             Dane.VelrarixSesja ses = new Dane.VelrarixSesja();
             // When remote help is switched on, the address comes from the HelpZdalnyAdres

@@ -58,5 +58,14 @@ namespace BibliotekaNarzedziowa.Properties {
                 return ((string)(this["SerwerFtpAktualizacji"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1/cpw/Help/html/index.html")]
+        public string AdresPomocy {
+            get {
+                return ((string)(this["AdresPomocy"]));
+            }
+        }
     }
 }
