@@ -189,10 +189,13 @@ namespace BibliotekaNarzedziowa
                 excelApp.Quit();
 
                 // The COM wrappers are released and a collection is forced, so the hidden Excel
-                // process does not stay alive after Quit.
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(excelWorksheet);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(workSheets);
+                // process does not stay alive after Quit (Excel's wrappers only: the stand-in has none).
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp))
+                {
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(excelWorksheet);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(workSheets);
+                }
                 excelApp = null;
                 excelWorksheet = null;
                 workSheets = null;
