@@ -1,0 +1,105 @@
+using System;
+using System.Collections;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BibliotekaNarzedziowa;
+using Czcionki;
+using Dane;
+using Tests.Biblioteka;
+using Xunit;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace Tests.Biblioteka4
+{
+    [Collection("Biblioteka.Baza")]
+    public class ArkuszImportuTests
+    {
+        private readonly BazaDane baza;
+
+        public ArkuszImportuTests(BazaDane baza)
+        {
+            this.baza = baza;
+        }
+
+        private static Rozne.DaneIdentyfikacyjnePracownika Pracownik(int id, string nazwisko, string imie, string analityka)
+        {
+            Rozne.DaneIdentyfikacyjnePracownika p = new Rozne.DaneIdentyfikacyjnePracownika();
+            p.IdPracownika = id; p.Nazwisko = nazwisko; p.Imię = imie; p.Analityka = analityka;
+            return p;
+        }
+
+        /// <summary>Column (from 1) whose header in row 1 is the expanded name of the import column.</summary>
+        private static int Kolumna(Excel._Worksheet a, string nazwa)
+        {
+            for (int i = 1; i < 60; i++)
+                if (Convert.ToString(a.get_Range(cFunkcjeExcell.symbolKolumny(i) + "1", Missing.Value).Value2) == cFunkcjeEnuma.RozwinTekstEnuma(nazwa)) return i;
+            throw new Exception("brak kolumny " + nazwa);
+        }
+
+        private static object Komorka(Excel._Worksheet a, int wiersz, string kolumna)
+        {
+            string adres = cFunkcjeExcell.symbolKolumny(Kolumna(a, kolumna)) + wiersz;
+            return a.get_Range(adres, adres).Value2;
+        }
+
+        [Fact]
+        public void ArkuszImportu_NumeryKont_GenerowanyWypelnianyIWczytany()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "import4_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            VelrarixSesja sesja = baza.Sesja("FIRMA4", "uzytkownik");
+            baza.Serwer.Wykonaj(BazaDane.Baza, "DELETE FROM Pracownik WHERE SymbolFirmy = 'FIRMA4';" +
+                "INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, SymbolFirmy, Analityka) VALUES (4001, 'Kowalski', 'Jan', 'FIRMA4', 'A1');" +
+                "INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, SymbolFirmy, Analityka) VALUES (4002, 'Nowak', 'Ewa', 'FIRMA4', 'A2');");
+            try
+            {
+                Environment.SetEnvironmentVariable("EXCEL_FOLDER", folder);
+                Okna.NaWatkuSTA(() =>
+                {
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
+                    ArrayList pracownicy = new ArrayList { Pracownik(4001, "Kowalski", "Jan", "A1"), Pracownik(4002, "Nowak", "Ewa", "A2") };
+                    ArrayList wiodaca = new ArrayList(pracownicy);
+                    Excel._Worksheet a = cFunkcjeExcell.GenerujArkusz(null, MyRodzajArkuszaImportu.PlacNumerKonta, pracownicy, wiodaca, new DateTime(2024, 5, 1), sesja);
+                    Assert.Equal(cFunkcjeEnuma.RozwinTekstEnuma(MyRodzajArkuszaImportu.PlacNumerKonta.ToString()), a.Name);
+                    Assert.Equal(4001, Convert.ToInt32(Komorka(a, 2, "IdPracownika")));
+                    Assert.Equal("Nowak", Komorka(a, 3, "Nazwisko"));
+                    Assert.Equal("A2", Komorka(a, 3, "Analityka"));
+                    Assert.Null(Komorka(a, 4, "Nazwisko"));
+
+                    // the user fills the account numbers; row 3's id is wrong (found by the analytic code);
+                    // row 4 is somebody the company does not have
+                    a.Cells[2, Kolumna(a, "NumerKonta")] = "12 3456-78";
+                    a.Cells[3, Kolumna(a, "IdPracownika")] = 999;
+                    a.Cells[3, Kolumna(a, "NumerKonta")] = "87654321";
+                    a.Cells[4, Kolumna(a, "Nazwisko")] = "Zieliński";
+                    a.Cells[4, Kolumna(a, "Imię")] = "Adam";
+                    a.Cells[4, Kolumna(a, "NumerKonta")] = "11";
+                    string plik = Path.Combine(folder, "konta.xls");
+                    ((Excel._Workbook)a.Application.Workbooks.Cast<Excel.Workbook>().Single()).SaveAs(plik);
+
+                    // read back from the saved file, as OtworzArkusz opens it
+                    Excel.Workbook wb = new Excel.Application().Workbooks.Open(plik);
+                    Excel._Worksheet wczytany = (Excel._Worksheet)wb.Worksheets[a.Name];
+                    ArrayList wynik;
+                    using (KomunikatPostepu kp = new KomunikatPostepu())
+                        wynik = cFunkcjeExcell.ImportujZArkusza(wczytany, MyRodzajArkuszaImportu.PlacNumerKonta, sesja, null, kp);
+                    Assert.Equal(new[] { "4001 12345678", "4002 87654321" },
+                        wynik.Cast<Rozne.DaneIdentyfikacyjnePracownika>().Select(p => p.IdPracownika + " " + p.NumerKonta).ToArray());
+
+                    // the unknown person is reported in the error list (frmInfo)
+                    frmInfo bledy = Application.OpenForms.OfType<frmInfo>().Single();
+                    Assert.Contains("wiersza 4", bledy.MyInfo);
+                    bledy.Close();
+                });
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+}
