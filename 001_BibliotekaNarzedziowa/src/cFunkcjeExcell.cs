@@ -2525,11 +2525,6 @@ namespace BibliotekaNarzedziowa
                                         catch (Exception)
                                         {
                                         }
-                                        // Unlike the fields around it, this read is outside its
-                                        // own try, so an empty Powiat cell rejects the whole
-                                        // address row through the outer catch. NrDomu below
-                                        // behaves the same way.
-                                        daa.Powiat = CzytajKomorke(MyListaKolumnImportu.Powiat, _Worksheet, wiersz).ToString();
                                         try
                                         {
                                             daa.Gmina = CzytajKomorke(MyListaKolumnImportu.Gmina, _Worksheet, wiersz).ToString();
@@ -2551,6 +2546,8 @@ namespace BibliotekaNarzedziowa
                                         catch (Exception)
                                         {
                                         }
+                                        // Unlike the fields around it, this read is outside its own try, so an
+                                        // empty NrDomu cell rejects the whole address row through the outer catch.
                                         daa.NrDomu = CzytajKomorke(MyListaKolumnImportu.NrDomu, _Worksheet, wiersz).ToString();
                                         try
                                         {

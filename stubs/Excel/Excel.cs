@@ -580,7 +580,8 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
-        public object Value2 { get { return this.Value; } set { this.Value = value; } }
+        /// <summary>As Excel's Value2: a date comes as its serial number (OLE date), other values as Value.</summary>
+        public object Value2 { get { object v = this.Value; return v is DateTime ? (object)((DateTime)v).ToOADate() : v; } set { this.Value = value; } }
 
         public object get_Value(object RangeValueDataType = null) { return this.Value; }
 

@@ -101,5 +101,52 @@ namespace Tests.Biblioteka4
                 Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void ArkuszImportu_Adresy_ListaRodzajowIDatyWczytane_BezPowiatuTez()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "import4_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            VelrarixSesja sesja = baza.Sesja("FIRMA5", "uzytkownik");
+            baza.Serwer.Wykonaj(BazaDane.Baza, "DELETE FROM Pracownik WHERE SymbolFirmy = 'FIRMA5';" +
+                "INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, SymbolFirmy, Analityka) VALUES (5001, 'Kowalski', 'Jan', 'FIRMA5', 'B1');");
+            try
+            {
+                Environment.SetEnvironmentVariable("EXCEL_FOLDER", folder);
+                Okna.NaWatkuSTA(() =>
+                {
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
+                    ArrayList pracownicy = new ArrayList { Pracownik(5001, "Kowalski", "Jan", "B1") };
+                    Excel._Worksheet a = cFunkcjeExcell.GenerujArkusz(null, MyRodzajArkuszaImportu.KadryPracownicy, pracownicy, new ArrayList(pracownicy), new DateTime(2024, 5, 1), sesja);
+                    Excel._Workbook wb = a.Application.Workbooks.Cast<Excel.Workbook>().Single();
+                    // the address kinds on their own tab, the import tab last
+                    Assert.Equal(2, wb.Worksheets.Count);
+                    string korespondencyjny = cFunkcjeEnuma.RozwinTekstEnuma(MyListaTypowAdresu.Korespondencyjny.ToString());
+
+                    a.Cells[2, Kolumna(a, "RodzajAdresu")] = korespondencyjny;
+                    a.Cells[2, Kolumna(a, "WażnyOd")] = new DateTime(2024, 6, 1);
+                    a.Cells[2, Kolumna(a, "Miejscowość")] = "Gdańsk";
+                    a.Cells[2, Kolumna(a, "NrDomu")] = "7";                 // no district (Powiat): optional
+                    string plik = Path.Combine(folder, "adresy.xls");
+                    wb.SaveAs(plik);
+
+                    Excel._Worksheet wczytany = (Excel._Worksheet)new Excel.Application().Workbooks.Open(plik).Worksheets[a.Name];
+                    ArrayList wynik;
+                    using (KomunikatPostepu kp = new KomunikatPostepu())
+                        wynik = cFunkcjeExcell.ImportujZArkusza(wczytany, MyRodzajArkuszaImportu.KadryPracownicy, sesja, null, kp);
+                    Rozne.DaneIdentyfikacyjnePracownika adres = (Rozne.DaneIdentyfikacyjnePracownika)wynik.Cast<object>().Single();
+                    Assert.Equal(5001, adres.IdPracownika);
+                    Assert.Equal(MyListaTypowAdresu.Korespondencyjny, adres.RodzajAdresu);
+                    Assert.Equal(new DateTime(2024, 6, 1), adres.DataOd);
+                    Assert.Equal("Gdańsk", adres.Miejscowość);
+                    Assert.Equal("7", adres.NrDomu);
+                    Assert.Empty(Application.OpenForms.OfType<frmInfo>());
+                });
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
     }
 }

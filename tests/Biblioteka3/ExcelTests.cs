@@ -97,11 +97,11 @@ namespace Tests.Biblioteka4
                 Func<string, object> k = adres => a.get_Range(adres, adres).Value2;
                 Assert.Null(k("A3"));                                   // the data start on row 4
                 Assert.Equal("Kowalski", k("A4"));
-                Assert.Equal(new DateTime(2024, 2, 1), Convert.ToDateTime(k("C4")));
+                Assert.Equal(new DateTime(2024, 2, 1), DateTime.FromOADate((double)k("C4")));
                 Assert.Null(k("D4"));                                   // an empty date left out
                 Assert.Equal("x", k("E4"));
                 Assert.Equal("Nowak", k("A5"));                         // the blank line skipped
-                Assert.Equal(new DateTime(2023, 12, 31), Convert.ToDateTime(k("C5")));
+                Assert.Equal(new DateTime(2023, 12, 31), DateTime.FromOADate((double)k("C5")));
                 Assert.Equal("y", k("E5"));
             });
         }

@@ -1,10 +1,13 @@
 using System;
 using System.Configuration;
+using System.Linq;
+using System.Threading;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 
 namespace Tests.Biblioteka4
 {
@@ -27,25 +30,36 @@ namespace Tests.Biblioteka4
             s[nazwa] = wartosc;
         }
 
-        /// <summary>Every 100 ms looks for an open message box (Mono's MessageBoxForm); answers it once with odpowiedz and keeps its texts in teksty.</summary>
-        public static Timer OdpowiadajNaKomunikat(DialogResult odpowiedz, StringBuilder teksty)
+        /// <summary>
+        /// From a background thread (WinForms timers stop in Mono after the licence check's Application.Exit
+        /// in another test) looks every 50 ms, for at most 60 s, for an open message box (Mono's MessageBoxForm);
+        /// answers it once with odpowiedz on its own thread and keeps its texts in teksty.
+        /// </summary>
+        public static void OdpowiadajNaKomunikat(DialogResult odpowiedz, StringBuilder teksty)
         {
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += (s, e) =>
+            Thread t = new Thread(() =>
             {
-                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                DateTime koniec = DateTime.Now.AddSeconds(60);
+                while (DateTime.Now < koniec)
                 {
-                    if (!f.Visible || !f.GetType().Name.Contains("MessageBox")) continue;
-                    timer.Stop();
-                    foreach (FieldInfo p in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
-                        if (p.FieldType == typeof(string)) teksty.Append(p.GetValue(f)).Append('|');
-                    f.DialogResult = odpowiedz;
-                    return;
+                    Form f = null;
+                    try { f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name.Contains("MessageBox") && x.Visible); }
+                    catch (InvalidOperationException) { }
+                    if (f != null)
+                    {
+                        f.BeginInvoke((MethodInvoker)(() =>
+                        {
+                            foreach (FieldInfo p in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+                                if (p.FieldType == typeof(string)) teksty.Append(p.GetValue(f)).Append('|');
+                            f.DialogResult = odpowiedz;
+                        }));
+                        return;
+                    }
+                    Thread.Sleep(50);
                 }
-            };
-            timer.Start();
-            return timer;
+            });
+            t.IsBackground = true;
+            t.Start();
         }
     }
 }
