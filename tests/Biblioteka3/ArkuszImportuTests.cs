@@ -148,5 +148,54 @@ namespace Tests.Biblioteka4
                 Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void ArkuszImportu_Absencje_KodyZListyIDaty()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "import4_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            VelrarixSesja sesja = baza.Sesja("FIRMA6", "uzytkownik");
+            baza.Serwer.Wykonaj(BazaDane.Baza, "DELETE FROM Pracownik WHERE SymbolFirmy = 'FIRMA6';" +
+                "DELETE FROM KodyNieobecnosci WHERE Symbol IN ('UW4', 'CH4', 'KX4');" +
+                "INSERT INTO KodyNieobecnosci (RodzajNieobecnosci, Symbol, Opis) VALUES ('U', 'UW4', 'urlop'), ('C', 'CH4', 'choroba'), ('K', 'KX4', 'kalendarz');" +
+                "INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, SymbolFirmy, Analityka) VALUES (6001, 'Kowalski', 'Jan', 'FIRMA6', 'C1');" +
+                "INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, SymbolFirmy, Analityka) VALUES (6002, 'Nowak', 'Ewa', 'FIRMA6', 'C2');");
+            try
+            {
+                Environment.SetEnvironmentVariable("EXCEL_FOLDER", folder);
+                Okna.NaWatkuSTA(() =>
+                {
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
+                    ArrayList pracownicy = new ArrayList { Pracownik(6001, "Kowalski", "Jan", "C1"), Pracownik(6002, "Nowak", "Ewa", "C2") };
+                    Excel._Worksheet a = cFunkcjeExcell.GenerujArkusz(null, MyRodzajArkuszaImportu.PlacAbsencje, pracownicy, new ArrayList(pracownicy), new DateTime(2024, 5, 1), sesja);
+                    Excel._Workbook wb = a.Application.Workbooks.Cast<Excel.Workbook>().Single();
+                    Assert.Equal(2, wb.Worksheets.Count);               // the codes' tab and the import tab
+
+                    a.Cells[2, Kolumna(a, "KodAbsencji")] = "CH4";
+                    a.Cells[2, Kolumna(a, "DataOd")] = new DateTime(2024, 5, 6);
+                    a.Cells[2, Kolumna(a, "DataDo")] = new DateTime(2024, 5, 10);
+                    a.Cells[2, Kolumna(a, "Uwagi")] = "L4";
+                    a.Cells[3, Kolumna(a, "KodAbsencji")] = "KX4";    // a calendar code: not on the list
+                    a.Cells[3, Kolumna(a, "DataOd")] = new DateTime(2024, 5, 6);
+                    a.Cells[3, Kolumna(a, "DataDo")] = new DateTime(2024, 5, 7);
+                    string plik = Path.Combine(folder, "absencje.xls");
+                    wb.SaveAs(plik);
+
+                    Excel._Worksheet wczytany = (Excel._Worksheet)new Excel.Application().Workbooks.Open(plik).Worksheets[a.Name];
+                    ArrayList wynik;
+                    using (KomunikatPostepu kp = new KomunikatPostepu())
+                        wynik = cFunkcjeExcell.ImportujZArkusza(wczytany, MyRodzajArkuszaImportu.PlacAbsencje, sesja, null, kp);
+                    Rozne.DaneIdentyfikacyjnePracownika abs = (Rozne.DaneIdentyfikacyjnePracownika)wynik.Cast<object>().Single();
+                    Assert.Equal("6001 CH4 2024-05-06 2024-05-10 L4", abs.IdPracownika + " " + abs.Kod + " " + abs.DataOd.Value.ToString("yyyy-MM-dd") + " " + abs.DataDo.Value.ToString("yyyy-MM-dd") + " " + abs.Uwagi);
+                    frmInfo bledy = Application.OpenForms.OfType<frmInfo>().Single();
+                    Assert.Contains("wiersza 3 (kod musi być z listy)", bledy.MyInfo);
+                    bledy.Close();
+                });
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
     }
 }
