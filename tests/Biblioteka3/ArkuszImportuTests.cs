@@ -197,5 +197,62 @@ namespace Tests.Biblioteka4
                 Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void ArkuszImportu_SkladnikiPlacowe_WgIdLubJednoznacznejNazwy()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "import4_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            VelrarixSesja sesja = baza.Sesja("FIRMA7", "uzytkownik");
+            baza.Serwer.Wykonaj(BazaDane.Baza, "DELETE FROM Pracownik WHERE SymbolFirmy = 'FIRMA7'; DELETE FROM Skladniki WHERE SymbolFirmy = 'FIRMA7';" +
+                "INSERT INTO Skladniki (NazwaSkladnika, SymbolFirmy) VALUES ('Premia', 'FIRMA7'), ('Dodatek', 'FIRMA7'), ('Dodatek', 'FIRMA7');" +
+                "INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, SymbolFirmy, Analityka) VALUES (7001, 'Kowalski', 'Jan', 'FIRMA7', 'D1');" +
+                "INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, SymbolFirmy, Analityka) VALUES (7002, 'Nowak', 'Ewa', 'FIRMA7', 'D2');");
+            int premia = Convert.ToInt32(baza.Wartosc("SELECT IdSkladnika FROM Skladniki WHERE SymbolFirmy = 'FIRMA7' AND NazwaSkladnika = 'Premia'"));
+            try
+            {
+                Environment.SetEnvironmentVariable("EXCEL_FOLDER", folder);
+                Okna.NaWatkuSTA(() =>
+                {
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
+                    ArrayList pracownicy = new ArrayList { Pracownik(7001, "Kowalski", "Jan", "D1"), Pracownik(7002, "Nowak", "Ewa", "D2") };
+                    ArrayList wiodaca = new ArrayList();
+                    foreach (Rozne.DaneIdentyfikacyjnePracownika p in pracownicy)
+                    {
+                        Rozne.DaneIdentyfikacyjneSkladnika sk = new Rozne.DaneIdentyfikacyjneSkladnika();
+                        sk.IdPracownika = p.IdPracownika; sk.IdSkladnika = premia; sk.Nazwa = "Premia";
+                        sk.WazneOd = new DateTime(2024, 1, 1); sk.Wartosc = 1234.5m;
+                        wiodaca.Add(sk);
+                    }
+                    Excel._Worksheet a = cFunkcjeExcell.GenerujArkusz(null, MyRodzajArkuszaImportu.PlacSkladnik, pracownicy, wiodaca, new DateTime(2024, 5, 1), sesja);
+                    Assert.Equal("Od dnia 01-01-2024 [1234,50]", Komorka(a, 2, "DotychczasowaWartość"));
+                    Assert.Equal(premia, Convert.ToInt32(Komorka(a, 3, "IdSkładnika")));
+
+                    a.Cells[2, Kolumna(a, "WartoscSkładnika")] = 1500.25;  // the date from the sheet (1.05), settled then
+                    a.Cells[3, Kolumna(a, "IdSkładnika")] = 0;              // by name: "Dodatek" is two components
+                    a.Cells[3, Kolumna(a, "NazwaSkładnika")] = "Dodatek";
+                    string plik = Path.Combine(folder, "skladniki.xls");
+                    ((Excel._Workbook)a.Application.Workbooks.Cast<Excel.Workbook>().Single()).SaveAs(plik);
+
+                    Excel._Worksheet wczytany = (Excel._Worksheet)new Excel.Application().Workbooks.Open(plik).Worksheets[a.Name];
+                    ArrayList wynik;
+                    using (KomunikatPostepu kp = new KomunikatPostepu())
+                        wynik = cFunkcjeExcell.ImportujZArkusza(wczytany, MyRodzajArkuszaImportu.PlacSkladnik, sesja, null, kp);
+                    Rozne.DaneIdentyfikacyjneSkladnika s1 = (Rozne.DaneIdentyfikacyjneSkladnika)wynik.Cast<object>().Single();
+                    Assert.Equal(7001, s1.IdPracownika);
+                    Assert.Equal(premia, s1.IdSkladnika);
+                    Assert.Equal(1500.25m, s1.Wartosc);
+                    Assert.Equal(new DateTime(2024, 5, 1), s1.WazneOd);
+                    Assert.Equal(new DateTime(2024, 5, 1), s1.DataRozliczenia);
+                    frmInfo bledy = Application.OpenForms.OfType<frmInfo>().Single();
+                    Assert.Contains("jednoznacznego rozpoznania dla danych z wiersza 3", bledy.MyInfo);
+                    bledy.Close();
+                });
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
     }
 }
