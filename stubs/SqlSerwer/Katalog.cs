@@ -156,7 +156,18 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             var el = ListaSelect(sql);
             if (el == null || k >= el.Count) return null;
             var m = Regex.Match(el[k], @"^\s*(?:(?:IFNULL|COALESCE)\s*\(\s*)?(?:SUM|MIN|MAX|AVG|TOTAL)\s*\(", RegexOptions.IgnoreCase);
-            if (!m.Success) return null;
+            if (!m.Success)
+            {
+                // CAST(x AS bit) (przepisany przez Tsql na CASE) ma typ bit.
+                if (Regex.IsMatch(el[k], @"^\s*\(CASE WHEN \(.+\) IS NULL THEN NULL WHEN CAST\(.+ AS REAL\)<>0 OR UPPER\(.+\)='TRUE' THEN 1 ELSE 0 END\)", RegexOptions.Singleline))
+                    return new TypSql("bit");
+                // ISNULL(kolumna bit, 0) ma typ bit (typ pierwszego argumentu), jak w SQL Server.
+                var b = Regex.Match(el[k], @"^\s*(?:IFNULL|COALESCE)\s*\(\s*(?:""?\w+""?\s*\.\s*)?""?(\w+)""?\s*,", RegexOptions.IgnoreCase);
+                if (!b.Success) return null;
+                WczytajKolumny();
+                var bity = kolumny.Where(p => p.Key.EndsWith("." + b.Groups[1].Value, StringComparison.OrdinalIgnoreCase)).Select(p => p.Value).ToList();
+                return bity.Count > 0 && bity.All(t => t != null && t.Nazwa == "bit") ? bity[0] : null;
+            }
             int gl = 1, i = m.Length;
             for (; i < el[k].Length && gl > 0; i++) { if (el[k][i] == '(') gl++; else if (el[k][i] == ')') gl--; }
             string arg = el[k].Substring(m.Length, i - m.Length);
