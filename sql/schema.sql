@@ -912,3 +912,90 @@ CREATE TABLE REJESTRUZYTKOWNIKOW (
     Odcisk datetime NULL
 )
 GO
+
+-- Addresses of employees, companies and other subjects (Dane.AdresyPodmiotow, GDataSety AdresyTableAdapter):
+-- TypPodmiotu is Dane.MyListaTypowPodmiotow, TypAdresu Dane.MyListaTypowAdresu; an address is valid from
+-- AdresWaznyOd until the next one (AdresWaznyDo NULL: open).
+CREATE TABLE Adresy (
+    IdAdresu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    IdPodmiotu nvarchar(100) NULL,
+    TypPodmiotu int NULL,
+    TypAdresu int NULL,
+    AdresWaznyOd datetime NULL,
+    AdresWaznyDo datetime NULL,
+    Kraj nvarchar(50) NULL,
+    Wojewodztwo nvarchar(50) NULL,
+    Powiat nvarchar(50) NULL,
+    Gmina nvarchar(50) NULL,
+    Miejscowosc nvarchar(100) NULL,
+    Dzielnica nvarchar(100) NULL,
+    Ulica nvarchar(100) NULL,
+    Dom nvarchar(20) NULL,
+    Lokal nvarchar(20) NULL,
+    Kod nvarchar(10) NULL,
+    Poczta nvarchar(100) NULL,
+    Telefon1 nvarchar(50) NULL,
+    Telefon2 nvarchar(50) NULL,
+    Faks nvarchar(50) NULL,
+    SkrytkaPocztowa nvarchar(50) NULL,
+    Email nvarchar(100) NULL,
+    IdentyfikatorPrzypisania nvarchar(50) NULL,
+    SymbolFirmy nvarchar(20) NULL
+)
+GO
+
+-- Tax office of a subject from a date on (Dane.UrzadSkarbowyPodmiotu); Symurzad is the office's code.
+CREATE TABLE AktualnyUrzad (
+    IdWewnetrzny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    IdPodmiotu nvarchar(100) NULL,
+    TypPodmiotu int NULL,
+    DataOd datetime NULL,
+    Symurzad nvarchar(10) NULL,
+    SymbolFirmy nvarchar(20) NULL
+)
+GO
+
+-- The payer's ZUS registration forms as filed (Dane.DaneIdentyfikacyjnePodmiotow.ZwrocPoprzednieDanePodmiotu):
+-- ZUS ZIPA (changes of identification data), ZUS ZFA (natural person), ZUS ZPA (other payer), the payer
+-- being the company symbol; dates of birth as the form's text (dd-MM-yyyy).
+CREATE TABLE ZUSZIPA (
+    IdDokumentu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ID_PLATNIK nvarchar(20) NULL,
+    III_1_NIP nvarchar(10) NULL,
+    III_2_REGON nvarchar(14) NULL,
+    III_3_PESEL nvarchar(11) NULL,
+    III_4_RODZDOK nvarchar(1) NULL,
+    III_5_SERIANRDOK nvarchar(9) NULL,
+    III_6_NAZWASKR nvarchar(31) NULL,
+    III_7_NAZWISKO nvarchar(31) NULL,
+    III_8_IMIEPIERW nvarchar(22) NULL,
+    III_9_DATAURODZ nvarchar(10) NULL,
+    IV_1_DATAWYPEL datetime NULL
+)
+GO
+
+CREATE TABLE ZUSZFA (
+    IdDokumentu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ID_PLATNIK nvarchar(20) NULL,
+    II_1_NIP nvarchar(10) NULL,
+    II_2_REGON nvarchar(14) NULL,
+    II_3_PESEL nvarchar(11) NULL,
+    II_4_RODZDOK nvarchar(1) NULL,
+    II_5_SERIANRDOK nvarchar(9) NULL,
+    II_6_NAZWASKR nvarchar(31) NULL,
+    II_7_NAZWISKO nvarchar(31) NULL,
+    II_8_IMIEPIERW nvarchar(22) NULL,
+    II_9_DATAURODZ nvarchar(10) NULL,
+    XI_3_DATAWYPEL datetime NULL
+)
+GO
+
+CREATE TABLE ZUSZPA (
+    IdDokumentu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ID_PLATNIK nvarchar(20) NULL,
+    II_1_NIP nvarchar(10) NULL,
+    II_2_REGON nvarchar(14) NULL,
+    II_3_NAZWASKR nvarchar(31) NULL,
+    IX_3_DATAWYPEL datetime NULL
+)
+GO
