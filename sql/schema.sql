@@ -76,6 +76,8 @@ CREATE TABLE Slowniki (
     Miejscowosc varbinary(max) NULL,
     StronaWWW varbinary(max) NULL,
     NumerDomu nvarchar(50) NULL,
+    NumerLokalu nvarchar(50) NULL,
+    KodPocztowy nvarchar(10) NULL,
     NumerKonta nvarchar(50) NULL,
     SymbolFirmy nvarchar(20) NULL,
     Domyslny bit NULL,
