@@ -1001,3 +1001,23 @@ CREATE TABLE ZUSZPA (
     IX_3_DATAWYPEL datetime NULL
 )
 GO
+
+-- Simple (not coded) dictionaries (Dane.dbSlowniki): the descriptions of an enum's values, Typ the
+-- dictionary's name, WartoscEnum the value.
+CREATE TABLE SlownikiProsteZawartosc (
+    Identyfikator int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Typ nvarchar(50) NULL,
+    WartoscEnum int NULL,
+    Opis nvarchar(255) NULL
+)
+GO
+
+-- Default values per group (Dane.CzyjSlownik.ZnajdzDomyslnySlownik, dbSlowniki.ZnajdzDomyslnyWydruk):
+-- IdTypu 0: a dictionary entry (Slowniki.Identyfikator), 1: a form version; IdGrupy the group.
+CREATE TABLE WartosciDomyslne (
+    IdWpisu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    IdTypu int NULL,
+    IdGrupy int NULL,
+    IdWartosciDomyslnej int NULL
+)
+GO
