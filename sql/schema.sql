@@ -264,14 +264,21 @@ GO
 
 CREATE TABLE DefinicjaListPlac (
     IdListy int NULL,
-    IdSkladnika int NULL
+    IdSkladnika int NULL,
+    Drukowanie bit NULL,
+    Blokada bit NULL,
+    SymbolFirmy nvarchar(20) NULL
 )
 GO
 
 CREATE TABLE TypyListPlac (
     IdListy int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Rodzaj nvarchar(255) NULL,
-    Symbol nvarchar(255) NULL
+    Symbol nvarchar(255) NULL,
+    Nazwa nvarchar(255) NULL,
+    Opis nvarchar(255) NULL,
+    Domyslny bit NULL,
+    SymbolFirmy nvarchar(20) NULL
 )
 GO
 
