@@ -479,8 +479,31 @@ CREATE TABLE Pracownik (
     Cecha7 nvarchar(255) NULL,
     Cecha8 nvarchar(255) NULL,
     Cecha9 nvarchar(255) NULL,
-    GrupaPracownicza nvarchar(255) NULL,
-    Uwagi nvarchar(255) NULL
+    GrupaPracownicza int NULL,
+    Uwagi nvarchar(255) NULL,
+    Grupa int NULL,
+    DokTozsiRodzaj nvarchar(50) NULL,
+    DokTozsSeraNumer nvarchar(50) NULL,
+    DokTozsWydanyPrzez nvarchar(100) NULL,
+    DokTozsDataWydania datetime NULL,
+    Obywatelstwo nvarchar(50) NULL,
+    Obywatelstwo2 nvarchar(50) NULL,
+    Panienskie nvarchar(50) NULL,
+    RodoweMatki nvarchar(50) NULL,
+    ImieOjca nvarchar(50) NULL,
+    ImieMatki nvarchar(50) NULL,
+    UrodzonyMiejsce nvarchar(50) NULL,
+    NumerIdentyfikacyjny nvarchar(50) NULL,
+    RodzajNrId int NULL,
+    KodKrajuWydania nvarchar(2) NULL,
+    PrawoDoChorobyOdDnia datetime NULL,
+    OW_Imie nvarchar(50) NULL,
+    OW_Nazwisko nvarchar(50) NULL,
+    StanCywilny nvarchar(50) NULL,
+    InformacjeOZajeciuWynagrodzenia nvarchar(255) NULL,
+    DataPrzejeciaArt23Prim datetime NULL,
+    NipWlasciciela nvarchar(13) NULL,
+    JednostkaZUS nvarchar(10) NULL
 )
 GO
 
