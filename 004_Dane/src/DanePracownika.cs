@@ -1425,13 +1425,12 @@ namespace Dane
                     DateTime dataOd = miesiacTmp.DataOd.Value;
                     koniecPop = dataOd.AddDays(-1);
                 }
-                // A gap closes the current range. The next day starts a new range in the following
-                // pass.
+                // A gap closes the current range; this day starts the next one.
                 if ((koniecPop.AddDays(1) != (DateTime)rok) && (laczyc == false))
                 {
-                    pierwszy = true;
                     miesiacTmp.DataDo = koniecPop;
                     okresyPrzerw.Add(miesiacTmp);
+                    miesiacTmp.DataOd = (DateTime)rok;
                 }
                 koniecPop = (DateTime)rok;
             }

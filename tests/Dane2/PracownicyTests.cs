@@ -1,0 +1,72 @@
+using System;
+using System.Collections;
+using System.Linq;
+using Dane;
+using Xunit;
+
+namespace Tests
+{
+    [Collection("VelrarixSesja")]
+    public class PracownicyTests
+    {
+        readonly BazaDane baza;
+
+        public PracownicyTests(BazaDane baza)
+        {
+            this.baza = baza;
+            baza.Serwer.Wykonaj(BazaDane.Baza, "DELETE FROM Pracownik\nGO\nDELETE FROM UmowyOPrace\nGO\nDELETE FROM UmowyCywilne\nGO\nDELETE FROM SwiadectwaWlasne\nGO\nDELETE FROM PrzypisanieDoDzialu\nGO\n"
+                + "INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, ImięDrugie, NIP, Pesel, Status, SymbolFirmy, SchematFiltru, Grupa, GrupaPracownicza, Analityka, UrodzonyData, Plec, Obywatelstwo, ImieOjca) "
+                + "VALUES (31, 'Kowalska', 'Anna', 'Maria', '123-456-78-90', '80010112345', 0, 'P1', 1, 4, 4, 'A-31', '1980-01-01', 'K', 'polskie', 'Jan')\nGO\n"
+                + "INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, Pesel, Status, SymbolFirmy, SchematFiltru) VALUES (32, 'Nowak', 'Piotr', '75050554321', 0, 'P1', 1)\nGO\n"
+                + "INSERT INTO UmowyOPrace (IdDokumentu, IdPracownika, Typ, AneksDoUmowy, DataDokumentu, DataOd, DataDo, Wymiar_l, Wymiar_m, Wymiar, StanowiskoSymbol, SymbolFirmy) "
+                + "VALUES (1, 31, 0, 0, '2022-01-25', '2022-02-01', '2022-07-31', 1, 2, 0.5, 'KS', 'P1')\nGO\n"
+                + "INSERT INTO UmowyOPrace (IdDokumentu, IdPracownika, Typ, AneksDoUmowy, DataDokumentu, DataOd, DataDo, Wymiar_l, Wymiar_m, Wymiar, StanowiskoSymbol, SymbolFirmy) "
+                + "VALUES (2, 31, 0, 0, '2022-09-25', '2022-10-01', NULL, 1, 1, 1, 'GK', 'P1')\nGO\n"
+                + "UPDATE UmowyOPrace SET Zalacznik = 0, OkresProbny = 0, CzyStanowiskoBZ = 0, CzyWarunkiUmowyBZ = 0, CzyDodatkWarWynBZ = 0, CzyRodzajWykPracyBZ = 0, CzyKategoriaZaszerBZ = 0, "
+                + "CzyMiejsceWykonywaniaBZ = 0, CzyWymiarBZ = 0, PrzygotowanieZawodowe = 0, PracaNakladcza = 0, PracaPozaGranicamiKraju = 0, RobotyPubliczne = 0, Zastepstwo = 0");
+        }
+
+        [Fact]
+        public void DanePracownika_PodstawoweGrupaIZatrudnienie()
+        {
+            VelrarixSesja s = baza.Sesja("P1", "jan");
+            DanePracownika p = DanePracownika.UstalDanePodstawowe(31, s);
+            Assert.Equal("Kowalska|Anna|Maria|123-456-78-90|80010112345", string.Join("|", p.Nazwisko, p.ImięPierwsze, p.ImięDrugie, p.NIP, p.PESEL));
+            Assert.Equal(MyStatusPracownika.Aktualny.ToString(), p.Status);
+            Assert.Equal(4, DanePracownika.UstalGrupe(31, s));
+
+            DanePracownika pelne = new DanePracownika(31, new DateTime(2023, 1, 1), DanePracownika.SposobUstaleniaDanychAdresowych.BezAdresu, s);
+            Assert.Equal(new DateTime(1980, 1, 1), pelne.DataUrodzenia);
+            Assert.Equal("polskie|Jan|A-31|4", string.Join("|", pelne.Obywatelstwo, pelne.ImięOjca, pelne.Analityka, pelne.Grupa));
+
+            // Employment: from the first contract of the current run; half time and then full time.
+            DanePracownika.MyZatrudniony z = DanePracownika.ZatrudnionyEtat(31, new DateTime(2023, 3, 1), s);
+            Assert.Equal(MyFormaZatrudnienia.UmowaOPrace, z.mFormaZatrudnienia);
+            Assert.Equal(new DateTime(2022, 10, 1), z.ZatrudnionyOd);
+            Assert.Null(z.ZatrudnionyDo);
+            Assert.Equal("1/1", z.WymiarAktualnyLicznik + "/" + z.WymiarAktualnyMianownik);
+            Assert.Equal("GK", z.ostatnieStanowiskoSymbol);
+            Assert.Equal(MyFormaZatrudnienia.Brak, DanePracownika.ZatrudnionyEtat(32, new DateTime(2023, 3, 1), s).mFormaZatrudnienia);
+
+            ArrayList okresy = DanePracownika.OkresyZatrudnieniaWRokuEtat(31, 2022, s, false);
+            Assert.Equal(new[] { "2022-02-01..2022-07-31", "2022-10-01..2022-12-31" },
+                okresy.Cast<MyZakresDat>().Select(o => o.DataOd.Value.ToString("yyyy-MM-dd") + ".." + o.DataDo.Value.ToString("yyyy-MM-dd")).ToArray());
+
+            Assert.Equal(new[] { "5", "6" }, DanePracownika.SumujWymiar(new[] { "1", "2" }, new[] { "1", "3" }, false));
+        }
+
+        [Fact]
+        public void DbPracownicy_KtoToIPesel()
+        {
+            VelrarixSesja s = baza.Sesja("P1", "jan");
+            Assert.Equal("Kowalska", dbPracownicy.KtoTo(31, s)[0]);
+            Assert.Equal(31, Convert.ToInt32(dbPracownicy.KtoToZPESEL("80010112345", "Kowalska", "Anna", s)));
+            Assert.Equal(32, Convert.ToInt32(dbPracownicy.KtoToZNazwiskoImie("Nowak", "Piotr", s)));
+            Assert.Equal(31, Convert.ToInt32(dbPracownicy.KtoToZAnalityki("A-31", s)));
+            Assert.True(dbPracownicy.CzyKtoInnyMaTenPesel(32, "80010112345", s));
+            Assert.False(dbPracownicy.CzyKtoInnyMaTenPesel(31, "80010112345", s));
+            Assert.True(dbPracownicy.Pracujacy(new DateTime(2022, 3, 1), 31, s, dbPracownicy.MyRodzajZatrudnienia.UmowaOPrace));
+            Assert.False(dbPracownicy.Pracujacy(new DateTime(2022, 8, 15), 31, s, dbPracownicy.MyRodzajZatrudnienia.UmowaOPrace));
+        }
+    }
+}
