@@ -354,7 +354,9 @@ CREATE TABLE KodyNieobecnosci (
     KodZUS nvarchar(255) NULL,
     Platne int NULL,
     Usprawiedliwione bit NULL,
-    NiePFRON bit NULL
+    NiePFRON bit NULL,
+    StarySymbol nvarchar(255) NULL,
+    Uwagi nvarchar(255) NULL
 )
 GO
 
