@@ -1074,3 +1074,18 @@ CREATE TABLE WartosciDomyslne (
     IdWartosciDomyslnej int NULL
 )
 GO
+
+-- Calendar templates (Dane.dbKalendarze, Parametry, EVTEDORDataSet_Kalendarze): Norma the daily norm,
+-- Wymiar the working-time fraction "l/m", Poczatek the start of the working day.
+CREATE TABLE KalendarzeWzorce (
+    IdWewnetrzny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Symbol nvarchar(20) NULL,
+    Opis nvarchar(255) NULL,
+    Norma nvarchar(20) NULL,
+    Wymiar nvarchar(20) NULL,
+    Poczatek nvarchar(20) NULL,
+    Domyslny bit NULL,
+    Autogeneracja bit NULL,
+    SymbolFirmy nvarchar(20) NULL
+)
+GO
