@@ -505,7 +505,8 @@ CREATE TABLE Pracownik (
     InformacjeOZajeciuWynagrodzenia nvarchar(255) NULL,
     DataPrzejeciaArt23Prim datetime NULL,
     NipWlasciciela nvarchar(13) NULL,
-    JednostkaZUS nvarchar(10) NULL
+    JednostkaZUS nvarchar(10) NULL,
+    IdVelrarix int NULL
 )
 GO
 
