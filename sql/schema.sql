@@ -364,7 +364,18 @@ CREATE TABLE CzlonkowieRodzin (
     IdCzlonkaRodziny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Nazwisko nvarchar(255) NULL,
     Imie nvarchar(255) NULL,
-    IdPracownika int NULL
+    IdPracownika int NULL,
+    DrugieImie nvarchar(255) NULL,
+    NIP nvarchar(13) NULL,
+    PESEL nvarchar(11) NULL,
+    DataUrodzenia datetime NULL,
+    MiejsceUrodzenia nvarchar(255) NULL,
+    RodzajDokumentu nvarchar(1) NULL,
+    NumerDokumentu nvarchar(20) NULL,
+    StopienPokrewienstwa nvarchar(2) NULL,
+    WspolneGospodarstwo bit NULL,
+    StopienNiepelnosprawnosci nvarchar(2) NULL,
+    ZgodnoscAdresu bit NULL
 )
 GO
 
