@@ -68,5 +68,40 @@ namespace Tests
             Assert.True(dbPracownicy.Pracujacy(new DateTime(2022, 3, 1), 31, s, dbPracownicy.MyRodzajZatrudnienia.UmowaOPrace));
             Assert.False(dbPracownicy.Pracujacy(new DateTime(2022, 8, 15), 31, s, dbPracownicy.MyRodzajZatrudnienia.UmowaOPrace));
         }
+
+        [Fact]
+        public void CzlonekRodzinyListaIZlecenia()
+        {
+            VelrarixSesja s = baza.Sesja("P1", "jan");
+            baza.Serwer.Wykonaj(BazaDane.Baza, "DELETE FROM CzlonkowieRodzin\nGO\nDELETE FROM Adresy\nGO\nDELETE FROM SpecyfikacjaListy\nGO\n"
+                + "INSERT INTO CzlonkowieRodzin (IdPracownika, Nazwisko, Imie, PESEL, DataUrodzenia, StopienPokrewienstwa, WspolneGospodarstwo, StopienNiepelnosprawnosci, ZgodnoscAdresu) "
+                + "VALUES (31, 'Kowalski', 'Jaś', '15210112345', '2015-01-01', '11', 1, '0', 1)\nGO\n"
+                + "INSERT INTO CzlonkowieRodzin (IdPracownika, Nazwisko, Imie, PESEL, DataUrodzenia, StopienPokrewienstwa, ZgodnoscAdresu) VALUES (31, 'Kowalski', 'Adam', '50010112345', '1950-01-01', '40', 0)\nGO\n"
+                + "INSERT INTO Adresy (IdPodmiotu, TypPodmiotu, TypAdresu, AdresWaznyOd, Miejscowosc) VALUES ('31', 0, 1, '2000-01-01', 'Kraków')\nGO\n"
+                + "INSERT INTO Adresy (IdPodmiotu, TypPodmiotu, TypAdresu, AdresWaznyOd, Miejscowosc) VALUES ('2', 4, 1, '2000-01-01', 'Tarnów')\nGO\n"
+                + "UPDATE Pracownik SET IdVelrarix = 7001 WHERE IdPracownika = 32\nGO\n"
+                + "INSERT INTO SpecyfikacjaListy (IdListy, IdPracownika) VALUES (900, 32)\nGO\nINSERT INTO SpecyfikacjaListy (IdListy, IdPracownika) VALUES (900, 31)\nGO\n"
+                + "INSERT INTO UmowyCywilne (IdWewnetrzny, IdPracownika, Typ, OkresOd, OkresDo, SymbolFirmy) VALUES (11, 32, 1, '2023-02-01', '2023-03-31', 'P1')\nGO\n"
+                + "INSERT INTO UmowyCywilne (IdWewnetrzny, IdPracownika, Typ, OkresOd, OkresDo, SymbolFirmy) VALUES (12, 32, 1, '2023-04-01', '2023-06-30', 'P1')");
+            int idJas = Convert.ToInt32(baza.Wartosc("SELECT IdCzlonkaRodziny FROM CzlonkowieRodzin WHERE Imie = 'Jaś'"));
+            int idAdam = Convert.ToInt32(baza.Wartosc("SELECT IdCzlonkaRodziny FROM CzlonkowieRodzin WHERE Imie = 'Adam'"));
+            baza.Serwer.Wykonaj(BazaDane.Baza, "UPDATE Adresy SET IdPodmiotu = '" + idAdam + "' WHERE TypPodmiotu = 4");
+            // Living with the employee: the employee's address; else the member's own.
+            CzlonekRodziny jas = new CzlonekRodziny(idJas, new DateTime(2023, 1, 1));
+            Assert.Equal("Kowalski|Jaś|15210112345|11|True|31", string.Join("|", jas.Nazwisko, jas.ImięPierwsze, jas.PESEL, jas.KodStopniaPokrewienstwa, jas.WspolneGospodarstwo, jas.IdPracownika));
+            Assert.Equal(new DateTime(2015, 1, 1), jas.DataUrodzenia);
+            Assert.Equal("Kraków", jas.AdresCzlonka.Miejscowosc);
+            Assert.Equal("Tarnów", new CzlonekRodziny(idAdam, new DateTime(2023, 1, 1)).AdresCzlonka.Miejscowosc);
+
+            ListaPracownikowZListy lista = new ListaPracownikowZListy();
+            Assert.Equal(new[] { "31|Kowalska|Anna", "32|Nowak|Piotr" }, lista.Generuj(900).Cast<string[]>().Select(p => string.Join("|", p)).ToArray());
+            Assert.Equal(32, lista.ZnajdzIdPracownikaWgIdVelrarix(7001, "P1"));
+
+            // Contracts of mandate one after another: employed from the first.
+            DanePracownika.MyZatrudniony z = DanePracownika.ZatrudnionyZlecenie(32, new DateTime(2023, 5, 1), s, true, dbPracownicy.MyRodzajUbezpieczenia.BezZnaczenia);
+            Assert.Equal(MyFormaZatrudnienia.UmowaCywilna, z.mFormaZatrudnienia);
+            Assert.Equal(new DateTime(2023, 2, 1), z.ZatrudnionyOd);
+            Assert.Equal(new DateTime(2023, 6, 30), z.ZatrudnionyDo);
+        }
     }
 }
