@@ -157,6 +157,7 @@ namespace SqlSerwer
             string baza = Pole(68);
             if (baza == "") baza = Pole(82); // AttachDBFilename: baza nazywa się ścieżką pliku
             if (baza == "") baza = "master";
+            W.Login = Pole(40);
             try { W.Uzyj(baza, null); }
             catch (Exception ex) { Blad(z, 4060, "Cannot open database \"" + baza + "\" requested by the login. " + ex.Message); Done(z, 2, 0); return; }
             EnvChange(z, 1, baza, "master");

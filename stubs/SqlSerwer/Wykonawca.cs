@@ -11,6 +11,7 @@ namespace SqlSerwer
         readonly string folder; readonly Sesja sesja;
         SqliteConnection pol;
         public string Baza; string bazaLogowania;
+        public string Login = "";               // nazwa logowania (sys.dm_exec_sessions.login_name)
         public object OstatniaTozsamosc;
         public long OstatnieWiersze;
         public int PoziomTransakcji;
@@ -468,6 +469,7 @@ namespace SqlSerwer
         /// <summary>Wykonuje polecenie SQLite; wynik SELECT jako COLMETADATA + ROW, liczba wierszy w DONE.</summary>
         void Zapytanie(string sql, Dictionary<string, object> par, string tabelaInsert)
         {
+            if (sql.IndexOf("SYS_DM_", StringComparison.OrdinalIgnoreCase) >= 0) sql = WidokiDm(sql);
             using (var c = pol.CreateCommand())
             {
                 c.CommandText = sql;
@@ -605,6 +607,27 @@ namespace SqlSerwer
         }
     }
 
+    /// <summary>Widoki sys.dm_tran_locks, sys.dm_exec_sessions, sys.dm_exec_requests: blokady aplikacyjne tej bazy i ich sesje.</summary>
+    sealed partial class Wykonawca
+    {
+        string WidokiDm(string sql)
+        {
+            Polecenie("CREATE TEMP TABLE IF NOT EXISTS SYS_DM_TRAN_LOCKS (request_session_id, resource_type, resource_database_id, resource_description, request_mode, request_status)");
+            Polecenie("CREATE TEMP TABLE IF NOT EXISTS SYS_DM_EXEC_SESSIONS (session_id, login_name)");
+            Polecenie("CREATE TEMP TABLE IF NOT EXISTS SYS_DM_EXEC_REQUESTS (session_id, sql_handle)");
+            Polecenie("DELETE FROM temp.SYS_DM_TRAN_LOCKS"); Polecenie("DELETE FROM temp.SYS_DM_EXEC_SESSIONS");
+            foreach (var (kto, zasob, tryb) in Blokady.Lista(Baza))
+            {
+                Polecenie("INSERT INTO temp.SYS_DM_TRAN_LOCKS VALUES (@s, 'APPLICATION', 0, @d, @t, 'GRANT')",
+                    new Dictionary<string, object> { { "@s", kto.Spid }, { "@d", "0:[" + zasob + "]:(" + ((uint)zasob.GetHashCode()).ToString("x8") + ")" }, { "@t", tryb } });
+                if (Convert.ToInt64(Skalar("SELECT COUNT(*) FROM temp.SYS_DM_EXEC_SESSIONS WHERE session_id = @s", new Dictionary<string, object> { { "@s", kto.Spid } })) == 0)
+                    Polecenie("INSERT INTO temp.SYS_DM_EXEC_SESSIONS VALUES (@s, @l)", new Dictionary<string, object> { { "@s", kto.Spid }, { "@l", kto.Login } });
+            }
+            // tekst polecenia nie jest przechowywany: CROSS APPLY sys.dm_exec_sql_text(...) nic nie dodaje
+            return System.Text.RegularExpressions.Regex.Replace(sql, @"CROSS\s+APPLY\s+""?SYS_DM_EXEC_SQL_TEXT""?\s*\([^)]*\)", " ", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+        }
+    }
+
     /// <summary>Blokady aplikacyjne sp_getapplock / sp_releaseapplock (wspólne dla wszystkich sesji).</summary>
     static class Blokady
     {
@@ -649,6 +672,11 @@ namespace SqlSerwer
         }
 
         public static void Obudz() { lock (wpisy) Monitor.PulseAll(wpisy); }
+
+        public static List<(Wykonawca Kto, string Zasob, string Tryb)> Lista(string baza)
+        {
+            lock (wpisy) return wpisy.Where(w => w.Baza.Equals(baza, StringComparison.OrdinalIgnoreCase)).Select(w => (w.Kto, w.Zasob, w.Tryb)).ToList();
+        }
 
         /// <summary>Koniec transakcji (tylko transakcyjne) albo sesji (wszystkie).</summary>
         public static void Zwolnij(Wykonawca kto, bool tylkoTransakcyjne)
