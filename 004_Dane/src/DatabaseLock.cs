@@ -61,6 +61,8 @@ namespace Dane
                             }
                         }
                     }
+                    // The connection stays open: the reader is closed so the next call can use it.
+                    r.Close();
                 }
             }
             catch(System.Data.SqlClient.SqlException )

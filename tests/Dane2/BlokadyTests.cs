@@ -25,6 +25,12 @@ namespace Tests
             {
                 Assert.True(DatabaseLock.GetAppLock(s, 12, MyZakresBlokady.Statystyka, LockMode.Exclusive, LockOwner.Session, 0, pierwsze));
                 Assert.Equal(12, s.BlokowanaStatystyka);
+                using (SqlConnection trzecie = new SqlConnection(baza.Polaczenie))
+                {
+                    Assert.Equal("sa", DatabaseLock.KtoBlokuje(trzecie, 12, MyZakresBlokady.Statystyka, BazaDane.Baza));
+                    Assert.Equal("", DatabaseLock.KtoBlokuje(trzecie, 13, MyZakresBlokady.Statystyka, BazaDane.Baza));
+                    Assert.Equal("", DatabaseLock.KtoBlokuje(trzecie, 12, MyZakresBlokady.Statystyka, "INNA"));
+                }
                 // The same resource under another scope is another lock.
                 Assert.True(DatabaseLock.GetAppLock(s, 12, MyZakresBlokady.ListaWynagrodzen, LockMode.Exclusive, LockOwner.Session, 0, drugie));
                 Assert.True(DatabaseLock.ReleaseAppLock(s, 12, MyZakresBlokady.ListaWynagrodzen, LockOwner.Session, drugie));
@@ -32,6 +38,8 @@ namespace Tests
                 Assert.False(DatabaseLock.GetAppLock(s, 12, MyZakresBlokady.Statystyka, LockMode.Exclusive, LockOwner.Session, 0, drugie));
                 Assert.True(DatabaseLock.ReleaseAppLock(s, 12, MyZakresBlokady.Statystyka, LockOwner.Session, pierwsze));
                 Assert.Equal(-1, s.BlokowanaStatystyka);
+                using (SqlConnection trzecie = new SqlConnection(baza.Polaczenie))
+                    Assert.Equal("", DatabaseLock.KtoBlokuje(trzecie, 12, MyZakresBlokady.Statystyka, BazaDane.Baza));
                 // Not held any more: the release is refused.
                 Assert.False(DatabaseLock.ReleaseAppLock(s, 12, MyZakresBlokady.Statystyka, LockOwner.Session, pierwsze));
 
