@@ -103,5 +103,23 @@ namespace Tests
             Assert.Equal(new DateTime(2023, 2, 1), z.ZatrudnionyOd);
             Assert.Equal(new DateTime(2023, 6, 30), z.ZatrudnionyDo);
         }
+
+        [Fact]
+        public void DbPracownicy_ListyZDzialemNaDzien()
+        {
+            baza.Sesja("P1", "jan");
+            baza.Serwer.Wykonaj(BazaDane.Baza,
+                  "INSERT INTO PrzypisanieDoDzialu (IdPracownika, IdDzialu, IdTypu, DataOd, SymbolFirmy) VALUES (31, 1, 0, '2020-01-01', 'P1')\nGO\n"
+                + "INSERT INTO PrzypisanieDoDzialu (IdPracownika, IdDzialu, IdTypu, DataOd, SymbolFirmy) VALUES (31, 2, 0, '2022-06-01', 'P1')\nGO\n"
+                + "INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, Status, SymbolFirmy, SchematFiltru) VALUES (33, 'Obcy', 'Jan', 0, 'P2', 1)");
+            dbPracownicy db = new dbPracownicy();
+            // The department on the day: the last assignment started by then.
+            Assert.Equal(new[] { "31|1", "32|" }, db.GenerujZWlascicielami("1=1", new DateTime(2022, 5, 31), "P1").Cast<string[]>().Select(p => p[0] + "|" + p[3]).ToArray());
+            Assert.Equal(new[] { "31|2", "32|" }, db.Generuj("1=1", new DateTime(2022, 12, 31), "P1").Cast<string[]>().Select(p => p[0] + "|" + p[3]).ToArray());
+            Assert.Equal(new[] { "31|2" }, db.GenerujZWlascicielami("IdDzialu = 2", new DateTime(2022, 12, 31), "P1").Cast<string[]>().Select(p => p[0] + "|" + p[3]).ToArray());
+            // Employed by contract in the period.
+            Assert.Equal(new[] { "31" }, db.Generuj("1=1", new DateTime(2022, 3, 1), new DateTime(2022, 3, 31), "P1", true, dbPracownicy.MyRodzajZatrudnienia.UmowaOPrace).Cast<string[]>().Select(p => p[0]).ToArray());
+            Assert.Empty(db.Generuj("1=1", new DateTime(2022, 8, 1), new DateTime(2022, 8, 31), "P1", true, dbPracownicy.MyRodzajZatrudnienia.UmowaOPrace));
+        }
     }
 }
