@@ -1101,3 +1101,29 @@ CREATE TABLE KalendarzeWzorce (
     SymbolFirmy nvarchar(20) NULL
 )
 GO
+
+-- The insured person's ZUS registration forms as filed (DanePracownika.KodUbezpieczenia, mode Zgloszenia):
+-- ZUS ZUA (social and health insurance) and ZUS ZZA (health only); the insured is the employee's id.
+CREATE TABLE ZUSZUA (
+    IdDokumentu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ID_UBEZPIECZONY int NULL,
+    V_1_1KODTYTUB nvarchar(4) NULL,
+    V_1_2PRDOEM nvarchar(1) NULL,
+    V_1_3STNIEP nvarchar(1) NULL,
+    VI_2_DATAPOWSOBUB datetime NULL,
+    XI_1_KODKASY nvarchar(3) NULL,
+    XV_1_DATAWYPEL datetime NULL
+)
+GO
+
+CREATE TABLE ZUSZZA (
+    IdDokumentu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ID_UBEZPIECZONY int NULL,
+    V_1_1KODTYTUB nvarchar(4) NULL,
+    V_1_2PRDOEM nvarchar(1) NULL,
+    V_1_3STNIEP nvarchar(1) NULL,
+    VI_1_DATAPOWSOBUB datetime NULL,
+    VIII_1_KODKASY nvarchar(3) NULL,
+    XII_1_DATAWYPEL datetime NULL
+)
+GO

@@ -121,5 +121,30 @@ namespace Tests
             Assert.Equal(new[] { "31" }, db.Generuj("1=1", new DateTime(2022, 3, 1), new DateTime(2022, 3, 31), "P1", true, dbPracownicy.MyRodzajZatrudnienia.UmowaOPrace).Cast<string[]>().Select(p => p[0]).ToArray());
             Assert.Empty(db.Generuj("1=1", new DateTime(2022, 8, 1), new DateTime(2022, 8, 31), "P1", true, dbPracownicy.MyRodzajZatrudnienia.UmowaOPrace));
         }
+
+        [Fact]
+        public void KodUbezpieczenia_ZParametrowIZeZgloszen()
+        {
+            VelrarixSesja s = baza.Sesja("P1", "jan");
+            baza.Serwer.Wykonaj(BazaDane.Baza, "DELETE FROM Parametry\nGO\nDELETE FROM ZUSZUA\nGO\nDELETE FROM ZUSZZA\nGO\n"
+                + "INSERT INTO ZUSZUA (ID_UBEZPIECZONY, V_1_1KODTYTUB, V_1_2PRDOEM, V_1_3STNIEP, VI_2_DATAPOWSOBUB, XI_1_KODKASY, XV_1_DATAWYPEL) VALUES (31, '0110', '0', '0', '2020-01-01', '06R', '2020-01-05')\nGO\n"
+                + "INSERT INTO ZUSZZA (ID_UBEZPIECZONY, V_1_1KODTYTUB, V_1_2PRDOEM, V_1_3STNIEP, VI_1_DATAPOWSOBUB, VIII_1_KODKASY, XII_1_DATAWYPEL) VALUES (31, '0411', '1', '2', '2022-01-01', '07R', '2022-01-03')");
+            Parametry p = new Parametry();
+            p.Put_Parametry(MyListaParametrow.KodUbezpieczeniowy, s, "0110-0-0", "31", new DateTime(2021, 1, 1));
+            p.Put_Parametry(MyListaParametrow.KodUbezpieczeniowy, s, "0411-1-2", "31", new DateTime(2021, 7, 1));
+            p.Put_Parametry(MyListaParametrow.KodNFZ, s, "06R", "31", new DateTime(2021, 1, 1));
+
+            MyKodUbezpieczenia k = DanePracownika.KodUbezpieczenia(31, new DateTime(2021, 8, 1), s, DanePracownika.MyTrybUstaleniaKoduUbezpieczenia.Parametry);
+            Assert.Equal("0411|1|2|06R", string.Join("|", k.TytulUbezpieczenia, k.KodPrawaDoEmerytury, k.KodStopniaNiepelnosprawnosci, k.KodOddzialuNFZ));
+            Assert.Equal(new DateTime(2021, 7, 1), k.WazneOd);
+            Assert.Equal("0110", DanePracownika.KodUbezpieczenia(31, new DateTime(2021, 3, 1), s, DanePracownika.MyTrybUstaleniaKoduUbezpieczenia.TylkoKodUbezpieczenia).TytulUbezpieczenia);
+
+            // From the forms: the newest filed by the day.
+            k = DanePracownika.KodUbezpieczenia(31, new DateTime(2021, 8, 1), s, DanePracownika.MyTrybUstaleniaKoduUbezpieczenia.Zgloszenia);
+            Assert.Equal("0110|0|0|06R", string.Join("|", k.TytulUbezpieczenia, k.KodPrawaDoEmerytury, k.KodStopniaNiepelnosprawnosci, k.KodOddzialuNFZ));
+            k = DanePracownika.KodUbezpieczenia(31, new DateTime(2022, 2, 1), s, DanePracownika.MyTrybUstaleniaKoduUbezpieczenia.Zgloszenia);
+            Assert.Equal("0411|1|2|07R", string.Join("|", k.TytulUbezpieczenia, k.KodPrawaDoEmerytury, k.KodStopniaNiepelnosprawnosci, k.KodOddzialuNFZ));
+            Assert.Equal(new DateTime(2022, 1, 1), k.WazneOd);
+        }
     }
 }
