@@ -82,6 +82,8 @@ CREATE TABLE Slowniki (
     Miejscowosc varbinary(max) NULL,
     StronaWWW varbinary(max) NULL,
     NumerDomu nvarchar(50) NULL,
+    NumerLokalu nvarchar(50) NULL,
+    KodPocztowy nvarchar(10) NULL,
     NumerKonta nvarchar(50) NULL,
     SymbolFirmy nvarchar(20) NULL,
     Domyslny bit NULL,
@@ -268,14 +270,21 @@ GO
 
 CREATE TABLE DefinicjaListPlac (
     IdListy int NULL,
-    IdSkladnika int NULL
+    IdSkladnika int NULL,
+    Drukowanie bit NULL,
+    Blokada bit NULL,
+    SymbolFirmy nvarchar(20) NULL
 )
 GO
 
 CREATE TABLE TypyListPlac (
     IdListy int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Rodzaj nvarchar(255) NULL,
-    Symbol nvarchar(255) NULL
+    Symbol nvarchar(255) NULL,
+    Nazwa nvarchar(255) NULL,
+    Opis nvarchar(255) NULL,
+    Domyslny bit NULL,
+    SymbolFirmy nvarchar(20) NULL
 )
 GO
 
@@ -351,7 +360,9 @@ CREATE TABLE KodyNieobecnosci (
     KodZUS nvarchar(255) NULL,
     Platne int NULL,
     Usprawiedliwione bit NULL,
-    NiePFRON bit NULL
+    NiePFRON bit NULL,
+    StarySymbol nvarchar(255) NULL,
+    Uwagi nvarchar(255) NULL
 )
 GO
 
@@ -359,7 +370,18 @@ CREATE TABLE CzlonkowieRodzin (
     IdCzlonkaRodziny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Nazwisko nvarchar(255) NULL,
     Imie nvarchar(255) NULL,
-    IdPracownika int NULL
+    IdPracownika int NULL,
+    DrugieImie nvarchar(255) NULL,
+    NIP nvarchar(13) NULL,
+    PESEL nvarchar(11) NULL,
+    DataUrodzenia datetime NULL,
+    MiejsceUrodzenia nvarchar(255) NULL,
+    RodzajDokumentu nvarchar(1) NULL,
+    NumerDokumentu nvarchar(20) NULL,
+    StopienPokrewienstwa nvarchar(2) NULL,
+    WspolneGospodarstwo bit NULL,
+    StopienNiepelnosprawnosci nvarchar(2) NULL,
+    ZgodnoscAdresu bit NULL
 )
 GO
 
@@ -476,8 +498,32 @@ CREATE TABLE Pracownik (
     Cecha7 nvarchar(255) NULL,
     Cecha8 nvarchar(255) NULL,
     Cecha9 nvarchar(255) NULL,
-    GrupaPracownicza nvarchar(255) NULL,
-    Uwagi nvarchar(255) NULL
+    GrupaPracownicza int NULL,
+    Uwagi nvarchar(255) NULL,
+    Grupa int NULL,
+    DokTozsiRodzaj nvarchar(50) NULL,
+    DokTozsSeraNumer nvarchar(50) NULL,
+    DokTozsWydanyPrzez nvarchar(100) NULL,
+    DokTozsDataWydania datetime NULL,
+    Obywatelstwo nvarchar(50) NULL,
+    Obywatelstwo2 nvarchar(50) NULL,
+    Panienskie nvarchar(50) NULL,
+    RodoweMatki nvarchar(50) NULL,
+    ImieOjca nvarchar(50) NULL,
+    ImieMatki nvarchar(50) NULL,
+    UrodzonyMiejsce nvarchar(50) NULL,
+    NumerIdentyfikacyjny nvarchar(50) NULL,
+    RodzajNrId int NULL,
+    KodKrajuWydania nvarchar(2) NULL,
+    PrawoDoChorobyOdDnia datetime NULL,
+    OW_Imie nvarchar(50) NULL,
+    OW_Nazwisko nvarchar(50) NULL,
+    StanCywilny nvarchar(50) NULL,
+    InformacjeOZajeciuWynagrodzenia nvarchar(255) NULL,
+    DataPrzejeciaArt23Prim datetime NULL,
+    NipWlasciciela nvarchar(13) NULL,
+    JednostkaZUS nvarchar(10) NULL,
+    IdVelrarix int NULL
 )
 GO
 
@@ -937,5 +983,153 @@ CREATE TABLE REJESTRUZYTKOWNIKOW (
     Operator nvarchar(50) NOT NULL,
     Opis nvarchar(255) NOT NULL,
     Odcisk datetime NULL
+)
+GO
+
+-- Addresses of employees, companies and other subjects (Dane.AdresyPodmiotow, GDataSety AdresyTableAdapter):
+-- TypPodmiotu is Dane.MyListaTypowPodmiotow, TypAdresu Dane.MyListaTypowAdresu; an address is valid from
+-- AdresWaznyOd until the next one (AdresWaznyDo NULL: open).
+CREATE TABLE Adresy (
+    IdAdresu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    IdPodmiotu nvarchar(100) NULL,
+    TypPodmiotu int NULL,
+    TypAdresu int NULL,
+    AdresWaznyOd datetime NULL,
+    AdresWaznyDo datetime NULL,
+    Kraj nvarchar(50) NULL,
+    Wojewodztwo nvarchar(50) NULL,
+    Powiat nvarchar(50) NULL,
+    Gmina nvarchar(50) NULL,
+    Miejscowosc nvarchar(100) NULL,
+    Dzielnica nvarchar(100) NULL,
+    Ulica nvarchar(100) NULL,
+    Dom nvarchar(20) NULL,
+    Lokal nvarchar(20) NULL,
+    Kod nvarchar(10) NULL,
+    Poczta nvarchar(100) NULL,
+    Telefon1 nvarchar(50) NULL,
+    Telefon2 nvarchar(50) NULL,
+    Faks nvarchar(50) NULL,
+    SkrytkaPocztowa nvarchar(50) NULL,
+    Email nvarchar(100) NULL,
+    IdentyfikatorPrzypisania nvarchar(50) NULL,
+    SymbolFirmy nvarchar(20) NULL
+)
+GO
+
+-- Tax office of a subject from a date on (Dane.UrzadSkarbowyPodmiotu); Symurzad is the office's code.
+CREATE TABLE AktualnyUrzad (
+    IdWewnetrzny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    IdPodmiotu nvarchar(100) NULL,
+    TypPodmiotu int NULL,
+    DataOd datetime NULL,
+    Symurzad nvarchar(10) NULL,
+    SymbolFirmy nvarchar(20) NULL
+)
+GO
+
+-- The payer's ZUS registration forms as filed (Dane.DaneIdentyfikacyjnePodmiotow.ZwrocPoprzednieDanePodmiotu):
+-- ZUS ZIPA (changes of identification data), ZUS ZFA (natural person), ZUS ZPA (other payer), the payer
+-- being the company symbol; dates of birth as the form's text (dd-MM-yyyy).
+CREATE TABLE ZUSZIPA (
+    IdDokumentu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ID_PLATNIK nvarchar(20) NULL,
+    III_1_NIP nvarchar(10) NULL,
+    III_2_REGON nvarchar(14) NULL,
+    III_3_PESEL nvarchar(11) NULL,
+    III_4_RODZDOK nvarchar(1) NULL,
+    III_5_SERIANRDOK nvarchar(9) NULL,
+    III_6_NAZWASKR nvarchar(31) NULL,
+    III_7_NAZWISKO nvarchar(31) NULL,
+    III_8_IMIEPIERW nvarchar(22) NULL,
+    III_9_DATAURODZ nvarchar(10) NULL,
+    IV_1_DATAWYPEL datetime NULL
+)
+GO
+
+CREATE TABLE ZUSZFA (
+    IdDokumentu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ID_PLATNIK nvarchar(20) NULL,
+    II_1_NIP nvarchar(10) NULL,
+    II_2_REGON nvarchar(14) NULL,
+    II_3_PESEL nvarchar(11) NULL,
+    II_4_RODZDOK nvarchar(1) NULL,
+    II_5_SERIANRDOK nvarchar(9) NULL,
+    II_6_NAZWASKR nvarchar(31) NULL,
+    II_7_NAZWISKO nvarchar(31) NULL,
+    II_8_IMIEPIERW nvarchar(22) NULL,
+    II_9_DATAURODZ nvarchar(10) NULL,
+    XI_3_DATAWYPEL datetime NULL
+)
+GO
+
+CREATE TABLE ZUSZPA (
+    IdDokumentu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ID_PLATNIK nvarchar(20) NULL,
+    II_1_NIP nvarchar(10) NULL,
+    II_2_REGON nvarchar(14) NULL,
+    II_3_NAZWASKR nvarchar(31) NULL,
+    IX_3_DATAWYPEL datetime NULL
+)
+GO
+
+-- Simple (not coded) dictionaries (Dane.dbSlowniki): the descriptions of an enum's values, Typ the
+-- dictionary's name, WartoscEnum the value.
+CREATE TABLE SlownikiProsteZawartosc (
+    Identyfikator int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Typ nvarchar(50) NULL,
+    WartoscEnum int NULL,
+    Opis nvarchar(255) NULL
+)
+GO
+
+-- Default values per group (Dane.CzyjSlownik.ZnajdzDomyslnySlownik, dbSlowniki.ZnajdzDomyslnyWydruk):
+-- IdTypu 0: a dictionary entry (Slowniki.Identyfikator), 1: a form version; IdGrupy the group.
+CREATE TABLE WartosciDomyslne (
+    IdWpisu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    IdTypu int NULL,
+    IdGrupy int NULL,
+    IdWartosciDomyslnej int NULL
+)
+GO
+
+-- Calendar templates (Dane.dbKalendarze, Parametry, EVTEDORDataSet_Kalendarze): Norma the daily norm,
+-- Wymiar the working-time fraction "l/m", Poczatek the start of the working day.
+CREATE TABLE KalendarzeWzorce (
+    IdWewnetrzny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Symbol nvarchar(20) NULL,
+    Opis nvarchar(255) NULL,
+    Norma nvarchar(20) NULL,
+    Wymiar nvarchar(20) NULL,
+    Poczatek nvarchar(20) NULL,
+    Domyslny bit NULL,
+    Autogeneracja bit NULL,
+    SymbolFirmy nvarchar(20) NULL
+)
+GO
+
+-- The insured person's ZUS registration forms as filed (DanePracownika.KodUbezpieczenia, mode Zgloszenia):
+-- ZUS ZUA (social and health insurance) and ZUS ZZA (health only); the insured is the employee's id.
+CREATE TABLE ZUSZUA (
+    IdDokumentu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ID_UBEZPIECZONY int NULL,
+    V_1_1KODTYTUB nvarchar(4) NULL,
+    V_1_2PRDOEM nvarchar(1) NULL,
+    V_1_3STNIEP nvarchar(1) NULL,
+    VI_2_DATAPOWSOBUB datetime NULL,
+    XI_1_KODKASY nvarchar(3) NULL,
+    XV_1_DATAWYPEL datetime NULL
+)
+GO
+
+CREATE TABLE ZUSZZA (
+    IdDokumentu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ID_UBEZPIECZONY int NULL,
+    V_1_1KODTYTUB nvarchar(4) NULL,
+    V_1_2PRDOEM nvarchar(1) NULL,
+    V_1_3STNIEP nvarchar(1) NULL,
+    VI_1_DATAPOWSOBUB datetime NULL,
+    VIII_1_KODKASY nvarchar(3) NULL,
+    XII_1_DATAWYPEL datetime NULL
 )
 GO
