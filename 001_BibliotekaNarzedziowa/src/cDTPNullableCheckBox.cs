@@ -95,7 +95,7 @@ namespace BibliotekaNarzedziowa
 
         private void cMatkaDTP1_ValueChanged(object sender, EventArgs e)
         {
-            checkBox1.Checked = false;
+            checkBox1.Checked = cMatkaDTP1.Value.HasValue;
         }
 
         protected override void Dispose(bool disposing)

@@ -530,8 +530,9 @@ namespace BibliotekaNarzedziowa
                     else
                     {
                         maskedTextBox1.Enabled = true;
-                        maskedTextBox1.Text = myValue.Value.ToString("ddMMyyyy");
+                        // The mask is set first: Mono's MaskedTextBox drops text put in before its mask.
                         maskedTextBox1.Mask = "99-99-9999";
+                        maskedTextBox1.Text = myValue.Value.ToString("ddMMyyyy");
                         chbDataOkreslona.Checked = true;
                     }
                 }
