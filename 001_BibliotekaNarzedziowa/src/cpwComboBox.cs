@@ -11,7 +11,7 @@ namespace BibliotekaNarzedziowa
 {
     /// <summary>
     /// ComboBox that rewrites its text according to a text mode after every text or selection
-    /// change. While the mode is brak it is read from the tryb_wprowadzania_tekstu parameter for
+    /// change. While the mode is brak it is read from the TrybModeluTekstu parameter (the one the menu writes) for
     /// the session day and this control's Name.
     /// </summary>
     public class cpwComboBox : ComboBox
@@ -85,7 +85,7 @@ namespace BibliotekaNarzedziowa
             wTrakcieKonwersji = true;
             if (myTryb == MyTrybModeluTekstu.NieOkreślony)
             {
-                mTryb = (MyTrybModeluTekstu) par.Get_WartoscBiezacaParametru(MyListaParametrow.tryb_wprowadzania_tekstu, censesja, censesja.SesjaDzien, 0, this.Name);
+                mTryb = (MyTrybModeluTekstu) par.Get_WartoscBiezacaParametru(MyListaParametrow.TrybModeluTekstu, censesja, censesja.SesjaDzien, 0, this.Name);
             }
 
             // Assigning Text moves the caret, so its position is saved and restored.
@@ -109,7 +109,7 @@ namespace BibliotekaNarzedziowa
             {
                 if (myTryb == MyTrybModeluTekstu.NieOkreślony)
                 {
-                    mTryb = (MyTrybModeluTekstu)par.Get_WartoscBiezacaParametru(MyListaParametrow.tryb_wprowadzania_tekstu, censesja, censesja.SesjaDzien, 0, this.Name);
+                    mTryb = (MyTrybModeluTekstu)par.Get_WartoscBiezacaParametru(MyListaParametrow.TrybModeluTekstu, censesja, censesja.SesjaDzien, 0, this.Name);
                 }
                 else
                 {                   

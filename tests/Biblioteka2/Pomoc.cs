@@ -33,6 +33,14 @@ namespace Tests.Biblioteka2
             throw new MissingMethodException(o.GetType().Name, nazwa);
         }
 
+        /// <summary>The control a context menu was opened on (as a right click sets it; Mono's Show(control, point) does not).</summary>
+        public static void ZrodloMenu(System.Windows.Forms.ContextMenuStrip menu, System.Windows.Forms.Control zrodlo)
+        {
+            foreach (FieldInfo f in typeof(System.Windows.Forms.ContextMenuStrip).GetFields(Wszystkie | BindingFlags.DeclaredOnly))
+                if (f.FieldType == typeof(System.Windows.Forms.Control)) f.SetValue(menu, zrodlo);
+            zrodlo.Focus();
+        }
+
         public static void NaWatkuSTA(Action akcja)
         {
             Okna.NaWatkuSTA(() =>
