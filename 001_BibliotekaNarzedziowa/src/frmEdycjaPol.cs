@@ -1586,11 +1586,11 @@ namespace BibliotekaNarzedziowa
 
         /// <summary>
         /// The window's close box reports Cancel so that the caller does not act on the entered
-        /// data.
+        /// data; an accepted entry stays OK (Mono ends a modal dialog hidden after OK as UserClosing).
         /// </summary>
         private void frmEdycjaPol_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if(e.CloseReason == CloseReason.UserClosing)
+            if(e.CloseReason == CloseReason.UserClosing && DialogResult != DialogResult.OK)
             {
                 DialogResult = DialogResult.Cancel;
             }
