@@ -939,3 +939,40 @@ CREATE TABLE REJESTRUZYTKOWNIKOW (
     Odcisk datetime NULL
 )
 GO
+
+-- == biblioteka3: images, stamp sets and stamps (GDataSety.EVTEDORDataSet_Pracownik: frmWyborObrazu, cAktualnyObraz, frmWyborPieczatki, cKarteczka) ==
+CREATE TABLE Obrazy (
+    IdObrazu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Obraz varbinary(max) NULL,
+    IdPodmiotu nvarchar(50) NULL,
+    IdTypuObrazu int NULL,
+    Opis nvarchar(50) NULL,
+    DataUmieszczenia datetime NULL,
+    SymbolFirmy nvarchar(20) NULL,
+    DateRejestracji datetime NULL
+)
+GO
+CREATE TABLE ZestawPieczatek (
+    IdWewnetrzny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Opis nvarchar(50) NULL,
+    SymbolFirmy nvarchar(20) NULL,
+    Uzytkownik nvarchar(50) NULL
+)
+GO
+CREATE TABLE Pieczatki (
+    IdWewnetrzny int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    IdNadrzedny int NULL,
+    Opis nvarchar(50) NULL,
+    IdObrazu int NULL,
+    PozycjaX int NULL,
+    PozycjaY int NULL,
+    WielkoscX int NULL,
+    WielkoscY int NULL,
+    RozmiarOrginalny bit NULL,
+    WskazanaStrona bit NULL,
+    NumerStrony int NULL,
+    KazdaStrona bit NULL,
+    OstatniaStrona bit NULL,
+    Ostatnia bit NULL
+)
+GO

@@ -983,10 +983,11 @@ namespace GDataSety {
 namespace GDataSety {
 
     /// <summary>
-    /// Image types of the Obrazy table that are not employee document groups. The value follows
-    /// the last group number of Dane.MyListaGrupObrazu (51), so the two never name the same rows.
+    /// Image types of the Obrazy table that are not employee document groups. cAktualnyObraz (the
+    /// image field of frmWyborPieczatki's stamp editor) stores the user's images under this type and
+    /// frmWyborPieczatki reads them back with 25 (Dane.MyListaGrupObrazu.ObrazPieczatki).
     /// </summary>
     public enum MyTypObrazu {
-        zdjecie_pracownika_lista_plac = 52
+        zdjecie_pracownika_lista_plac = 25
     }
 }

@@ -6,6 +6,7 @@ using Xunit;
 
 namespace Tests.Biblioteka2
 {
+    [Collection("Biblioteka.Baza")]
     public class DatyTests
     {
         [Fact]

@@ -5,6 +5,7 @@ using Xunit;
 
 namespace Tests.Biblioteka2
 {
+    [Collection("Biblioteka.Baza")]
     public class EdycjaPolTests
     {
         [Fact]

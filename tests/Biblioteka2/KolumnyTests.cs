@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Tests.Biblioteka2
 {
+    [Collection("Biblioteka.Baza")]
     public class KolumnyTests
     {
         /// <summary>A screen that hands on component values and the list of components, as the payroll screens do.</summary>

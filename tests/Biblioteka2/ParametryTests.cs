@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Biblioteka2
 {
-    [Collection("VelrarixSesja")]
+    [Collection("Biblioteka.Baza")]
     public class ParametryTests
     {
         private readonly BazaDane baza;

@@ -27,7 +27,7 @@ namespace Tests.Biblioteka2
                 if (m != null)
                 {
                     try { return m.Invoke(o, argumenty); }
-                    catch (TargetInvocationException e) { throw e.InnerException; }
+                    catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
                 }
             }
             throw new MissingMethodException(o.GetType().Name, nazwa);
@@ -39,6 +39,36 @@ namespace Tests.Biblioteka2
             foreach (FieldInfo f in typeof(System.Windows.Forms.ContextMenuStrip).GetFields(Wszystkie | BindingFlags.DeclaredOnly))
                 if (f.FieldType == typeof(System.Windows.Forms.Control)) f.SetValue(menu, zrodlo);
             zrodlo.Focus();
+        }
+
+        /// <summary>Answers the next open-file dialog (Mono's dialog form) with the file plik.</summary>
+        public static void OtworzPlik(string plik)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form f in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                {
+                    if (!f.Visible || !f.GetType().FullName.Contains("CommonDialog")) continue;
+                    timer.Stop();
+                    foreach (System.Windows.Forms.Control c in Kontrolki(f))
+                        if (c.GetType() == typeof(System.Windows.Forms.ComboBox) && ((System.Windows.Forms.ComboBox)c).DropDownStyle != System.Windows.Forms.ComboBoxStyle.DropDownList) c.Text = plik;
+                    foreach (System.Windows.Forms.Control c in Kontrolki(f))
+                        if (c is System.Windows.Forms.Button && c.Text.Contains("Open")) { ((System.Windows.Forms.Button)c).PerformClick(); return; }
+                    return;
+                }
+            };
+            timer.Start();
+        }
+
+        public static System.Collections.Generic.IEnumerable<System.Windows.Forms.Control> Kontrolki(System.Windows.Forms.Control c)
+        {
+            foreach (System.Windows.Forms.Control x in c.Controls)
+            {
+                yield return x;
+                foreach (System.Windows.Forms.Control y in Kontrolki(x)) yield return y;
+            }
         }
 
         public static void NaWatkuSTA(Action akcja)

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests.Biblioteka2
 {
-    [Collection("VelrarixSesja")]
+    [Collection("Biblioteka.Baza")]
     public class SlownikiTests
     {
         private readonly BazaDane baza;

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests.Biblioteka2
 {
-    [Collection("VelrarixSesja")]
+    [Collection("Biblioteka.Baza")]
     public class TrybTekstuTests
     {
         private readonly BazaDane baza;
