@@ -198,9 +198,9 @@ namespace BibliotekaNarzedziowa
             SortedList myQ = new SortedList();
             foreach (Drukowanie.DokumentFormularza formularza in mylista)
             {
-                if (!list2.Contains(formularza.Opis.ToUpper() + "." + ext))
+                if (!list2.Contains((formularza.Opis + "." + ext).ToUpper()))
                 {
-                    list2.Add(formularza.Opis.ToUpper() + "." + ext);
+                    list2.Add((formularza.Opis + "." + ext).ToUpper());
                 }
             }
             int num2 = 0;
@@ -221,9 +221,9 @@ namespace BibliotekaNarzedziowa
             {
                 if (list.Contains(formularza2.Opis.ToUpper() + "." + ext))
                 {
-                    if (!list3.Contains(formularza2.Opis.ToUpper()))
+                    if (!list3.Contains(formularza2.Opis.ToUpper() + "." + ext))
                     {
-                        list3.Add(formularza2.Opis.ToUpper());
+                        list3.Add(formularza2.Opis.ToUpper() + "." + ext);
                     }
                     myQ.Add(num2, formularza2.Opis.ToUpper() + "." + ext);
                     num2++;

@@ -84,7 +84,7 @@ namespace Dane
                 case MyListaParametrow.ParTekstDlaSkladamPDFstopka:
                     return Parametr("Tekst stopki dokumentów PDF", "Dokumenty PDF", myParametr, "STOPKAPDF", MyRodzajOgolnosciParametru.UżytkownikaBezDaty, MyDopuszczalneRozszerzenieOgolnosci.OgólnyLubUżytkownika, MyRodzajWartosciParametru.WartoscTekstowa, "", null, MyRodzajSlownika.Zaden, censesja);
                 case MyListaParametrow.ParZapisuPDFdokumentu:
-                    return Parametr("Sposób zapisu dokumentów PDF", "Dokumenty PDF", myParametr, "ZAPISPDF", MyRodzajOgolnosciParametru.UżytkownikaBezDaty, MyDopuszczalneRozszerzenieOgolnosci.OgólnyLubUżytkownika, MyRodzajWartosciParametru.LiczbaCalkowita, "0", null, MyRodzajSlownika.Zaden, censesja);
+                    return Parametr("Sposób zapisu dokumentów PDF", "Dokumenty PDF", myParametr, "ZAPISPDF", MyRodzajOgolnosciParametru.UżytkownikaBezDaty, MyDopuszczalneRozszerzenieOgolnosci.OgólnyLubUżytkownika, MyRodzajWartosciParametru.LiczbaCalkowita, "1", null, MyRodzajSlownika.Zaden, censesja);
                 case MyListaParametrow.PotrącenieZaliczkiNaPFRONTylkoOdPodatnikówNiepełnosprawnych:
                     return Parametr("Potrącenie zaliczki na PFRON tylko od niepełnosprawnych", "Podatki", myParametr, "POTRZALPFRONNIEPELN", MyRodzajOgolnosciParametru.FirmowyZDatą, MyDopuszczalneRozszerzenieOgolnosci.Brak, MyRodzajWartosciParametru.WartoscLogiczna, "False", null, MyRodzajSlownika.Zaden, censesja);
                 case MyListaParametrow.PrmDaneLicencyjne:
