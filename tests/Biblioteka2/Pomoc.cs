@@ -71,6 +71,26 @@ namespace Tests.Biblioteka2
             }
         }
 
+        /// <summary>Answers the next message box by pressing the button whose text is przycisk; the box's text goes to tekst.</summary>
+        public static void OdpowiedzKomunikat(string przycisk, Action<string> tekst)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form f in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                {
+                    if (!f.Visible || !f.GetType().FullName.Contains("MessageBox")) continue;
+                    timer.Stop();
+                    if (tekst != null) tekst(Pole<string>(f, "msgbox_text"));
+                    foreach (System.Windows.Forms.Control c in Kontrolki(f))
+                        if (c is System.Windows.Forms.Button && c.Text.Replace("&", "") == przycisk) { ((System.Windows.Forms.Button)c).PerformClick(); return; }
+                    return;
+                }
+            };
+            timer.Start();
+        }
+
         public static void NaWatkuSTA(Action akcja)
         {
             Okna.NaWatkuSTA(() =>
