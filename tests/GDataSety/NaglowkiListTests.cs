@@ -83,5 +83,36 @@ namespace Tests
             a.F02_ByZUS(t, 202, "E", null, 2020, 2020, 12, 1);
             Assert.Equal(new[] { 601 }, Listy(t));
         }
+
+        [Fact]
+        public void NaglowkiListPlac_UsuwanieIStatus()
+        {
+            // Company NX: A (kind E, paid 2020), B (E, 2021), C (kind U, 2021), D (type with no row, 2020);
+            // company NZ: Z (E, 2021).
+            baza.Wykonaj("INSERT INTO TypyListPlac (Rodzaj, Symbol) VALUES ('U', 'NXUMOWY')");
+            var typU = baza.Wartosc("SELECT IdListy FROM TypyListPlac WHERE Symbol = 'NXUMOWY'");
+            baza.Wykonaj(@"
+INSERT INTO NaglowkiListPlac (IdentyfikatorTypu, SymbolFirmy, RokWyplaty, StatusG, SymbolAutomatyczny) VALUES (501, 'NX', 2020, 0, 'NXA')
+INSERT INTO NaglowkiListPlac (IdentyfikatorTypu, SymbolFirmy, RokWyplaty, StatusG, SymbolAutomatyczny) VALUES (501, 'NX', 2021, 0, 'NXB')
+INSERT INTO NaglowkiListPlac (IdentyfikatorTypu, SymbolFirmy, RokWyplaty, StatusG, SymbolAutomatyczny) VALUES (" + typU + @", 'NX', 2021, 0, 'NXC')
+INSERT INTO NaglowkiListPlac (IdentyfikatorTypu, SymbolFirmy, RokWyplaty, StatusG, SymbolAutomatyczny) VALUES (-7, 'NX', 2020, 0, 'NXD')
+INSERT INTO NaglowkiListPlac (IdentyfikatorTypu, SymbolFirmy, RokWyplaty, StatusG, SymbolAutomatyczny) VALUES (501, 'NZ', 2021, 0, 'NZZ')
+");
+            Func<string, int> id = s => (int)baza.Wartosc("SELECT IdListy FROM NaglowkiListPlac WHERE SymbolAutomatyczny = '" + s + "'");
+            var a = new NaglowkiListPlacTableAdapter();
+            a.Connection.ConnectionString = baza.Polaczenie;
+            int idA = id("NXA"), idC = id("NXC");
+
+            Assert.Equal(1, a.UpdateStatusG(true, idA));
+            Assert.True((bool)baza.Wartosc("SELECT StatusG FROM NaglowkiListPlac WHERE IdListy = " + idA));
+            Assert.False((bool)baza.Wartosc("SELECT StatusG FROM NaglowkiListPlac WHERE SymbolAutomatyczny = 'NXB'"));
+
+            Assert.Equal(1, a.DeleteAllFirmaRok("NX", "E", 2021));
+            Assert.Equal(2, a.DeleteAllFirma("NX", "E"));
+            Assert.Equal(idC, id("NXC"));
+            Assert.Equal(1, a.DeleteQuery(idC));
+            Assert.Equal(0, baza.Wartosc("SELECT COUNT(*) FROM NaglowkiListPlac WHERE SymbolFirmy = 'NX'"));
+            Assert.Equal(1, baza.Wartosc("SELECT COUNT(*) FROM NaglowkiListPlac WHERE SymbolFirmy = 'NZ'"));
+        }
     }
 }

@@ -58,5 +58,43 @@ INSERT INTO Nieobecnosci (IdPracownika, SymbolFirmy, RodzajNieobecnosci, DataOd,
             Assert.Same(t.FindByIdSymboli(ch.IdSymboli), ch);
             Assert.Null(a.IdSymboluDlaSymbolu("XX"));
         }
+
+        [Fact]
+        public void Nieobecnosci_SumyNakladanieIUsuwanie()
+        {
+            // Employee 311 (company NY), 2021: care (OP) 10-14 Feb and 3-4 May, an annulled one 1-3 June,
+            // a partial leave (UZ, a code not in KodyNieobecnosci) 5-6 July; sick leave (CH) in 2022.
+            baza.Wykonaj(@"
+INSERT INTO Nieobecnosci (IdPracownika, SymbolFirmy, RodzajNieobecnosci, DataOd, DataDo, IloscDni, IloscDniUrlopu, Anulowana, UrlopCzesciowy) VALUES (311, 'NY', 'OP', '2021-02-10', '2021-02-14', 5, 0, 0, 0)
+INSERT INTO Nieobecnosci (IdPracownika, SymbolFirmy, RodzajNieobecnosci, DataOd, DataDo, IloscDni, IloscDniUrlopu, Anulowana, UrlopCzesciowy) VALUES (311, 'NY', 'OP', '2021-05-03', '2021-05-04', 2, 0, 0, 0)
+INSERT INTO Nieobecnosci (IdPracownika, SymbolFirmy, RodzajNieobecnosci, DataOd, DataDo, IloscDni, IloscDniUrlopu, Anulowana, UrlopCzesciowy) VALUES (311, 'NY', 'OP', '2021-06-01', '2021-06-03', 3, 0, 1, 0)
+INSERT INTO Nieobecnosci (IdPracownika, SymbolFirmy, RodzajNieobecnosci, DataOd, DataDo, IloscDni, IloscDniUrlopu, Anulowana, UrlopCzesciowy) VALUES (311, 'NY', 'UZ', '2021-07-05', '2021-07-06', 2, 16, 0, 1)
+INSERT INTO Nieobecnosci (IdPracownika, SymbolFirmy, RodzajNieobecnosci, DataOd, DataDo, IloscDni, IloscDniUrlopu, Anulowana, UrlopCzesciowy) VALUES (311, 'NY', 'CH', '2022-01-10', '2022-01-13', 4, 0, 0, 0)
+");
+            var a = new NieobecnosciTableAdapter();
+            a.Connection.ConnectionString = baza.Polaczenie;
+            var inne = baza.Wartosc("SELECT COUNT(*) FROM Nieobecnosci WHERE SymbolFirmy <> 'NY'");
+            int luty = (int)baza.Wartosc("SELECT IdInformacji FROM Nieobecnosci WHERE IdPracownika = 311 AND DataOd = '2021-02-10'");
+
+            Assert.Equal(7m, Convert.ToDecimal(a.SumaDni(311, 2021, -1, "OP")));
+            Assert.Equal(2m, Convert.ToDecimal(a.SumaDni(311, 2021, luty, "OP")));
+            Assert.Equal(0m, Convert.ToDecimal(a.SumaDni(311, 2020, -1, "OP")));
+            Assert.Equal(16m, Convert.ToDecimal(a.SumaDniUrlopu(311, 2021, -1, "UZ")));
+
+            // ends inside, starts inside, covers the whole period; the partial leave counts only in the second
+            Assert.Equal(2, Convert.ToInt32(a.IloscNakladajacych(new DateTime(2021, 2, 12), -1, 311, new DateTime(2021, 5, 3))));
+            Assert.Equal(1, Convert.ToInt32(a.IloscNakladajacych(new DateTime(2021, 2, 12), luty, 311, new DateTime(2021, 5, 3))));
+            Assert.Equal(1, Convert.ToInt32(a.IloscNakladajacychBezUrlopuCzesciowego(new DateTime(2021, 2, 11), -1, 311, new DateTime(2021, 2, 12))));
+            Assert.Equal(0, Convert.ToInt32(a.IloscNakladajacych(new DateTime(2021, 6, 1), -1, 311, new DateTime(2021, 6, 30))));
+            Assert.Equal(1, Convert.ToInt32(a.IloscNakladajacych(new DateTime(2021, 7, 1), -1, 311, new DateTime(2021, 7, 31))));
+            Assert.Equal(0, Convert.ToInt32(a.IloscNakladajacychBezUrlopuCzesciowego(new DateTime(2021, 7, 1), -1, 311, new DateTime(2021, 7, 31))));
+
+            // codes of another kind than C (the OP rows; UZ has no code), then kind C, then the rest of NY
+            Assert.Equal(3, a.DeleteAllFirmaInnyRodzaj("NY", "C"));
+            Assert.Equal(1, a.DeleteAllFirmaRodzaj("NY", "C"));
+            Assert.Equal("UZ", baza.Wartosc("SELECT RodzajNieobecnosci FROM Nieobecnosci WHERE SymbolFirmy = 'NY'"));
+            Assert.Equal(1, a.DeleteAllFirma("NY"));
+            Assert.Equal(inne, baza.Wartosc("SELECT COUNT(*) FROM Nieobecnosci WHERE SymbolFirmy <> 'NY'"));
+        }
     }
 }

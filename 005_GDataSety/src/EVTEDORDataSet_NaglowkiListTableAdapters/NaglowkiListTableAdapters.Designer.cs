@@ -130,6 +130,114 @@ namespace GDataSety.EVTEDORDataSet_NaglowkiListTableAdapters {
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
+
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, false)]
+        public virtual int DeleteAllFirma(string SymbolFirmy, string rodzaj) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[22];
+            if ((SymbolFirmy == null)) {
+                throw new global::System.ArgumentNullException("SymbolFirmy");
+            }
+            else {
+                command.Parameters[0].Value = ((string)(SymbolFirmy));
+            }
+            if ((rodzaj == null)) {
+                throw new global::System.ArgumentNullException("rodzaj");
+            }
+            else {
+                command.Parameters[1].Value = ((string)(rodzaj));
+            }
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            int returnValue;
+            try {
+                returnValue = command.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            return returnValue;
+        }
+
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, false)]
+        public virtual int DeleteQuery(int IdListy) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[23];
+            command.Parameters[0].Value = ((int)(IdListy));
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            int returnValue;
+            try {
+                returnValue = command.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            return returnValue;
+        }
+
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, false)]
+        public virtual int DeleteAllFirmaRok(string SymbolFirmy, string rodzaj, int rok) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[24];
+            if ((SymbolFirmy == null)) {
+                throw new global::System.ArgumentNullException("SymbolFirmy");
+            }
+            else {
+                command.Parameters[0].Value = ((string)(SymbolFirmy));
+            }
+            if ((rodzaj == null)) {
+                throw new global::System.ArgumentNullException("rodzaj");
+            }
+            else {
+                command.Parameters[1].Value = ((string)(rodzaj));
+            }
+            command.Parameters[2].Value = ((int)(rok));
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            int returnValue;
+            try {
+                returnValue = command.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            return returnValue;
+        }
+
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
+        public virtual int UpdateStatusG(bool StatusG, int IdListy) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[25];
+            command.Parameters[0].Value = ((bool)(StatusG));
+            command.Parameters[1].Value = ((int)(IdListy));
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            int returnValue;
+            try {
+                returnValue = command.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            return returnValue;
+        }
     }
 
     /// <summary>

@@ -178,6 +178,222 @@ namespace GDataSety.EVTEDORDataSet_NieobecnosciTableAdapters {
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
+
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, false)]
+        public virtual int DeleteAllFirma(string firma) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
+            if ((firma == null)) {
+                throw new global::System.ArgumentNullException("firma");
+            }
+            else {
+                command.Parameters[0].Value = ((string)(firma));
+            }
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            int returnValue;
+            try {
+                returnValue = command.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            return returnValue;
+        }
+
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, false)]
+        public virtual int DeleteAllFirmaInnyRodzaj(string firma, string rodzaj) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[2];
+            if ((firma == null)) {
+                throw new global::System.ArgumentNullException("firma");
+            }
+            else {
+                command.Parameters[0].Value = ((string)(firma));
+            }
+            if ((rodzaj == null)) {
+                throw new global::System.ArgumentNullException("rodzaj");
+            }
+            else {
+                command.Parameters[1].Value = ((string)(rodzaj));
+            }
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            int returnValue;
+            try {
+                returnValue = command.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            return returnValue;
+        }
+
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, false)]
+        public virtual int DeleteAllFirmaRodzaj(string firma, string rodzaj) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[3];
+            if ((firma == null)) {
+                throw new global::System.ArgumentNullException("firma");
+            }
+            else {
+                command.Parameters[0].Value = ((string)(firma));
+            }
+            if ((rodzaj == null)) {
+                throw new global::System.ArgumentNullException("rodzaj");
+            }
+            else {
+                command.Parameters[1].Value = ((string)(rodzaj));
+            }
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            int returnValue;
+            try {
+                returnValue = command.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            return returnValue;
+        }
+
+        public virtual object SumaDni(int pracownik, decimal rok, int idInformacji, string rodzaj) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[18];
+            command.Parameters[0].Value = ((int)(pracownik));
+            command.Parameters[1].Value = ((decimal)(rok));
+            command.Parameters[2].Value = ((int)(idInformacji));
+            if ((rodzaj == null)) {
+                throw new global::System.ArgumentNullException("rodzaj");
+            }
+            else {
+                command.Parameters[3].Value = ((string)(rodzaj));
+            }
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            object returnValue;
+            try {
+                returnValue = command.ExecuteScalar();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            if (((returnValue == null) 
+                        || (returnValue.GetType() == typeof(global::System.DBNull)))) {
+                return null;
+            }
+            else {
+                return ((object)(returnValue));
+            }
+        }
+
+        public virtual object SumaDniUrlopu(int pracownik, decimal rok, int idInformacji, string rodzaj) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[19];
+            command.Parameters[0].Value = ((int)(pracownik));
+            command.Parameters[1].Value = ((decimal)(rok));
+            command.Parameters[2].Value = ((int)(idInformacji));
+            if ((rodzaj == null)) {
+                throw new global::System.ArgumentNullException("rodzaj");
+            }
+            else {
+                command.Parameters[3].Value = ((string)(rodzaj));
+            }
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            object returnValue;
+            try {
+                returnValue = command.ExecuteScalar();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            if (((returnValue == null) 
+                        || (returnValue.GetType() == typeof(global::System.DBNull)))) {
+                return null;
+            }
+            else {
+                return ((object)(returnValue));
+            }
+        }
+
+        public virtual object IloscNakladajacychBezUrlopuCzesciowego(global::System.DateTime dataOd, int id, int pracownik, global::System.DateTime dataDo) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[25];
+            command.Parameters[0].Value = ((global::System.DateTime)(dataOd));
+            command.Parameters[1].Value = ((int)(id));
+            command.Parameters[2].Value = ((int)(pracownik));
+            command.Parameters[3].Value = ((global::System.DateTime)(dataDo));
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            object returnValue;
+            try {
+                returnValue = command.ExecuteScalar();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            if (((returnValue == null) 
+                        || (returnValue.GetType() == typeof(global::System.DBNull)))) {
+                return null;
+            }
+            else {
+                return ((object)(returnValue));
+            }
+        }
+
+        public virtual object IloscNakladajacych(global::System.DateTime dataOd, int id, int pracownik, global::System.DateTime dataDo) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[26];
+            command.Parameters[0].Value = ((global::System.DateTime)(dataOd));
+            command.Parameters[1].Value = ((int)(id));
+            command.Parameters[2].Value = ((int)(pracownik));
+            command.Parameters[3].Value = ((global::System.DateTime)(dataDo));
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            object returnValue;
+            try {
+                returnValue = command.ExecuteScalar();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            if (((returnValue == null) 
+                        || (returnValue.GetType() == typeof(global::System.DBNull)))) {
+                return null;
+            }
+            else {
+                return ((object)(returnValue));
+            }
+        }
     }
 
     /// <summary>
