@@ -989,7 +989,8 @@ namespace BibliotekaNarzedziowa
                 Excel.Sheets mWorkSheets;
                 mWorkSheets = workBook.Worksheets;
                 excelWorksheet = (Excel._Worksheet)workBook.ActiveSheet;
-                excelWorksheet.Name = cFunkcjeEnuma.RozwinTekstEnuma(myRodzajArkuszaImportu.ToString());
+                // A sheet name takes at most 31 characters and no '/' (Excel refuses it otherwise).
+                excelWorksheet.Name = Dane.cFunkcjeTekstu.OgraniczString(Dane.cFunkcjeTekstu.DopuszczalneZnaki(cFunkcjeEnuma.RozwinTekstEnuma(myRodzajArkuszaImportu.ToString())), 31);
 
             }
 
@@ -2855,7 +2856,7 @@ namespace BibliotekaNarzedziowa
                     Excel.Workbook mWorkBook = excelApp.Workbooks.Open(l.FileName, Type.Missing, false, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Missing.Value, Missing.Value);
                     Excel.Sheets mWorkSheets;
                     mWorkSheets = mWorkBook.Worksheets;
-                    strExcel = cFunkcjeEnuma.RozwinTekstEnuma(myRodzajArkuszaImportu.ToString());
+                    strExcel = Dane.cFunkcjeTekstu.OgraniczString(Dane.cFunkcjeTekstu.DopuszczalneZnaki(cFunkcjeEnuma.RozwinTekstEnuma(myRodzajArkuszaImportu.ToString())), 31);
                     Excel._Worksheet mWSheo = (Excel._Worksheet)mWorkSheets[strExcel];
                     return mWSheo;
                 }
