@@ -734,7 +734,7 @@ namespace BibliotekaNarzedziowa
 
             // The sheet name is the expanded text of the enum name. ImportujZArkusza and
             // OtworzArkusz look the tab up by the same text, so the two must stay in step.
-            string znak = cFunkcjeEnuma.RozwinTekstEnuma(myRodzajArkuszaImportu.ToString());
+            string znak = Dane.cFunkcjeTekstu.OgraniczString(Dane.cFunkcjeTekstu.DopuszczalneZnaki(cFunkcjeEnuma.RozwinTekstEnuma(myRodzajArkuszaImportu.ToString())), 31);
             try
             {
                 // Reading Name on a null or released sheet throws. The catch turns that into "no
@@ -1920,7 +1920,7 @@ namespace BibliotekaNarzedziowa
 
             ArrayList wynik = new ArrayList();
 
-            string znak = cFunkcjeEnuma.RozwinTekstEnuma(myRodzajArkuszaImportu.ToString());
+            string znak = Dane.cFunkcjeTekstu.OgraniczString(Dane.cFunkcjeTekstu.DopuszczalneZnaki(cFunkcjeEnuma.RozwinTekstEnuma(myRodzajArkuszaImportu.ToString())), 31);
 
             if (_Worksheet.Name == znak)
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using BibliotekaNarzedziowa;
 using Dane;
@@ -63,6 +64,30 @@ namespace Tests.Biblioteka2
                     Application.DoEvents();
                     Pomoc.Pole<ToolStripMenuItem>(cmsListy, "tsmKazdyWyrazZDuzej").PerformClick();
                     Assert.Equal("Nowak Anna", cb.Text);
+                    f.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void LiczbaNaWejsciu_ZaznaczonaCala()
+        {
+            Pomoc.NaWatkuSTA(() =>
+            {
+                using (Form f = new Form())
+                {
+                    TextBox przed = new TextBox();
+                    cpwNumericUpDown nud = new cpwNumericUpDown();
+                    nud.Maximum = 100000; nud.DecimalPlaces = 2; nud.ThousandsSeparator = true; nud.Value = 1234.5m;
+                    f.Controls.Add(przed); f.Controls.Add(nud);
+                    f.Show();
+                    przed.Focus();
+                    Application.DoEvents();
+                    nud.Focus();                                   // Enter
+                    Application.DoEvents();
+                    TextBox pole = nud.Controls.OfType<TextBox>().Single();
+                    Assert.Equal(pole.Text, pole.SelectedText);
+                    Assert.Equal(1234.5m.ToString("N2"), pole.SelectedText);
                     f.Close();
                 }
             });

@@ -254,5 +254,62 @@ namespace Tests.Biblioteka4
                 Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void ArkuszImportu_UmowyIKartaPracownika_NazwaArkuszaWRegulachExcela()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "import4_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            VelrarixSesja sesja = baza.Sesja("FIRMA8", "uzytkownik");
+            baza.Serwer.Wykonaj(BazaDane.Baza, "DELETE FROM Pracownik WHERE SymbolFirmy = 'FIRMA8'; DELETE FROM SlownikiProsteZawartosc WHERE Typ = 'GrupaPracowniczaCisob' AND WartoscEnum = 81;" +
+                "INSERT INTO SlownikiProsteZawartosc (Typ, WartoscEnum, Opis) VALUES ('GrupaPracowniczaCisob', 81, 'dowód osobisty');" +   // the card's document kinds
+                "INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, SymbolFirmy, Analityka) VALUES (8001, 'Kowalski', 'Jan', 'FIRMA8', 'E1');");
+            try
+            {
+                Environment.SetEnvironmentVariable("EXCEL_FOLDER", folder);
+                Okna.NaWatkuSTA(() =>
+                {
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
+                    Func<MyRodzajArkuszaImportu, Action<Excel._Worksheet>, ArrayList> przez = (rodzaj, wypelnij) =>
+                    {
+                        ArrayList pracownicy = new ArrayList { Pracownik(8001, "Kowalski", "Jan", "E1") };
+                        Excel._Worksheet a = cFunkcjeExcell.GenerujArkusz(null, rodzaj, pracownicy, new ArrayList(pracownicy), new DateTime(2024, 5, 1), sesja);
+                        Assert.True(a.Name.Length <= 31 && !a.Name.Contains("/"), a.Name);
+                        wypelnij(a);
+                        string plik = Path.Combine(folder, rodzaj + ".xls");
+                        ((Excel._Workbook)a.Application.Workbooks.Cast<Excel.Workbook>().Single()).SaveAs(plik);
+                        Excel._Worksheet wczytany = (Excel._Worksheet)new Excel.Application().Workbooks.Open(plik).Worksheets[a.Name];
+                        using (KomunikatPostepu kp = new KomunikatPostepu())
+                            return cFunkcjeExcell.ImportujZArkusza(wczytany, rodzaj, sesja, null, kp);
+                    };
+
+                    ArrayList umowy = przez(MyRodzajArkuszaImportu.KadryPracownicy_UmowyAneksyNaPodstawie, a =>
+                    {
+                        Assert.Equal("UMOWA", Komorka(a, 2, "TypUmowy"));     // the sheet's defaults
+                        a.Cells[2, Kolumna(a, "DataUmowy")] = new DateTime(2024, 4, 20);
+                        a.Cells[2, Kolumna(a, "DataOd")] = new DateTime(2024, 5, 1);
+                        a.Cells[2, Kolumna(a, "Stanowisko")] = "Księgowy";
+                    });
+                    Rozne.DaneIdentyfikacyjnePracownika u = (Rozne.DaneIdentyfikacyjnePracownika)umowy.Cast<object>().Single();
+                    Assert.Equal("8001 UMOWA 2024-04-20 2024-05-01 Księgowy", u.IdPracownika + " " + u.Kod + " " + u.DataDokumentu.Value.ToString("yyyy-MM-dd") + " " + u.DataOd.Value.ToString("yyyy-MM-dd") + " " + u.Stanowisko);
+
+                    // the card: a known person updated (the default mode), a new one added with id -1
+                    ArrayList karty = przez(MyRodzajArkuszaImportu.KadryPracownicy_KartaPracownika, a =>
+                    {
+                        a.Cells[2, Kolumna(a, "ImięDrugie")] = "Maria";
+                        a.Cells[3, Kolumna(a, "Nazwisko")] = "Zieliński";
+                        a.Cells[3, Kolumna(a, "Imię")] = "Adam";
+                        a.Cells[3, Kolumna(a, "TrybAktualizacji")] = cFunkcjeEnuma.RozwinTekstEnuma(cFunkcjeExcell.MyTrybAktualizacjiZArkuszaExcel.AktualizujJeśliIstnieje.ToString());
+                    });
+                    Assert.Equal(new[] { "8001 Kowalski Jan Maria", "-1 Zieliński Adam " },
+                        karty.Cast<Rozne.DaneIdentyfikacyjnePracownika>().Select(p => p.IdPracownika + " " + p.Nazwisko + " " + p.Imię + " " + p.ImięDrugie).ToArray());
+                    Assert.Empty(Application.OpenForms.OfType<frmInfo>());
+                });
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
     }
 }
