@@ -65,20 +65,22 @@ namespace Przyklad
             sesja.ZapiszZdarzenie(VelrarixSesja.MyListaZarzen.WejscieDoProgramu, 0, 0, "przykład");
             Pisz(raport, "   zdarzenie WejscieDoProgramu zapisane, w rejestrze zdarzeń: {0}", Wartosc(polaczenie, "SELECT COUNT(*) FROM RejestrZdarzen"));
 
-            // 3. Słownik grup pracowniczych (nazwy zakodowane, jak zapisuje je biblioteka) i pracownik (zwykły SQL z parametrami).
+            // 3. Słownik grup pracowniczych (nazwy zakodowane, jak zapisuje je biblioteka) i pracownik (zwykły SQL z parametrami)
+            //    z identyfikatorem grupy w kolumnie GrupaPracownicza; nazwa grupy ze słownika wg identyfikatora.
             string grupy = cFunkcjeEnuma.RozwinTekstEnuma(MySlownikiKodowane.GrupyPracownicze.ToString());
             dbSlowniki.DopiszPozycje("Administracja", "ADM", grupy, sesja, Firma);
             dbSlowniki.DopiszPozycje("Produkcja", "PRD", grupy, sesja, Firma);
+            int idGrupy = dbSlowniki.ZnajdzIdentyfikatorZId("ADM", grupy, Firma);
             Wykonaj(polaczenie, "INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, Pesel, SymbolFirmy, GrupaPracownicza, Plec, UrodzonyData) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
-                IdPracownika, "Kowalska", "Anna", "85021512345", Firma, "ADM", "K", new DateTime(1985, 2, 15));
+                IdPracownika, "Kowalska", "Anna", "85021512345", Firma, idGrupy, "K", new DateTime(1985, 2, 15));
             ArrayList opisy = dbSlowniki.GenerujSymbole(grupy, sesja, Firma, true);
             Pisz(raport, "3. Słownik \"{0}\" firmy {1}: {2}", grupy, Firma, string.Join(", ", (string[])opisy.ToArray(typeof(string))));
             DanePracownika pracownik = DanePracownika.UstalDanePodstawowe(IdPracownika, sesja);
             string[] ktoTo = dbPracownicy.KtoTo(IdPracownika, sesja);
-            string grupa = (string)Wartosc(polaczenie, "SELECT GrupaPracownicza FROM Pracownik WHERE IdPracownika = @p0", IdPracownika);
+            int grupa = (int)Wartosc(polaczenie, "SELECT GrupaPracownicza FROM Pracownik WHERE IdPracownika = @p0", IdPracownika);
             Pisz(raport, "   pracownik {0}: {1} {2}, PESEL {3}, status {4}, płeć {5}, ur. {6}, grupa {7} ({8})", pracownik.IdPracownika,
                 pracownik.Nazwisko, pracownik.ImięPierwsze, pracownik.PESEL, pracownik.Status, ktoTo[2], ktoTo[3], grupa,
-                new MyEntypta().D(dbSlowniki.ZnajdzOpisKodowany(grupy, sesja, grupa, Firma)));
+                dbSlowniki.ZnajdzOpisKodowanegoZIdentyfikatora(grupy, sesja, grupa, Firma));
 
             // 4. Parametr pracownika z datą: kod tytułu ubezpieczenia od 1 stycznia 2024.
             Parametry par = new Parametry();
