@@ -1,4 +1,4 @@
--- Schema of the program database (T-SQL). Each issue adds the tables its jobs use in a section of its own.
+-- Schema of the program database (T-SQL), one section per area, each with the tables its jobs use.
 -- Run it into an empty database, e.g. sqlcmd -S 127.0.0.1,PORT -U sa -P haslo -d NAME -i sql/schema.sql
 -- (batches are separated by lines "GO").
 
@@ -91,7 +91,7 @@ CREATE TABLE Slowniki (
 )
 GO
 
--- == dane2: last-change stamps of shared resources ==
+-- == dane: last-change stamps of shared resources ==
 
 -- Who last changed a shared resource and when (Dane.dbBlokady); NazwaZasobu is the Dane.MyBlokady name,
 -- Odcisk the server time of the change.
@@ -102,7 +102,7 @@ CREATE TABLE Blokady (
 )
 GO
 
--- == gdatasety2: tables of GDataSety's adapters (lists, statistics, absences, components, declarations) ==
+-- == gdatasety: tables of GDataSety's adapters (lists, statistics, absences, components, declarations) ==
 
 CREATE TABLE Firmy (
     SymbolFirmy nvarchar(20) NOT NULL PRIMARY KEY,
@@ -576,7 +576,7 @@ CREATE TABLE UmowyOPrace (
     Wymiar_l int NULL,
     Wymiar decimal(18, 2) NULL,
     DaneNaglowkowe nvarchar(255) NULL,
-    OkresProbny bit NULL,
+    OkresProbny bit NOT NULL DEFAULT 0,
     KategoriaZaszeregowania nvarchar(255) NULL,
     CzyStanowiskoBZ bit NULL,
     CzyWarunkiUmowyBZ bit NULL,
@@ -603,7 +603,7 @@ CREATE TABLE UmowyOPrace (
     PracaNakladcza bit NULL,
     PracaPozaGranicamiKraju bit NULL,
     RobotyPubliczne bit NULL,
-    Zastepstwo bit NULL
+    Zastepstwo bit NOT NULL DEFAULT 0
 )
 GO
 
@@ -975,7 +975,7 @@ CREATE TABLE Rp7Glowka (
 )
 GO
 
--- == dane3: workstation register and the other tables of Dane's data jobs ==
+-- == dane: workstation register and the other tables of Dane's data jobs ==
 
 -- Live sessions (Dane.dbRejestrStanowisk): one row per operator and workstation ("machine//Windows user"),
 -- Odcisk the server time of the last heartbeat.
@@ -1133,7 +1133,7 @@ CREATE TABLE ZUSZZA (
     XII_1_DATAWYPEL datetime NULL
 )
 GO
--- == biblioteka3: images, stamp sets and stamps (GDataSety.EVTEDORDataSet_Pracownik: frmWyborObrazu, cAktualnyObraz, frmWyborPieczatki, cKarteczka) ==
+-- == biblioteka: images, stamp sets and stamps (GDataSety.EVTEDORDataSet_Pracownik: frmWyborObrazu, cAktualnyObraz, frmWyborPieczatki, cKarteczka) ==
 CREATE TABLE Obrazy (
     IdObrazu int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Obraz varbinary(max) NULL,

@@ -56,7 +56,7 @@ namespace BibliotekaNarzedziowa {
 				break;
 			case Dane.MyListaKolumnSkladkiZUS.UbezpieczonegoSumaZeZdrowotną:
 				opis = "Ubezpiecz. razem ze zdrowotną";
-				// This is SkladkiRazem plus the four insured health codes 701/1701/4701/5701, 22
+				// This is UbezpieczonegoSuma plus the four insured health codes 701/1701/4701/5701, 22
 				// codes in all.
 				kodyDeklaracji = new int[] { 404, 1404, 2404, 3404, 4404, 5404, 405, 1405, 2405, 3405, 4405, 5405, 422, 1422, 4422, 5422, 423, 1423, 701, 1701, 4701, 5701 };
 				break;
@@ -115,7 +115,7 @@ namespace BibliotekaNarzedziowa {
 			case Dane.MyListaKolumnSkladkiZUS.SumaFunduszy_53:
 				opis = "Suma funduszy (53)";
 				// Only 801 and 802 are listed, so the F.E.P. share (803) is left out of this fund
-				// sum, although PlatnikRazem and SumaRazem51_54 both include it.
+				// sum, although PlatnikaSuma and SumaDoRozliczeniaZeZdrowotną both include it.
 				kodyDeklaracji = new int[] { 801, 802 };
 				break;
 			case Dane.MyListaKolumnSkladkiZUS.PlatnikaSuma:
@@ -126,7 +126,7 @@ namespace BibliotekaNarzedziowa {
 				break;
 			case Dane.MyListaKolumnSkladkiZUS.SumaDoRozliczeniaZeZdrowotną:
 				opis = "Suma (51÷54)";
-				// This list is SumaRazem (negated benefits included) plus the four insured health
+				// This list is SumaSkładek_51 (negated benefits included) plus the four insured health
 				// codes, payer health 700/1700 and the fund codes 801, 802 and 803. A change to
 				// any of those lists has to be copied here too.
 				kodyDeklaracji = new int[] { 404, 1404, 2404, 3404, 4404, 5404, 405, 1405, 2405, 3405, 4405, 5405, 422, 1422, 4422, 5422, 423, 1423, 407, 1407, 2407, 3407, 4407, 5407, 408, 1408, 2408, 3408, 4408,5408, 431, 1431, 425, 1425, 4425, 5425,-501,-503,-504, 701, 1701, 4701, 5701, 700, 1700, 801, 802, 803 };
@@ -134,7 +134,7 @@ namespace BibliotekaNarzedziowa {
 			case Dane.MyListaKolumnSkladkiZUS.PodstawaBudżetEmerytalna:
 				opis = "Podstawa budżet emer./rent.";
 				// The caption is set but the code list is empty, so this column has no codes to
-				// sum. The same applies to BudzetPodstZdrowotna.
+				// sum. The same applies to PodstawaBudżetZdrowotna.
 				kodyDeklaracji = new int[] {  };
 				break;
 			case Dane.MyListaKolumnSkladkiZUS.BudzetEmerytalna:

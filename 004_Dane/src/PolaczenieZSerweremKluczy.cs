@@ -69,8 +69,6 @@ namespace Dane
             UPDATE_C,
             UPDATE_S,
             KOMUNIKAT,
-            GIT_ClickOnce,
-            GITWindows,
         }
     }
 }

@@ -643,12 +643,6 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
-        public object ColumnWidth
-        {
-            get { return this.arkusz.SzerokosciKolumn.ContainsKey(this.kolumna) ? this.arkusz.SzerokosciKolumn[this.kolumna] : 8.43; }
-            set { this.arkusz.SzerokosciKolumn[this.kolumna] = Convert.ToDouble(value); }
-        }
-
         /// <summary>Sets the width of each column (or of this column) to its longest text.</summary>
         public object AutoFit()
         {

@@ -1,8 +1,7 @@
 // Replaces System.Speech.Synthesis (Windows text-to-speech), which Mono does not ship.
-// A plain stand-in of the speech device: it keeps the voice settings and the texts it was asked
-// to say, and says nothing aloud. Only the members the program calls are here.
+// A plain stand-in of the speech device: it checks the volume and rate it is given, and says
+// nothing aloud. Only the members the program calls are here.
 using System;
-using System.Collections.Generic;
 
 namespace System.Speech.Synthesis
 {
@@ -15,11 +14,6 @@ namespace System.Speech.Synthesis
         private int mVolume = 100;
         private int mRate = 0;
         private bool mDisposed = false;
-
-        // The voice chosen and the texts handed to SpeakAsync, in order.
-        private VoiceGender mPlec;
-        private VoiceAge mWiek;
-        private readonly List<string> mWypowiedziane = new List<string>();
 
         public int Volume
         {
@@ -44,15 +38,12 @@ namespace System.Speech.Synthesis
         public void SelectVoiceByHints(VoiceGender gender, VoiceAge age)
         {
             Sprawdz();
-            mPlec = gender;
-            mWiek = age;
         }
 
         public void SpeakAsync(string textToSpeak)
         {
             Sprawdz();
             if (textToSpeak == null) throw new ArgumentNullException("textToSpeak");
-            mWypowiedziane.Add(textToSpeak);
         }
 
         public void Dispose()

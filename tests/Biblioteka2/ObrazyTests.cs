@@ -43,7 +43,7 @@ namespace Tests.Biblioteka2
                         Assert.Equal(1, naLiscie);
                         Assert.Equal(new Size(8, 6), rozmiar);
                         Assert.True(wo.mWybranyObraz > 0);
-                        Assert.Equal("7", baza.Wartosc("SELECT IdPodmiotu FROM Obrazy WHERE IdObrazu = " + wo.mWybranyObraz));
+                        Assert.Equal("7", baza.Wartosc("SELECT IdPodmiotu FROM Obrazy WHERE IdObrazu = @p0", wo.mWybranyObraz));
                         wo.Dispose();
 
                         // stamps: a set, a stamp with its image (cAktualnyObraz), shown from the database
@@ -78,7 +78,7 @@ namespace Tests.Biblioteka2
                         Assert.Equal("Firmowe", baza.Wartosc("SELECT Opis FROM ZestawPieczatek WHERE SymbolFirmy = 'FIRMAOBR' AND Uzytkownik = 'obrazy'"));
                         Assert.Equal("Pieczęć", baza.Wartosc("SELECT Opis FROM Pieczatki"));
                         object idObrazu = baza.Wartosc("SELECT IdObrazu FROM Pieczatki");
-                        Assert.Equal("obrazy", baza.Wartosc("SELECT IdPodmiotu FROM Obrazy WHERE IdObrazu = " + idObrazu));
+                        Assert.Equal("obrazy", baza.Wartosc("SELECT IdPodmiotu FROM Obrazy WHERE IdObrazu = @p0", idObrazu));
                         Assert.True(obrazPieczatki);
                         f.Close();
                     }

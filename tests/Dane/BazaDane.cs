@@ -33,10 +33,10 @@ namespace Tests
             return s;
         }
 
-        public object Wartosc(string sql)
+        public object Wartosc(string sql, params object[] wartosci)
         {
             using (var pol = new System.Data.SqlClient.SqlConnection(Polaczenie))
-            using (var cmd = new System.Data.SqlClient.SqlCommand(sql, pol))
+            using (var cmd = SerwerSql.Polecenie(pol, sql, wartosci))
             {
                 pol.Open();
                 return cmd.ExecuteScalar();

@@ -110,8 +110,8 @@ namespace Tests
             int id2 = new AdresyPodmiotow().ZapiszAdresPodmiotuPodWersusa(drugi, "15", 0, (int)MyListaTypowAdresu.Zamieszkania_rezydencjiPodatkowej_, MyTrybModeluTekstu.BezZmian);
             s.TrybRejestrowany = false;
             Assert.True(id1 > 0 && id2 > id1);
-            Assert.Equal("POLSKA|A01", baza.Wartosc("SELECT Kraj + '|' + SymbolFirmy FROM Adresy WHERE IdAdresu = " + id1));
-            Assert.Equal(1, Convert.ToInt32(baza.Wartosc("SELECT COUNT(*) FROM RejestrZmian WHERE Tabel = 'Adresy' AND Pole = 'Miejscowosc' AND WartoscPo = 'Kraków' AND IdRekordu = " + id1)));
+            Assert.Equal("POLSKA|A01", baza.Wartosc("SELECT Kraj + '|' + SymbolFirmy FROM Adresy WHERE IdAdresu = @p0", id1));
+            Assert.Equal(1, Convert.ToInt32(baza.Wartosc("SELECT COUNT(*) FROM RejestrZmian WHERE Tabel = 'Adresy' AND Pole = 'Miejscowosc' AND WartoscPo = 'Kraków' AND IdRekordu = @p0", id1)));
 
             // Hierarchical: the registered address falls back to the one of residence valid on the day.
             AdresPodmiotu a = AdresyPodmiotow.UstalAdresPodmiotu("15", MyListaTypowPodmiotow.Pracownik, MyListaTypowAdresu.Zameldowania, new DateTime(2022, 5, 5), true, false);
@@ -123,7 +123,7 @@ namespace Tests
             // An existing address is updated in place.
             a.Miejscowosc = "Kraków-Podgórze";
             Assert.Equal(id1, new AdresyPodmiotow().ZapiszAdresPodmiotuPodWersusa(a, "15", 0, 1, MyTrybModeluTekstu.BezZmian));
-            Assert.Equal("Kraków-Podgórze", baza.Wartosc("SELECT Miejscowosc FROM Adresy WHERE IdAdresu = " + id1));
+            Assert.Equal("Kraków-Podgórze", baza.Wartosc("SELECT Miejscowosc FROM Adresy WHERE IdAdresu = @p0", id1));
         }
 
         [Fact]

@@ -54,7 +54,7 @@ namespace Tests
         public void ImportPKDIKodowZawodow_ZPlikow()
         {
             VelrarixSesja s = baza.Sesja("F1", "jan");
-            string katalog = Path.Combine(Path.GetTempPath(), "dane3_" + Guid.NewGuid().ToString("N"));
+            string katalog = Path.Combine(Path.GetTempPath(), "ImportySlownikow_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(katalog);
             try
             {

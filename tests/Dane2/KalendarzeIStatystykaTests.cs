@@ -36,7 +36,7 @@ namespace Tests
             k.Rows.Add("OBCY", "", "8", "1/1", "8", "K2", false);
             dbKalendarze.UktualizujDefinicje(s, ds);
             Assert.Equal("PN-PT|1|1;WLASNY|;ZMIANY|0|1", string.Join(";", new[] { "PN-PT", "WLASNY", "ZMIANY" }.Select(x =>
-                baza.Wartosc("SELECT Symbol + '|' + ISNULL(CAST(Domyslny AS nvarchar(1)) + '|' + CAST(Autogeneracja AS nvarchar(1)), '') FROM KalendarzeWzorce WHERE Symbol = '" + x + "'"))));
+                baza.Wartosc("SELECT Symbol + '|' + ISNULL(CAST(Domyslny AS nvarchar(1)) + '|' + CAST(Autogeneracja AS nvarchar(1)), '') FROM KalendarzeWzorce WHERE Symbol = @p0", x))));
             Assert.Equal(3, Convert.ToInt32(baza.Wartosc("SELECT COUNT(*) FROM KalendarzeWzorce")));
 
             DataTable kody = new DataTable("KodyNieobecnosci");

@@ -123,7 +123,7 @@ namespace Tests
 
             int podst = Convert.ToInt32(baza.Wartosc("SELECT IdSkladnika FROM Skladniki WHERE SymbolSkladnika = 'PODST'"));
             int premia = Convert.ToInt32(baza.Wartosc("SELECT IdSkladnika FROM Skladniki WHERE SymbolSkladnika = 'PREMIA'"));
-            Assert.Equal("Płaca zasadnicza", baza.Wartosc("SELECT NazwaSkladnika FROM Skladniki WHERE IdSkladnika = " + podst));
+            Assert.Equal("Płaca zasadnicza", baza.Wartosc("SELECT NazwaSkladnika FROM Skladniki WHERE IdSkladnika = @p0", podst));
             Assert.Equal(podst, ht[301]);
             Assert.Equal(premia, ht[302]);
             Assert.Equal(premia + "|" + podst, baza.Wartosc("SELECT CAST(IdPodmiotu AS nvarchar(10)) + '|' + CAST(IdSkladnika AS nvarchar(10)) FROM PodstawySkladnikow"));

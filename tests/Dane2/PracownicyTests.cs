@@ -22,8 +22,8 @@ namespace Tests
                 + "VALUES (1, 31, 0, 0, '2022-01-25', '2022-02-01', '2022-07-31', 1, 2, 0.5, 'KS', 'P1')\nGO\n"
                 + "INSERT INTO UmowyOPrace (IdDokumentu, IdPracownika, Typ, AneksDoUmowy, DataDokumentu, DataOd, DataDo, Wymiar_l, Wymiar_m, Wymiar, StanowiskoSymbol, SymbolFirmy) "
                 + "VALUES (2, 31, 0, 0, '2022-09-25', '2022-10-01', NULL, 1, 1, 1, 'GK', 'P1')\nGO\n"
-                + "UPDATE UmowyOPrace SET Zalacznik = 0, OkresProbny = 0, CzyStanowiskoBZ = 0, CzyWarunkiUmowyBZ = 0, CzyDodatkWarWynBZ = 0, CzyRodzajWykPracyBZ = 0, CzyKategoriaZaszerBZ = 0, "
-                + "CzyMiejsceWykonywaniaBZ = 0, CzyWymiarBZ = 0, PrzygotowanieZawodowe = 0, PracaNakladcza = 0, PracaPozaGranicamiKraju = 0, RobotyPubliczne = 0, Zastepstwo = 0");
+                + "UPDATE UmowyOPrace SET Zalacznik = 0, CzyStanowiskoBZ = 0, CzyWarunkiUmowyBZ = 0, CzyDodatkWarWynBZ = 0, CzyRodzajWykPracyBZ = 0, CzyKategoriaZaszerBZ = 0, "
+                + "CzyMiejsceWykonywaniaBZ = 0, CzyWymiarBZ = 0, PrzygotowanieZawodowe = 0, PracaNakladcza = 0, PracaPozaGranicamiKraju = 0, RobotyPubliczne = 0");
         }
 
         [Fact]
@@ -47,6 +47,9 @@ namespace Tests
             Assert.Equal("1/1", z.WymiarAktualnyLicznik + "/" + z.WymiarAktualnyMianownik);
             Assert.Equal("GK", z.ostatnieStanowiskoSymbol);
             Assert.Equal(MyFormaZatrudnienia.Brak, DanePracownika.ZatrudnionyEtat(32, new DateTime(2023, 3, 1), s).mFormaZatrudnienia);
+            // Contracts saved without the trial-period and substitution flags are read through the typed table.
+            Assert.True(dbPracownicy.PracujacyIUbezpieczonyWMiesiacu(3, 2022, new ArrayList { 31 }, s, new Parametry(), dbPracownicy.MyRodzajZatrudnienia.UmowaOPrace, dbPracownicy.MyRodzajUbezpieczenia.BezZnaczenia));
+            Assert.False(dbPracownicy.PracujacyIUbezpieczonyWMiesiacu(9, 2022, new ArrayList { 31 }, s, new Parametry(), dbPracownicy.MyRodzajZatrudnienia.UmowaOPrace, dbPracownicy.MyRodzajUbezpieczenia.BezZnaczenia));
 
             ArrayList okresy = DanePracownika.OkresyZatrudnieniaWRokuEtat(31, 2022, s, false);
             Assert.Equal(new[] { "2022-02-01..2022-07-31", "2022-10-01..2022-12-31" },
@@ -85,7 +88,7 @@ namespace Tests
                 + "INSERT INTO UmowyCywilne (IdWewnetrzny, IdPracownika, Typ, OkresOd, OkresDo, SymbolFirmy) VALUES (12, 32, 1, '2023-04-01', '2023-06-30', 'P1')");
             int idJas = Convert.ToInt32(baza.Wartosc("SELECT IdCzlonkaRodziny FROM CzlonkowieRodzin WHERE Imie = 'Jaś'"));
             int idAdam = Convert.ToInt32(baza.Wartosc("SELECT IdCzlonkaRodziny FROM CzlonkowieRodzin WHERE Imie = 'Adam'"));
-            baza.Serwer.Wykonaj(BazaDane.Baza, "UPDATE Adresy SET IdPodmiotu = '" + idAdam + "' WHERE TypPodmiotu = 4");
+            baza.Serwer.Wykonaj(BazaDane.Baza, "UPDATE Adresy SET IdPodmiotu = @p0 WHERE TypPodmiotu = 4", idAdam.ToString());
             // Living with the employee: the employee's address; else the member's own.
             CzlonekRodziny jas = new CzlonekRodziny(idJas, new DateTime(2023, 1, 1));
             Assert.Equal("Kowalski|Jaś|15210112345|11|True|31", string.Join("|", jas.Nazwisko, jas.ImięPierwsze, jas.PESEL, jas.KodStopniaPokrewienstwa, jas.WspolneGospodarstwo, jas.IdPracownika));

@@ -38,7 +38,7 @@ namespace Tests
             Assert.NotEqual(System.Text.Encoding.UTF8.GetBytes("Tokarz"), zapisane);
             Assert.NotEqual(System.Text.Encoding.Unicode.GetBytes("Tokarz"), zapisane);
             Assert.Equal(new[] { "Księgowa", "Ślusarz narzędziowy", "Tokarz" }, dbSlowniki.Generuj(typ, s.SciezkaPolaczeniaZbazaGlowna, "S1").Cast<string>().ToArray());
-            Assert.Equal("Ślusarz n", baza.Wartosc("SELECT IdElementu FROM Slowniki WHERE TypSlownika = '" + typ + "' AND IdElementu LIKE 'Ś%'").ToString().Substring(0, 9));
+            Assert.Equal("Ślusarz n", baza.Wartosc("SELECT IdElementu FROM Slowniki WHERE TypSlownika = @p0 AND IdElementu LIKE 'Ś%'", typ).ToString().Substring(0, 9));
             Assert.Equal("Księgowa", new MyEntypta().D(dbSlowniki.ZnajdzOpisKodowany(typ, s, "KS", "S1")));
             Assert.Null(dbSlowniki.ZnajdzOpisKodowany(typ, s, "KS", "INNA"));
             Assert.Contains("KS : Księgowa", dbSlowniki.GenerujZSymbolem(typ, s, "S1").Cast<string>());
@@ -95,7 +95,7 @@ namespace Tests
 
             // A group's own default, else the dictionary's.
             int tokarz = dbSlowniki.ZnajdzIdentyfikatorZId("T", typ, "S1");
-            baza.Serwer.Wykonaj(BazaDane.Baza, "INSERT INTO WartosciDomyslne (IdTypu, IdGrupy, IdWartosciDomyslnej) VALUES (0, 3, " + tokarz + ")");
+            baza.Serwer.Wykonaj(BazaDane.Baza, "INSERT INTO WartosciDomyslne (IdTypu, IdGrupy, IdWartosciDomyslnej) VALUES (0, 3, @p0)", tokarz);
             Assert.Equal("Tokarz", CzyjSlownik.ZnajdzDomyslnySlownik(MySlownikiKodowane.Stanowiska, 3, s, par));
             Assert.Equal("Frezer", CzyjSlownik.ZnajdzDomyslnySlownik(MySlownikiKodowane.Stanowiska, 4, s, par));
         }

@@ -30,12 +30,12 @@ namespace Tests
             return adapter;
         }
 
-        public void Wykonaj(string skrypt) { Serwer.Wykonaj(Baza, skrypt); }
+        public void Wykonaj(string skrypt, params object[] wartosci) { Serwer.Wykonaj(Baza, skrypt, wartosci); }
 
-        public object Wartosc(string sql)
+        public object Wartosc(string sql, params object[] wartosci)
         {
             using (var pol = new SqlConnection(Polaczenie))
-            using (var cmd = new SqlCommand(sql, pol))
+            using (var cmd = SerwerSql.Polecenie(pol, sql, wartosci))
             {
                 pol.Open();
                 return cmd.ExecuteScalar();

@@ -23,8 +23,8 @@ namespace Tests
             Assert.Equal(1, BazaGDataSety.Wywolaj(a, "Insert", dra));
             object id = baza.Wartosc("SELECT ID_DOKUMENT FROM ZUSDRA WHERE ID_PLATNIK = 'DR'");
             Assert.Equal(1, BazaGDataSety.Wywolaj(a, "Update", BazaGDataSety.Z(dra, "IV_1_SSKLUBEM", 1300m, "ID_DOKUMENT", id), new Dictionary<string, object> { { "ID_DOKUMENT", id } }));
-            Assert.Equal(1300m, baza.Wartosc("SELECT IV_1_SSKLUBEM FROM ZUSDRA WHERE ID_DOKUMENT = " + id));
-            Assert.Equal(3, baza.Wartosc("SELECT III_1_LUBEZP FROM ZUSDRA WHERE ID_DOKUMENT = " + id));
+            Assert.Equal(1300m, baza.Wartosc("SELECT IV_1_SSKLUBEM FROM ZUSDRA WHERE ID_DOKUMENT = @p0", id));
+            Assert.Equal(3, baza.Wartosc("SELECT III_1_LUBEZP FROM ZUSDRA WHERE ID_DOKUMENT = @p0", id));
         }
 
         [Fact]
@@ -65,7 +65,7 @@ INSERT INTO ZUSRCA (ID_DOKUMENT, I_2_2OKRESDEKLAR) VALUES (9004, '122019')");
             Assert.Equal(1, BazaGDataSety.Wywolaj(a, "Insert", BazaGDataSety.Z(rp7, "SymbolFirmy", "R8")));
             var stare = BazaGDataSety.Z(rp7, "IdWewnetrzny", baza.Wartosc("SELECT IdWewnetrzny FROM Rp7Glowka WHERE IdPracownika = 601 AND SymbolFirmy = 'R7'"));
             Assert.Equal(1, BazaGDataSety.Wywolaj(a, "Update", BazaGDataSety.Z(stare, "Uwagi", "wydane", "Archiwum", true), stare));
-            Assert.Equal("wydane", baza.Wartosc("SELECT Uwagi FROM Rp7Glowka WHERE IdWewnetrzny = " + stare["IdWewnetrzny"]));
+            Assert.Equal("wydane", baza.Wartosc("SELECT Uwagi FROM Rp7Glowka WHERE IdWewnetrzny = @p0", stare["IdWewnetrzny"]));
 
             Assert.Equal(2, a.DeleteAllFirma("R7"));
             Assert.Equal(1, baza.Wartosc("SELECT COUNT(*) FROM Rp7Glowka WHERE SymbolFirmy IN ('R7', 'R8')"));

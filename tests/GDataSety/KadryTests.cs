@@ -39,8 +39,8 @@ namespace Tests
             int id = Convert.ToInt32(baza.Wartosc("SELECT MAX(IdPracownika) FROM PracownikUrlop"));
             stare["IdPracownika"] = id;
             Assert.Equal(1, BazaGDataSety.Wywolaj(a, "Update", BazaGDataSety.Z(stare, "BOUrlopu", 2m), stare));
-            Assert.Equal(2m, baza.Wartosc("SELECT BOUrlopu FROM PracownikUrlop WHERE IdPracownika = " + id));
-            Assert.Equal(8, baza.Wartosc("SELECT StazUrlopowyLata FROM PracownikUrlop WHERE IdPracownika = " + id));
+            Assert.Equal(2m, baza.Wartosc("SELECT BOUrlopu FROM PracownikUrlop WHERE IdPracownika = @p0", id));
+            Assert.Equal(8, baza.Wartosc("SELECT StazUrlopowyLata FROM PracownikUrlop WHERE IdPracownika = @p0", id));
         }
 
         [Fact]
@@ -54,7 +54,7 @@ namespace Tests
             Assert.Equal(1, BazaGDataSety.Wywolaj(a, "Insert", BazaGDataSety.Z(s1, "SymbolFirmy", "SP")));
             object id = baza.Wartosc("SELECT IdWewnetrzny FROM SwiadectwaObce WHERE Zaklad = 'Huta' AND SymbolFirmy = 'SO'");
             Assert.Equal(1, BazaGDataSety.Wywolaj(a, "Update", BazaGDataSety.Z(s1, "StazObcyLat", 6, "Uwagi", "korekta"), new Dictionary<string, object> { { "IdWewnetrzny", id } }));
-            Assert.Equal("korekta|6", baza.Wartosc("SELECT Uwagi + '|' + CAST(StazObcyLat AS nvarchar(5)) FROM SwiadectwaObce WHERE IdWewnetrzny = " + id));
+            Assert.Equal("korekta|6", baza.Wartosc("SELECT Uwagi + '|' + CAST(StazObcyLat AS nvarchar(5)) FROM SwiadectwaObce WHERE IdWewnetrzny = @p0", id));
 
             Assert.Equal(2, a.DeleteAllFirma("SO"));
             Assert.Equal(1, baza.Wartosc("SELECT COUNT(*) FROM SwiadectwaObce"));

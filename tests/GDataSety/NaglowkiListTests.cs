@@ -94,17 +94,17 @@ namespace Tests
             baza.Wykonaj(@"
 INSERT INTO NaglowkiListPlac (IdentyfikatorTypu, SymbolFirmy, RokWyplaty, StatusG, SymbolAutomatyczny) VALUES (501, 'NX', 2020, 0, 'NXA')
 INSERT INTO NaglowkiListPlac (IdentyfikatorTypu, SymbolFirmy, RokWyplaty, StatusG, SymbolAutomatyczny) VALUES (501, 'NX', 2021, 0, 'NXB')
-INSERT INTO NaglowkiListPlac (IdentyfikatorTypu, SymbolFirmy, RokWyplaty, StatusG, SymbolAutomatyczny) VALUES (" + typU + @", 'NX', 2021, 0, 'NXC')
+INSERT INTO NaglowkiListPlac (IdentyfikatorTypu, SymbolFirmy, RokWyplaty, StatusG, SymbolAutomatyczny) VALUES (@p0, 'NX', 2021, 0, 'NXC')
 INSERT INTO NaglowkiListPlac (IdentyfikatorTypu, SymbolFirmy, RokWyplaty, StatusG, SymbolAutomatyczny) VALUES (-7, 'NX', 2020, 0, 'NXD')
 INSERT INTO NaglowkiListPlac (IdentyfikatorTypu, SymbolFirmy, RokWyplaty, StatusG, SymbolAutomatyczny) VALUES (501, 'NZ', 2021, 0, 'NZZ')
-");
-            Func<string, int> id = s => (int)baza.Wartosc("SELECT IdListy FROM NaglowkiListPlac WHERE SymbolAutomatyczny = '" + s + "'");
+", typU);
+            Func<string, int> id = s => (int)baza.Wartosc("SELECT IdListy FROM NaglowkiListPlac WHERE SymbolAutomatyczny = @p0", s);
             var a = new NaglowkiListPlacTableAdapter();
             a.Connection.ConnectionString = baza.Polaczenie;
             int idA = id("NXA"), idC = id("NXC");
 
             Assert.Equal(1, a.UpdateStatusG(true, idA));
-            Assert.True((bool)baza.Wartosc("SELECT StatusG FROM NaglowkiListPlac WHERE IdListy = " + idA));
+            Assert.True((bool)baza.Wartosc("SELECT StatusG FROM NaglowkiListPlac WHERE IdListy = @p0", idA));
             Assert.False((bool)baza.Wartosc("SELECT StatusG FROM NaglowkiListPlac WHERE SymbolAutomatyczny = 'NXB'"));
 
             Assert.Equal(1, a.DeleteAllFirmaRok("NX", "E", 2021));

@@ -64,7 +64,15 @@ namespace Tests
             return "Data Source=127.0.0.1," + Port + ";Initial Catalog=" + baza + ";User ID=sa;Password=haslo;Encrypt=false";
         }
 
-        public void Wykonaj(string baza, string skrypt)
+        /// <summary>A command on the connection, with the values as its parameters @p0, @p1, ...</summary>
+        public static SqlCommand Polecenie(SqlConnection pol, string sql, object[] wartosci)
+        {
+            var cmd = new SqlCommand(sql, pol);
+            for (int i = 0; i < wartosci.Length; i++) cmd.Parameters.AddWithValue("@p" + i, wartosci[i]);
+            return cmd;
+        }
+
+        public void Wykonaj(string baza, string skrypt, params object[] wartosci)
         {
             using (var pol = new SqlConnection(ConnectionString(baza)))
             {
@@ -72,7 +80,7 @@ namespace Tests
                 foreach (string wsad in Regex.Split(skrypt, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
                 {
                     if (wsad.Trim() == "") continue;
-                    using (var pol2 = new SqlCommand(wsad, pol)) pol2.ExecuteNonQuery();
+                    using (var pol2 = Polecenie(pol, wsad, wartosci)) pol2.ExecuteNonQuery();
                 }
             }
         }
