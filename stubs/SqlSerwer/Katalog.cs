@@ -146,6 +146,15 @@ CREATE TEMP VIEW SYS_FOREIGN_KEYS AS SELECT name, id AS object_id, parent_obj AS
             return typy.Count > 0 && typy.All(t => t != null && (t.Nazwa == "datetime" || t.Nazwa == "smalldatetime"));
         }
 
+        /// <summary>CAST/CONVERT do decimal(p,s) (tsql_decimal z Tsql) ma typ decimal(p,s), jak w SQL Server; null: inny przypadek.</summary>
+        public TypSql TypRzutowania(string sql, int k)
+        {
+            var el = ListaSelect(sql);
+            if (el == null || k >= el.Count) return null;
+            var m = Regex.Match(el[k], @"^\s*tsql_decimal\(.*,(\d+),(\d+)\)(?:\s+AS\s+""?\w+""?)?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            return m.Success ? new TypSql("decimal", 0, int.Parse(m.Groups[1].Value), int.Parse(m.Groups[2].Value)) : null;
+        }
+
         /// <summary>
         /// Typ SUM/MIN/MAX/AVG (także w ISNULL) nad kolumną decimal/numeric/money, także w CASE ... THEN kolumna, jak w
         /// SQL Server (wynik ma typ argumentu, nie int przy sumie całkowitej). Kolumna z nazwą tabeli albo szukana po

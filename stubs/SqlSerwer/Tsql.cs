@@ -462,7 +462,7 @@ namespace SqlSerwer
             {
                 case "int": case "smallint": case "tinyint": case "bigint": return "CAST(" + e + " AS INTEGER)";
                 case "bit": return "(CASE WHEN (" + e + ") IS NULL THEN NULL WHEN CAST(" + e + " AS REAL)<>0 OR UPPER(" + e + ")='TRUE' THEN 1 ELSE 0 END)";
-                case "decimal": case "numeric": case "money": case "smallmoney": return "ROUND(CAST(" + e + " AS REAL)," + ts.Skala + ")";
+                case "decimal": case "numeric": case "money": case "smallmoney": return "tsql_decimal(CAST(" + e + " AS REAL)," + ts.Prec + "," + ts.Skala + ")";
                 case "float": case "real": return "CAST(" + e + " AS REAL)";
                 case "datetime": case "smalldatetime":
                     if (typ.Trim().Equals("date", StringComparison.OrdinalIgnoreCase)) return "strftime('%Y-%m-%d 00:00:00.000',tsql_data(" + e + "))";
@@ -479,7 +479,9 @@ namespace SqlSerwer
                         }
                         if (fmt != null) s = "strftime('" + fmt + "'," + e + ")";
                         if (styl == "23") s = "SUBSTR(" + s + ",1,10)";
-                        return ts.Dlugosc > 0 && ts.Dlugosc < 8000 ? "SUBSTR(" + s + ",1," + ts.Dlugosc + ")" : s;
+                        // bez długości: 30 znaków w CAST i CONVERT (1 tylko w deklaracji)
+                        int dl = typ.Contains("(") ? ts.Dlugosc : 30;
+                        return dl > 0 && dl < 8000 ? "SUBSTR(" + s + ",1," + dl + ")" : s;
                     }
                 case "binary": case "varbinary": case "image": return "CAST(" + e + " AS BLOB)";
             }

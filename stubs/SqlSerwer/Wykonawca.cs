@@ -53,6 +53,11 @@ namespace SqlSerwer
             nowe.CreateFunction<string, object, object, object>("tsql_dateadd", DateAdd);
             nowe.CreateFunction<string, object, object, object>("tsql_datediff", DateDiff);
             nowe.CreateFunction<object, object>("tsql_data", v => v == null ? null : TypSql.TekstDaty(TypSql.Data(v)));
+            // CAST/CONVERT do decimal(p,s): wartość zaokrąglona do s miejsc (typ wyniku: TypRzutowania).
+            nowe.CreateFunction<object, long, long, object>("tsql_decimal", (v, p, s) => v is double d ? (double)Math.Round((decimal)d, (int)s, MidpointRounding.AwayFromZero) : v);
+            // UPPER/LOWER wszystkich liter Unicode, jak w SQL Server (SQLite zmienia tylko litery ASCII).
+            nowe.CreateFunction<string, string>("upper", t => t?.ToUpperInvariant(), true);
+            nowe.CreateFunction<string, string>("lower", t => t?.ToLowerInvariant(), true);
             Przygotuj(nowe, baza);
             string stara = Baza;
             pol?.Dispose();
@@ -493,7 +498,7 @@ namespace SqlSerwer
                     {
                         string tab = schemat.Rows[k]["BaseTableName"] as string, kol = schemat.Rows[k]["BaseColumnName"] as string;
                         typy[k] = tab != null && kol != null ? TypKolumny(tab, kol) : null;
-                        if (typy[k] == null) typy[k] = TypAgregatu(sql, k) ?? TypDziesietny(sql, k, wiersze.Select(w => w[k]).ToList()) ?? TypSql.ZWartosci(wiersze.Select(w => w[k]));
+                        if (typy[k] == null) typy[k] = TypRzutowania(sql, k) ?? TypAgregatu(sql, k) ?? TypDziesietny(sql, k, wiersze.Select(w => w[k]).ToList()) ?? TypSql.ZWartosci(wiersze.Select(w => w[k]));
                     }
                     z.B(0x81); z.U16(n);
                     for (int k = 0; k < n; k++)

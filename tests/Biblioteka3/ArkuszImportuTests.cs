@@ -54,23 +54,24 @@ namespace Tests.Biblioteka4
             VelrarixSesja sesja = baza.Sesja("FIRMA4", "uzytkownik");
             baza.Serwer.Wykonaj(BazaDane.Baza, "DELETE FROM Pracownik WHERE SymbolFirmy = 'FIRMA4';" +
                 "INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, SymbolFirmy, Analityka) VALUES (4001, 'Kowalski', 'Jan', 'FIRMA4', 'A1');" +
-                "INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, SymbolFirmy, Analityka) VALUES (4002, 'Nowak', 'Ewa', 'FIRMA4', 'A2');");
+                "INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, SymbolFirmy, Analityka) VALUES (4002, 'Wiśniewska', 'Ewa', 'FIRMA4', 'A2');");
             try
             {
                 Environment.SetEnvironmentVariable("EXCEL_FOLDER", folder);
                 Okna.NaWatkuSTA(() =>
                 {
                     Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
-                    ArrayList pracownicy = new ArrayList { Pracownik(4001, "Kowalski", "Jan", "A1"), Pracownik(4002, "Nowak", "Ewa", "A2") };
+                    ArrayList pracownicy = new ArrayList { Pracownik(4001, "Kowalski", "Jan", "A1"), Pracownik(4002, "Wiśniewska", "Ewa", "A2") };
                     ArrayList wiodaca = new ArrayList(pracownicy);
                     Excel._Worksheet a = cFunkcjeExcell.GenerujArkusz(null, MyRodzajArkuszaImportu.PlacNumerKonta, pracownicy, wiodaca, new DateTime(2024, 5, 1), sesja);
                     Assert.Equal(cFunkcjeEnuma.RozwinTekstEnuma(MyRodzajArkuszaImportu.PlacNumerKonta.ToString()), a.Name);
                     Assert.Equal(4001, Convert.ToInt32(Komorka(a, 2, "IdPracownika")));
-                    Assert.Equal("Nowak", Komorka(a, 3, "Nazwisko"));
+                    Assert.Equal("Wiśniewska", Komorka(a, 3, "Nazwisko"));
                     Assert.Equal("A2", Komorka(a, 3, "Analityka"));
                     Assert.Null(Komorka(a, 4, "Nazwisko"));
 
-                    // the user fills the account numbers; row 3's id is wrong (found by the analytic code);
+                    // the user fills the account numbers; row 3's id is wrong (found by the analytic code and the name,
+                    // compared in upper case with its Polish letters);
                     // row 4 is somebody the company does not have
                     a.Cells[2, Kolumna(a, "NumerKonta")] = "12 3456-78";
                     a.Cells[3, Kolumna(a, "IdPracownika")] = 999;

@@ -64,6 +64,31 @@ namespace Tests
         }
 
         [Fact]
+        public void Zus_ParametrOsobyIUmowyOIdentyfikatorzeOdDziesieciu()
+        {
+            // Ewa (employee 31) on list L2 with her own parameter 5: 316.80; a contract (32) on Jan's lump-sum
+            // payslip of list L3 with its contract parameter 5: 40.00; another contract (3) without one: 9.00
+            baza.Serwer.Wykonaj(BazaDane.Baza, @"
+INSERT INTO Pracownik (IdPracownika, Nazwisko, ImięPierwsze, SymbolFirmy, BytWirtualny, Plec, UrodzonyData) VALUES (31, 'Zielińska', 'Ewa', 'F1', 0, 'K', '1985-01-01')
+INSERT INTO SpecyfikacjaListy (IdWewnetrzny, IdListy, IdPracownika, SymbolFirmy, DataWyplaty, DataDoUmowy, StatusG, Ryczalt) VALUES (7, 2, 31, 'F1', '2024-04-10', '2024-04-10', 1, 0)
+INSERT INTO SpecyfikacjaListy (IdWewnetrzny, IdListy, IdPracownika, SymbolFirmy, DataWyplaty, DataDoUmowy, StatusG, Ryczalt, IdUmowy) VALUES (8, 3, 2, 'F1', '2024-04-20', '2024-04-20', 1, 1, 32)
+INSERT INTO SpecyfikacjaListy (IdWewnetrzny, IdListy, IdPracownika, SymbolFirmy, DataWyplaty, DataDoUmowy, StatusG, Ryczalt, IdUmowy) VALUES (9, 3, 2, 'F1', '2024-04-20', '2024-04-20', 1, 1, 3)
+INSERT INTO KwotyListyPlac (IdWewnetrznySpec, IdSkladnika, SymbolFirmy, Wartosc, Potracenie, SkladkiZUS, KosztyProcentowe, KosztyKwotowe, Ryczalt, Podstawa, ZaliczkaPodatku) VALUES (7, 6, 'F1', 316.80, 0, 0, 0, 0, 0, 0, 0)
+INSERT INTO KwotyListyPlac (IdWewnetrznySpec, IdSkladnika, SymbolFirmy, Wartosc, Potracenie, SkladkiZUS, KosztyProcentowe, KosztyKwotowe, Ryczalt, Podstawa, ZaliczkaPodatku) VALUES (8, 6, 'F1', 40, 0, 0, 0, 0, 0, 0, 0)
+INSERT INTO KwotyListyPlac (IdWewnetrznySpec, IdSkladnika, SymbolFirmy, Wartosc, Potracenie, SkladkiZUS, KosztyProcentowe, KosztyKwotowe, Ryczalt, Podstawa, ZaliczkaPodatku) VALUES (9, 6, 'F1', 9, 0, 0, 0, 0, 0, 0, 0)");
+            Parametry p = new Parametry();
+            p.Put_Parametry(MyListaParametrow.SkładkaEmerytalnaUbezpieczonego, s, "5", "31", new DateTime(2024, 1, 1));
+            p.Put_Parametry(MyListaParametrow.ZUmowyObciazaSkładkaEmerytalnaUbezpieczonego, s, "5", "32", new DateTime(2024, 1, 1));
+            WyliczeniaDoDeklaracji w = new WyliczeniaDoDeklaracji();
+            var kwota = WyliczeniaDoDeklaracji.MyTypZwracanewWartoscDeklaracji.KwotaGlobalna;
+
+            // 4404 for ZUS month April: 683.20 + Ewa's 316.80, printed with the two decimals of the amount
+            Assert.Equal(1000.00m.ToString(), w.Wylicz(Kwiecien, KoniecKwietnia, "F1", 4404, 0, WyliczeniaDoDeklaracji.MyTypZwracanewWartoscDeklaracji.OpisKwotySkladnika, MyRodzajDeklaracji.ZUS, "EZU", null)[0]);
+            Assert.Equal(316.80m, (decimal)w.ObliczWartoscPozycji(Kwiecien, KoniecKwietnia, "F1", 4404, kwota, 31, MyRodzajDeklaracji.ZUS, "EZU", null));
+            Assert.Equal(40.00m, (decimal)w.ObliczWartoscPozycji(Kwiecien, KoniecKwietnia, "F1", 5404, kwota, 0, MyRodzajDeklaracji.ZUS, "EZU", null));
+        }
+
+        [Fact]
         public void WartoscFunduszuIWykluczenieZFunduszy_ZAbsencjiIWieku()
         {
             WyliczeniaDoDeklaracji w = new WyliczeniaDoDeklaracji();
