@@ -33,15 +33,7 @@ namespace Tests
             return s;
         }
 
-        public object Wartosc(string sql, params object[] wartosci)
-        {
-            using (var pol = new System.Data.SqlClient.SqlConnection(Polaczenie))
-            using (var cmd = SerwerSql.Polecenie(pol, sql, wartosci))
-            {
-                pol.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
+        public object Wartosc(string sql, params object[] wartosci) { return Serwer.Wartosc(Baza, sql, wartosci); }
 
         public void Dispose()
         {

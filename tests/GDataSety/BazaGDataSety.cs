@@ -32,15 +32,7 @@ namespace Tests
 
         public void Wykonaj(string skrypt, params object[] wartosci) { Serwer.Wykonaj(Baza, skrypt, wartosci); }
 
-        public object Wartosc(string sql, params object[] wartosci)
-        {
-            using (var pol = new SqlConnection(Polaczenie))
-            using (var cmd = SerwerSql.Polecenie(pol, sql, wartosci))
-            {
-                pol.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
+        public object Wartosc(string sql, params object[] wartosci) { return Serwer.Wartosc(Baza, sql, wartosci); }
 
         /// <summary>
         /// Calls the adapter's method of that name with the most parameters: a parameter takes its value from nowe by

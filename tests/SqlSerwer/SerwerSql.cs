@@ -65,7 +65,7 @@ namespace Tests
         }
 
         /// <summary>A command on the connection, with the values as its parameters @p0, @p1, ...</summary>
-        public static SqlCommand Polecenie(SqlConnection pol, string sql, object[] wartosci)
+        static SqlCommand Polecenie(SqlConnection pol, string sql, object[] wartosci)
         {
             var cmd = new SqlCommand(sql, pol);
             for (int i = 0; i < wartosci.Length; i++) cmd.Parameters.AddWithValue("@p" + i, wartosci[i]);
@@ -82,6 +82,17 @@ namespace Tests
                     if (wsad.Trim() == "") continue;
                     using (var pol2 = Polecenie(pol, wsad, wartosci)) pol2.ExecuteNonQuery();
                 }
+            }
+        }
+
+        /// <summary>The first value of the query's answer.</summary>
+        public object Wartosc(string baza, string sql, params object[] wartosci)
+        {
+            using (var pol = new SqlConnection(ConnectionString(baza)))
+            using (var cmd = Polecenie(pol, sql, wartosci))
+            {
+                pol.Open();
+                return cmd.ExecuteScalar();
             }
         }
 
