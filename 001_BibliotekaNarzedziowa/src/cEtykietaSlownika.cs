@@ -86,7 +86,7 @@ namespace BibliotekaNarzedziowa
 
             if (wid > 0 && lblOpisSymbolu.Width > 0)
             {
-                int pozycja = (textOpisu.Trim().Length * lblOpisSymbolu.Width/wid)-4;
+                int pozycja = Math.Max(0, (textOpisu.Trim().Length * lblOpisSymbolu.Width/wid)-4);
 
                 if (!(lblOpisSymbolu.Width > wid + 2))
                 {
