@@ -169,7 +169,7 @@ namespace BibliotekaNarzedziowa
                 // Characters that fit = length * available / needed, minus 6 to make room for "
                 // ...". Example: 100 chars needing 800 px in a 400 px label gives 100*400/800-6 =
                 // 44 chars.
-                int zLewejStrony = ((textOpisu.Trim().Length * label1.Width) / (szerokoscOpisu)) - 6;
+                int zLewejStrony = Math.Max(0, ((textOpisu.Trim().Length * label1.Width) / (szerokoscOpisu)) - 6);
                 // The 2-pixel slack treats a nearly exact fit as too wide, so border clipping is
                 // avoided.
                 if (label1.Width <= szerokoscOpisu + 2)  // za wąski Label
