@@ -368,7 +368,7 @@ namespace BibliotekaNarzedziowa
 
         private void deployment_UpdateCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
             {
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                 PasekPostepu.Close();
@@ -379,6 +379,12 @@ namespace BibliotekaNarzedziowa
                     Dane.dbRejestrStanowisk.UsunObecnosc(new Dane.VelrarixSesja());
                     Application.Restart();
                 }
+            }
+            else if (e.Error != null)
+            {
+                System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+                PasekPostepu.Close();
+                Dane.cFuncjeGlosowe.VoiceMessageBox("Wystąpił problem w trakcie aktualizacji. Proszę spróbować za kilka minut. Jeśli problem się powtarza proszę o kontakt z dostawcą oprogramowania.\r\n#Przyczyna : " + Dane.cFunkcjeTekstu.UkryjHaslo(e.Error.Message), Dane.Rozne.mProduct, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
 
