@@ -998,9 +998,9 @@ namespace BibliotekaNarzedziowa
                         if (MyOdwroconaKolejnoscDoAutomatuNUD)
                         {
                             int ii = jjjj2 + 1;
-                            // This reads myWJednymWierszu and TypyPol at jjjj2 + 1, so in reversed
-                            // order the wrapping spinner must not be the last field.
-                            if (myWJednymWierszu[jjjj2 + 1])
+                            // This reads myWJednymWierszu and TypyPol at jjjj2 + 1 only when that
+                            // field exists.
+                            if (ii < mLiczbaPol && myWJednymWierszu[jjjj2 + 1])
                                 if (TypyPol[jjjj2 + 1].Name == "cpwNumericUpDown")
                                 {
                                     cpwNumericUpDown nud1 = (cpwNumericUpDown)flowLayoutPanel1.Controls.Find("mmm" + (ii).ToString(), false)[0];
@@ -1039,6 +1039,7 @@ namespace BibliotekaNarzedziowa
                     if (myOgraniczeniaNUM[jjjj2] == MyListaOgraniczenNUM.WymiaruCzasuPracyLicznik || myOgraniczeniaNUM[jjjj2] == MyListaOgraniczenNUM.WymiaruCzasuPracyMianownik)
                     {
                         nud.Value = nud.Maximum - 1;
+                        OdswierzanieWstrzymane = false;
                     }
                     else
                     {
@@ -1046,7 +1047,7 @@ namespace BibliotekaNarzedziowa
 
                         if (MyOdwroconaKolejnoscDoAutomatuNUD)
                         {
-                            if (jjjj2 >= 0)
+                            if (jjjj2 + 1 < mLiczbaPol)
                             {
                                 int ii = jjjj2 + 1;
                                 if (myWJednymWierszu[jjjj2 + 1])
@@ -1073,9 +1074,8 @@ namespace BibliotekaNarzedziowa
                                     }
                             }
                         }
-                        // In this branch the flag is cleared only inside the wrapping path. The
-                        // working-time path leaves it true, and the final check then skips the
-                        // recalculation event.
+                        // In this branch the flag is cleared separately in the working-time path
+                        // and in the wrapping path.
                         OdswierzanieWstrzymane = false;
 
                     }
