@@ -119,6 +119,7 @@ namespace BibliotekaNarzedziowa
     string myWazne;
 
     bool zapisWOddzielnychSkoroszytach = true;
+    int numerCzesci = 0;
     public string MyWazne
     {
       get { return myWazne; }
@@ -207,6 +208,7 @@ namespace BibliotekaNarzedziowa
       // Rows are split on CRLF with empty entries removed, so blank lines in the text never reach
       // the sheet or the CSV; a null MyInfo throws here.
       string temp = myInfo;
+      numerCzesci = 0;
       string[] wiersze = temp.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
       int dlugosc = 65530; //max liczba wierszy w xlsie   
       System.Collections.ArrayList dane = new System.Collections.ArrayList();
@@ -227,6 +229,7 @@ namespace BibliotekaNarzedziowa
             ;
           }
           dane = new System.Collections.ArrayList();
+          numerCzesci++;
         }
       }
 
@@ -281,11 +284,13 @@ namespace BibliotekaNarzedziowa
       else
       {
         workBook = MyOtwartyExcel;
+        string sufiks = numerCzesci == 0 ? "" : " " + (numerCzesci + 1).ToString();
+        string nazwaArkusza = cFunkcjeTekstu.DopuszczalneZnaki(cFunkcjeTekstu.OgraniczString(MyZakladkaExcel, 31 - sufiks.Length) + sufiks);
         try
         {
           try
           {
-            sheet = (Excel._Worksheet)workBook.Sheets[MyZakladkaExcel];
+            sheet = (Excel._Worksheet)workBook.Sheets[numerCzesci == 0 ? MyZakladkaExcel : nazwaArkusza];
           }
           catch (Exception)
           {
@@ -307,7 +312,7 @@ namespace BibliotekaNarzedziowa
 
           // The sheet added above becomes the active sheet, which is the one renamed and filled.
           sheet = (Excel._Worksheet)workBook.ActiveSheet;
-          sheet.Name = cFunkcjeTekstu.DopuszczalneZnaki(cFunkcjeTekstu.OgraniczString(MyZakladkaExcel, 31));
+          sheet.Name = nazwaArkusza;
           app = sheet.Application;
         }
         catch (Exception exc)
