@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using System.Linq;
 using Dane;
 using System.Drawing;
 
@@ -109,7 +110,7 @@ namespace BibliotekaNarzedziowa
         {
             Control kontr = CPWHelpProvider.ZnajdzKontrolkeZFokusem((Control)sender);/*kontrolka na formie, która ma focus*/
 
-            CPWHelpProvider.Wyswietl(CPWHelpProvider.MyIdHelp.Karteczki.ToString(), kontr, (cStart)(object)this.FindForm());
+            CPWHelpProvider.Wyswietl(CPWHelpProvider.MyIdHelp.Karteczki.ToString(), kontr, Application.OpenForms.OfType<cStart>().FirstOrDefault());
         }
 
     }
