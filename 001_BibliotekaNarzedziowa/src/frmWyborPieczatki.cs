@@ -276,7 +276,13 @@ namespace BibliotekaNarzedziowa
                 int id = p.IdObrazu;
                 // This looks the image up only among the rows returned for the session user and
                 // company with type 25. An image outside that set is not found by FindByIdObrazu.
-                byte[] data = (byte[])obrazyTableAdapter1.GetDataByTypDlaPodmiotuWFirmie(censesja.SesjaUzytkownik, 25, censesja.SesjaFirma).FindByIdObrazu(id).Obraz;
+                var obraz = obrazyTableAdapter1.GetDataByTypDlaPodmiotuWFirmie(censesja.SesjaUzytkownik, 25, censesja.SesjaFirma).FindByIdObrazu(id);
+                if (obraz == null)
+                {
+                    pictureBox1.Image = null;
+                    return;
+                }
+                byte[] data = (byte[])obraz.Obraz;
                 // The stored bytes are turned back into an Image by ImageConverter and shown with
                 // Zoom, so any image size fits the box.
                 pictureBox1.Image = (Image)imc.ConvertFrom(data);
