@@ -72,7 +72,7 @@ namespace BibliotekaNarzedziowa
                 // box are shown again below.
                 dataGrid.Columns[dataGrid.Columns[nr_kol].Index].Visible = false;
                 string nazwaKolumny = dataGrid.Columns[nr_kol].Name;
-                if (mySkladniki.IndexOfValue(nazwaKolumny) == -1)
+                if (mySkladniki.IndexOfKey(nazwaKolumny) == -1)
                   listaDoUsuniecia.Add(nazwaKolumny);
           }
         }
