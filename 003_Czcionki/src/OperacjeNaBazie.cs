@@ -164,8 +164,8 @@ namespace Czcionki
                     }
                 }
 
-                // Every loaded column must appear in the syscolumns rows, otherwise definicja
-                // stays null and the next lookup throws.
+                // A loaded column that does not appear in the syscolumns rows, such as a column
+                // of a view, gets no further details.
                 DataRow definicja = null;
                 foreach (DataRow wiersz in kolumny.Rows)
                 {
@@ -175,6 +175,8 @@ namespace Czcionki
                         break;
                     }
                 }
+
+                if (definicja == null) continue;
 
                 if (!(definicja["prec"] is DBNull))
                 {
