@@ -116,8 +116,7 @@ namespace Dane
             {
                 conn.Open();
 
-                SqlDataReader reader = mComm.ExecuteReader(CommandBehavior.CloseConnection);
-
+                using (SqlDataReader reader = mComm.ExecuteReader(CommandBehavior.CloseConnection))
                 if (reader.HasRows)
                 {
                     while (reader.Read())
@@ -166,8 +165,7 @@ namespace Dane
             {
                 conn.Open();
 
-                SqlDataReader reader = mComm.ExecuteReader(CommandBehavior.CloseConnection);
-
+                using (SqlDataReader reader = mComm.ExecuteReader(CommandBehavior.CloseConnection))
                 if (reader.HasRows)
                 {
                     while (reader.Read())
@@ -241,8 +239,7 @@ namespace Dane
             {
                 conn.Open();
 
-                SqlDataReader reader = mComm.ExecuteReader(CommandBehavior.CloseConnection);
-
+                using (SqlDataReader reader = mComm.ExecuteReader(CommandBehavior.CloseConnection))
                 if (reader.HasRows)
                 {
                     while (reader.Read())
@@ -315,8 +312,7 @@ namespace Dane
             {
                 conn.Open();
 
-                SqlDataReader reader = mComm.ExecuteReader(CommandBehavior.CloseConnection);
-
+                using (SqlDataReader reader = mComm.ExecuteReader(CommandBehavior.CloseConnection))
                 if (reader.HasRows)
                 {
                     while (reader.Read())
@@ -350,8 +346,7 @@ namespace Dane
             {
                 conn.Open();
 
-                SqlDataReader reader = mComm.ExecuteReader(CommandBehavior.CloseConnection);
-
+                using (SqlDataReader reader = mComm.ExecuteReader(CommandBehavior.CloseConnection))
                 if (reader.HasRows)
                 {
                     while (reader.Read())
