@@ -224,6 +224,9 @@ namespace Dane
                 catch (Exception ex) {
                     System.Windows.Forms.MessageBox.Show(ex.ToString(), Rozne.mProduct, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 }
+                finally {
+                    polaczenie.Close();
+                }
             
             return mDanePodmiotu;
         }
