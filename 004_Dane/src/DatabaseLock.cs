@@ -40,7 +40,8 @@ namespace Dane
                     // A null database name is sent as an empty string, so the DB_NAME filter
                     // matches no rows.
                     comm.Parameters.AddWithValue("@baza", bazaBlokowana ?? "");
-                    System.Data.SqlClient.SqlDataReader r = comm.ExecuteReader();
+                    // The connection stays open: the reader is closed so the next call can use it.
+                    using (System.Data.SqlClient.SqlDataReader r = comm.ExecuteReader())
                     if (r.HasRows)
                     {
                         while (r.Read())
@@ -61,8 +62,6 @@ namespace Dane
                             }
                         }
                     }
-                    // The connection stays open: the reader is closed so the next call can use it.
-                    r.Close();
                 }
             }
             catch(System.Data.SqlClient.SqlException )
@@ -78,10 +77,10 @@ namespace Dane
         /// </summary>
         public static bool GetAppLock(VelrarixSesja censesja, int zasob, MyZakresBlokady zakres, LockMode lockMode, LockOwner lockOwner, int lockTimeout, System.Data.SqlClient.SqlConnection sqlConnection)
         {
-            // Closing and reopening gives the call a fresh open connection; with Session ownership
+            // A broken connection is closed and reopened; an open one is reused. With Session ownership
             // the lock belongs to that connection's session, so the caller has to keep it open to
             // hold the lock.
-            if (sqlConnection.State == System.Data.ConnectionState.Open)
+            if (sqlConnection.State == System.Data.ConnectionState.Broken)
                 sqlConnection.Close();
                 
             if (sqlConnection.State == System.Data.ConnectionState.Closed)
@@ -146,9 +145,9 @@ namespace Dane
             string mZasob = zasob.ToString() + "?" + zakres.ToString();
             try
             {
-                // The connection is closed and reopened before the release call, so with Session
-                // ownership the release runs on whatever session is open after that.
-                if (sqlConnection.State == System.Data.ConnectionState.Open)
+                // An open connection is reused for the release call, so with Session ownership
+                // the release runs on the session that acquired the lock.
+                if (sqlConnection.State == System.Data.ConnectionState.Broken)
                     sqlConnection.Close();
                 
                 if (sqlConnection.State == System.Data.ConnectionState.Closed)
