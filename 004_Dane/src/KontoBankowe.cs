@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Czcionki;
 
@@ -98,7 +99,7 @@ namespace Dane
             {
                 {
 
-                    if (NumerKonta.Length==26)
+                    if (NumerKonta.Length==26 && Regex.IsMatch(NumerKonta, @"^[0-9]+\z"))
                     {
                         string ccc = NumerKonta.Substring(0, 2);
                         // The 24 digits after the check digits are followed by "2521" (the letters
