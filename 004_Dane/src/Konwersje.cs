@@ -136,7 +136,6 @@ namespace Dane
                                     if (row[PoleWiodace[0]] != System.DBNull.Value)
                                     {
                                         row[PoleWiodace[0]] = (int)row[PoleWiodace[0]] + przesuniecie;
-                                        break;
                                     }
                                 }
                             }
@@ -507,7 +506,7 @@ namespace Dane
             {
                 string d = d2[2] + "-" + d2[1] + "-" + d2[0];
                 DateTime p = DateTime.Today;
-                DateTime.TryParse(d, out p);
+                if (!DateTime.TryParse(d, out p)) p = DateTime.Today;
                 return p;
             }
         }
