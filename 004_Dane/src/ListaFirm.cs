@@ -587,6 +587,11 @@ namespace Dane
 
                 throw;
             }
+            finally
+            {
+                if (SQLconn.State == ConnectionState.Open)
+                    SQLconn.Close();
+            }
         }
 
         /// <summary>
