@@ -26,9 +26,9 @@ namespace Dane
 
         public static ArrayList Generuj(MyGrupySkladnikow mGrupa, MyGrupySkladnikow[] mNiedozwolonaGrupa, string mFirma, VelrarixSesja censesja)
         {
-            // The group and company passed in are ignored here: it always calls with Wszystkie and
-            // the session company.
-            return Generuj(MyGrupySkladnikow.Wszystkie, mNiedozwolonaGrupa, censesja.SesjaFirma, censesja,null);
+            // The group, excluded groups and company passed in are forwarded with no excluded
+            // algorithms.
+            return Generuj(mGrupa, mNiedozwolonaGrupa, mFirma, censesja,null);
         }
 
         /// <summary>
@@ -44,9 +44,9 @@ namespace Dane
             if (mGrupa != MyGrupySkladnikow.Wszystkie)
             {
                 // For one group, the company's components in that group are returned along with
-                // template components only when the group is 40000.
+                // template components only when the group is 40000 or 60000.
                 komenda = komenda + " (Grupa = " + ((int)mGrupa).ToString() + " AND SymbolFirmy=@Firma) " + 
-                    " OR (SymbolFirmy='WZORZECCPW' AND Grupa = " + ((int)mGrupa).ToString() + " AND (Grupa=40000 OR Grupa=40000)) "+
+                    " OR (SymbolFirmy='WZORZECCPW' AND Grupa = " + ((int)mGrupa).ToString() + " AND (Grupa=40000 OR Grupa=60000)) "+
                     "ORDER BY NumerPozycji";
                 }//if (mGrupa != MyGrupySkladnikow.Wszystkie)
             else //if (mGrupa != MyGrupySkladnikow.Wszystkie)
@@ -71,11 +71,10 @@ namespace Dane
                     {
                         // Groups 40000 and 60000 always come from the templates and never from the
                         // company itself.
-                        komenda = komenda + " (SymbolFirmy=@Firma AND Grupa<>40000 AND Grupa<>60000) OR (SymbolFirmy='WZORZECCPW' AND (Grupa = 40000 OR Grupa=60000))";
+                        komenda = komenda + " ((SymbolFirmy=@Firma AND Grupa<>40000 AND Grupa<>60000) OR (SymbolFirmy='WZORZECCPW' AND (Grupa = 40000 OR Grupa=60000)))";
                     }//else
-                // Excluded algorithms are joined with AND after the WHERE built above; in the
-                // branch without excluded groups that branch has an unbracketed OR, so AND binds
-                // only to its template side.
+                // Excluded algorithms are joined with AND after the WHERE built above; both
+                // branches are bracketed, so AND applies to company and template rows alike.
                 if (mNiedozwoloneAlgorytmy != null)
 					foreach (MyListaAlgorytmow algorytm in mNiedozwoloneAlgorytmy)
 					{
