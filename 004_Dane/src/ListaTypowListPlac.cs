@@ -59,6 +59,10 @@ namespace Dane
                 // the list may be partial or empty.
                 MessageBox.Show(exception.ToString(), Rozne.mProduct, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
+            finally
+            {
+                connection.Close();
+            }
             return list;
         }
 
