@@ -125,8 +125,8 @@ namespace Dane
                 if (((DateTime)WiersParametru["DataOd"]).Year == dataSprawdzania.Year)
                 {
                     Int32 myTestWartosci = -1;
-                    // Two rows with the same DataOd would make SortedList.Add throw.
-                    if (Int32.TryParse(WiersParametru["Wartosc"].ToString(), out myTestWartosci))
+                    // A later row with the same DataOd is skipped; the first one is kept.
+                    if (Int32.TryParse(WiersParametru["Wartosc"].ToString(), out myTestWartosci) && !skLista.ContainsKey((DateTime)WiersParametru["DataOd"]))
                         skLista.Add((DateTime)WiersParametru["DataOd"], myTestWartosci);
 
                 }
