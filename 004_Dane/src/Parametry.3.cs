@@ -293,7 +293,16 @@ namespace Dane
                     {
                         // Unlike the default above, a stored index is not clamped to the list
                         // length here.
-                        if (xParametr.myListaWartoscDomyslnych != null) fWartoscVisible = xParametr.myListaWartoscDomyslnych[Convert.ToInt32(item.ItemArray[Indeks1])];
+                        object obj = item.ItemArray[Indeks1];
+                        if (obj == DBNull.Value) obj = 0;
+                        try
+                        {
+                            if (xParametr.myListaWartoscDomyslnych != null) fWartoscVisible = xParametr.myListaWartoscDomyslnych[Convert.ToInt32(obj.ToString().Replace(",00", ""))];
+                        }
+                        catch (Exception ex)
+                        {
+                            ex.ToString();
+                        }
                     }
                     else
                     {
