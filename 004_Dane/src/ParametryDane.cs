@@ -251,20 +251,25 @@ namespace Dane
             conn.Open();
             while (!DatabaseLock.GetAppLock(censesja, mRok, mZakres, LockMode.Exclusive, LockOwner.Session, 0, censesja.SqlConnection)) ;
 
-            string mSymbolZwrotu = Get_WartoscBiezacaParametru(myListaParametrow,
-                censesja, censesja.SesjaDzien, 0, mRok.ToString()).ToString(); ;
+            try
+            {
+                string mSymbolZwrotu = Get_WartoscBiezacaParametru(myListaParametrow,
+                    censesja, censesja.SesjaDzien, 0, mRok.ToString()).ToString(); ;
 
-            // The increment happens before the write, so the caller gets the value as it was
-            // before this call.
-            int mSymbolZwiekszony = int.Parse(mSymbolZwrotu) + 1;
+                // The increment happens before the write, so the caller gets the value as it was
+                // before this call.
+                int mSymbolZwiekszony = int.Parse(mSymbolZwrotu) + 1;
 
-            Put_Parametry(myListaParametrow,
-                censesja, mSymbolZwiekszony.ToString(), mRok.ToString());
+                Put_Parametry(myListaParametrow,
+                    censesja, mSymbolZwiekszony.ToString(), mRok.ToString());
 
-            DatabaseLock.ReleaseAppLock(censesja, mRok, mZakres, LockOwner.Session, censesja.SqlConnection);
-            conn.Close();
-
-            return mSymbolZwrotu;
+                return mSymbolZwrotu;
+            }
+            finally
+            {
+                DatabaseLock.ReleaseAppLock(censesja, mRok, mZakres, LockOwner.Session, censesja.SqlConnection);
+                conn.Close();
+            }
         }
 
 
