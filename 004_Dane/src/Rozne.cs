@@ -145,10 +145,10 @@ namespace Dane
                 data1 = tempdata;
             }
 
-            // Shifts the later date one day further out (forwards for ordered input, backwards
-            // when swapped), so the span counts both end days. Example: 2020-01-01 to 2020-01-31
+            // Shifts the later date one day forwards, so the span counts both end days. Example:
+            // 2020-01-01 to 2020-01-31
             // becomes a span of 0 years, 1 month, 0 days rather than 30 days.
-            data2 = data2.AddDays(ujemna);
+            data2 = data2.AddDays(1);
 
             // Counts how many whole-month steps from data1 still land on or before data2. The loop
             // overshoots by one, which the decrement below removes.
