@@ -51,6 +51,7 @@ namespace Dane
                   break;
                }
             }
+            dr.Close();
 
          }
          catch (Exception e)
@@ -58,6 +59,10 @@ namespace Dane
             // Errors are only shown to the user; the method then returns "" as if no office were
             // found.
             System.Windows.Forms.MessageBox.Show(e.ToString(), Rozne.mProduct, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+         }
+         finally
+         {
+            cn.Close();
          }
          return sUrzad;
       }
