@@ -227,6 +227,10 @@ namespace Dane
 
                         return StringOpis;
                     }
+                case WyliczeniaDoDeklaracji.MyTypZwracanewWartoscDeklaracji.KosztyUzyskania:
+                case WyliczeniaDoDeklaracji.MyTypZwracanewWartoscDeklaracji.PodatekPFRON:
+                case WyliczeniaDoDeklaracji.MyTypZwracanewWartoscDeklaracji.PodatekPFRON_Niepełnosprawni:
+                case WyliczeniaDoDeklaracji.MyTypZwracanewWartoscDeklaracji.SkladkaNaUbezpieczenieSpoleczneOdSkladnikowOpodatkowanych:
                 case WyliczeniaDoDeklaracji.MyTypZwracanewWartoscDeklaracji.KwotaGlobalna:
                     foreach (int sk in skladniki)
                     {
