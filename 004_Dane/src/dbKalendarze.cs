@@ -285,9 +285,9 @@ namespace Dane
                   }
 
                 string U1 = "0";
-                // A DBNull or non-bool Usprawiedliwione throws an InvalidCastException here;
-                // nothing catches it.
-                if ((bool)wiersz["Usprawiedliwione"])
+                // A DBNull Usprawiedliwione is treated as false. A non-bool value throws an
+                // InvalidCastException here; nothing catches it.
+                if (wiersz["Usprawiedliwione"] != DBNull.Value && (bool)wiersz["Usprawiedliwione"])
                     U1 = "1";
 
                 
