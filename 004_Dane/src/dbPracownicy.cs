@@ -73,6 +73,7 @@ namespace Dane
             catch (Exception e)
             {
             }
+            finally { if (MyConn.State == ConnectionState.Open) MyConn.Close(); }
             return Lista;
         }
 
@@ -132,6 +133,7 @@ namespace Dane
             catch (Exception e)
             {
             }
+            finally { if (MyConn.State == ConnectionState.Open) MyConn.Close(); }
             return Lista;
         }
 
@@ -410,6 +412,7 @@ namespace Dane
             catch (Exception e)
             {
             }
+            finally { if (MyConn.State == ConnectionState.Open) MyConn.Close(); }
             return Lista;
         }
 
