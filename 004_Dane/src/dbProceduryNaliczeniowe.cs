@@ -679,7 +679,7 @@ namespace Dane
                     {
                         Object o = reader[0];
                         Type type = o.GetType();
-                        if (type != typeof(System.DBNull)) kwotaRyczaltu = Math.Round((decimal)o, 2, MidpointRounding.AwayFromZero);
+                        if (type != typeof(System.DBNull)) kwotaRyczaltu += Math.Round((decimal)o, 2, MidpointRounding.AwayFromZero);
                     }
                 }
             }
