@@ -98,10 +98,11 @@ namespace Dane
             command.CommandText = springsql;
             command.Connection = conn;
             int r1 = 0;
+            System.Data.SqlClient.SqlDataReader result = null;
             try
             {
                 conn.Open();
-                System.Data.SqlClient.SqlDataReader result = command.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
+                result = command.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
                 if (result.HasRows)
                 {
                     while (result.Read())
@@ -115,6 +116,11 @@ namespace Dane
             }
             catch (System.Exception)
             {
+            }
+            finally
+            {
+                if (result != null) result.Close();
+                conn.Close();
             }
             return r1;
         }
@@ -134,10 +140,11 @@ namespace Dane
             command.CommandType = System.Data.CommandType.Text;
             command.CommandText = sSQL;
             command.Connection = conn;
+            System.Data.SqlClient.SqlDataReader result = null;
             try
             {
                 conn.Open();
-                System.Data.SqlClient.SqlDataReader result = command.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
+                result = command.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
                 if (result.HasRows)
                 {
                     while (result.Read())
@@ -154,6 +161,11 @@ namespace Dane
             catch (System.Exception er)
             {
                 System.Windows.Forms.MessageBox.Show(er.ToString(), Rozne.mProduct, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+            }
+            finally
+            {
+                if (result != null) result.Close();
+                conn.Close();
             }
 
             return arrList;
