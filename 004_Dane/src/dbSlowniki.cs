@@ -2097,6 +2097,7 @@ namespace Dane
                 }
                 catch(Exception mye)
                 {
+                    System.Windows.Forms.MessageBox.Show(mye.ToString(), Rozne.mProduct, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                     // Runs even after the read loop was stopped by an exception, so whatever rows
                     // were parsed before the failure are still saved.
