@@ -413,7 +413,7 @@ namespace GDataSety.EVTEDORDataSet_FunduszeTableAdapters {
                 " @rokk) AND (KwotyListyPlac.Wartosc <> 0) AND \r\n                         (KwotyListyPlac.Sy" +
                 "mbolFirmy = @firma) AND (CHARINDEX(TypyListPlac.Rodzaj, @rodzaj) > 0) AND (SpecyfikacjaLis" +
                 "ty.StatusG = 1) AND (@dzial = - 2)\r\nGROUP BY NaglowkiListPlac.MiesiacZUS, NaglowkiListPl" +
-                "ac.RokZus\r\nORDER BY Miesiac, Rok";
+                "ac.RokZus\r\nORDER BY Rok, Miesiac";
             this._commandCollection[2].CommandType = System.Data.CommandType.Text;
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@miesiacp", global::System.Data.SqlDbType.Int, 4, global::System.Data.ParameterDirection.Input, 0, 0, "Miesiac", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@rokp", global::System.Data.SqlDbType.Int, 4, global::System.Data.ParameterDirection.Input, 0, 0, "Rok", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
