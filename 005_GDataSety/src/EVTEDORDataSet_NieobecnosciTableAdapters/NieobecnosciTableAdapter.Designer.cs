@@ -219,8 +219,8 @@ namespace GDataSety.EVTEDORDataSet_NieobecnosciTableAdapters {
                 ".IdCzlonka, Nieobecnosci.OdbiorDnia\r\nFROM            CzlonkowieRodzin RIGHT OUTER JOIN\r\n                         Nieobecn" +
                 "osci INNER JOIN\r\n                         KodyNieobecnosci ON Nieobecnosci.RodzajNieobecnosci = KodyNieobecnosci.Symbol ON " +
                 "\r\n                         CzlonkowieRodzin.IdCzlonkaRodziny = Nieobecnosci.IdCzlonka LEFT OUTER JOIN\r\n                   " +
-                "      NaglowkiListPlac INNER JOIN\r\n                         SpecyfikacjaListy ON NaglowkiListPlac.IdListy = SpecyfikacjaLi" +
-                "sty.IdListy ON Nieobecnosci.IdListyWyplaty = SpecyfikacjaListy.IdWewnetrzny\r\nWHERE        (Nieobecnosci.IdPracownika = @pra" +
+                "      NaglowkiListPlac ON Nieobecnosci.IdListyWyplaty = NaglowkiListPlac.IdListy" +
+                "\r\nWHERE        (Nieobecnosci.IdPracownika = @pra" +
                 "cownik) AND (KodyNieobecnosci.IdSymboli = @symbol)\r\nORDER BY Nieobecnosci.DataDo DESC";
             this._commandCollection[10].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[10].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@pracownik", global::System.Data.SqlDbType.Int, 4, global::System.Data.ParameterDirection.Input, 0, 0, "IdPracownika", global::System.Data.DataRowVersion.Current, false, null, "", "", ""));
