@@ -160,7 +160,7 @@ namespace Drukowanie
             }
             set
             {
-                preserveAspectRatio = true;
+                preserveAspectRatio = value;
             }
         }
 
