@@ -66,10 +66,11 @@ namespace Drukowanie
             }
 
 
+            Kwota = Math.Round(Kwota, 2, MidpointRounding.AwayFromZero);
             string Tempslw = Kwota.ToString("N2");
             int len = Tempslw.Length;
-            // Grosze are taken as the last two characters of the "N2" text, so they are rounded,
-            // while the złoty part below is truncated.
+            // Grosze are taken as the last two characters of the "N2" text. The amount is rounded
+            // to two places first, so they agree with the złoty part below.
             string strGroszy = Tempslw.Substring(len - 2, 2);
 
             int i;
