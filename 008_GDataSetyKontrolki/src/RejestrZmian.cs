@@ -167,9 +167,8 @@ namespace GDataSetyKontrolki
 
 
         /// <summary>
-        /// Call from a SqlDataAdapter RowUpdated handler. Every pending row of the table is
-        /// examined on each call, not only e.Row, so the same change can be logged once per updated
-        /// row.
+        /// Call from a SqlDataAdapter RowUpdated handler. Among the pending rows of the table, only
+        /// e.Row is logged on each call.
         /// </summary>
         public static void OdpiszZmiany(SqlRowUpdatedEventArgs e)
         {
@@ -196,7 +195,7 @@ namespace GDataSetyKontrolki
                 foreach (DataRow row in dt.Rows)
                 {
                     DataRowState mRowState = row.RowState;
-                    if (mRowState == DataRowState.Added || mRowState == DataRowState.Unchanged)
+                    if (mRowState == DataRowState.Unchanged)
                     {
                         string mm1 = listaId[mTabela].ToString();
                         // A direct cast, so a DBNull or non-int id column throws here.
@@ -210,9 +209,12 @@ namespace GDataSetyKontrolki
                 }
             }
             //modyfikowane wiersze
-            foreach (DataRow row in wiersze)
+            for (int i = 0; i < dv.Count; i++)
             {
-                OdpiszZmiany(e, dt, wierszeOryginalne, ref lWierszeOrg, ref TotalLicznikPolZmienionych, RejestrZmianDataTable, rz, mTabela, row);
+                if (dv[i].Row != e.Row)
+                    continue;
+                lWierszeOrg = i;
+                OdpiszZmiany(e, dt, wierszeOryginalne, ref lWierszeOrg, ref TotalLicznikPolZmienionych, RejestrZmianDataTable, rz, mTabela, wiersze[i]);
             }
 
             // The audit table is saved in a separate call on the main-database connection. If the
