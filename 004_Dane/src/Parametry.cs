@@ -783,9 +783,9 @@ namespace Dane
                     // Entries are parsed as int, so a value that fails to parse, such as a decimal
                     // text like "12,50", is listed as 0 rather than skipped.
                     int.TryParse(rw.Wartosc, out wart);
-                    // SortedList.Add throws on a duplicate key, so two rows with the same DataOd
-                    // in one month would raise an exception here, outside the try block.
-                    mWartoscParametru.Add(rw.DataOd, wart);
+                    // A later row with the same DataOd is skipped; the first one is kept.
+                    if (!mWartoscParametru.ContainsKey(rw.DataOd))
+                        mWartoscParametru.Add(rw.DataOd, wart);
                 }
             }
             return mWartoscParametru;
