@@ -72,6 +72,8 @@ namespace Tests.Biblioteka2
                 suma(MyListaKolumnSkladkiZUS.SumaSkładek_52));
             Assert.Equal(kody(new[] { MyListaKolumnSkladkiZUS.PlatnikaFP, MyListaKolumnSkladkiZUS.PlatnikaFGSP }),
                 suma(MyListaKolumnSkladkiZUS.SumaFunduszy_53));
+            Assert.Empty(kody(new[] { MyListaKolumnSkladkiZUS.PlatnikaEmerytalna, MyListaKolumnSkladkiZUS.PlatnikaRentowa, MyListaKolumnSkladkiZUS.PlatnikaWypadkowa })
+                .Except(suma(MyListaKolumnSkladkiZUS.RazemSuma)));
         }
 
         [Fact]

@@ -144,6 +144,7 @@ namespace Tests
             Assert.True(k.SprawdzIBAN("61 1090 1014 0000 0712 1981 2874", false));
             Assert.False(k.SprawdzIBAN("61 1090 1014 0000 0712 1981 2875", false));
             Assert.False(k.SprawdzIBAN("61 1090", false));
+            Assert.False(k.SprawdzIBAN("61 1090 1014 0000 0712 1981 287A", false));
             Assert.True(k.SprawdzIBAN("  ", false));
         }
     }

@@ -106,6 +106,7 @@ namespace Tests
             baza.Serwer.Wykonaj(BazaDane.Baza, "INSERT INTO Skladniki (SymbolSkladnika, NazwaSkladnika, SymbolFirmy, Grupa, NumerPozycji) VALUES ('STARY', 'Stary składnik', 'WZORZECCPW', 10000, 9)\nGO\n"
                 + "INSERT INTO Skladniki (SymbolSkladnika, NazwaSkladnika, SymbolFirmy, Grupa, NumerPozycji) VALUES ('PODST', 'Płaca', 'WZORZECCPW', 10000, 1)\nGO\n"
                 + "INSERT INTO Skladniki (SymbolSkladnika, NazwaSkladnika, SymbolFirmy, Grupa, NumerPozycji) VALUES ('WLASNY', 'Własny firmy', 'F1', 20000, 1)");
+            baza.Serwer.Wykonaj(BazaDane.Baza, "UPDATE Skladniki SET ProceduraWyliczenia = @p0 WHERE SymbolSkladnika = @p1", (int)MyListaAlgorytmow.WyliczenieZeStawkiMiesięcznej, "WLASNY");
 
             // The file's template components (ids of the file's database) and the bases between them.
             EVTEDORDataSet_Skladniki.SkladnikiDataTable plik = new EVTEDORDataSet_Skladniki.SkladnikiDataTable();
@@ -132,6 +133,8 @@ namespace Tests
             // The company sees its own components and the template's of groups 40000 and 60000.
             Assert.Equal(new[] { "WLASNY", "PREMIA" }, ListaSkladnikow.Generuj(s).Cast<string[]>().Select(k => k[2]).ToArray());
             Assert.Equal("40002", ListaSkladnikow.Generuj(s).Cast<string[]>().Last()[4]);
+            // An excluded algorithm leaves out the company's components too.
+            Assert.DoesNotContain("WLASNY", ListaSkladnikow.Generuj(MyGrupySkladnikow.Wszystkie, null, "F1", s, new[] { MyListaAlgorytmow.WyliczenieZeStawkiMiesięcznej }).Cast<string[]>().Select(k => k[2]));
 
             ListaSkladnikow.UsunNadmiarowe(s, plik);
             Assert.Equal(0, Convert.ToInt32(baza.Wartosc("SELECT COUNT(*) FROM Skladniki WHERE SymbolSkladnika = 'STARY'")));

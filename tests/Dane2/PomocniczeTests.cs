@@ -45,6 +45,8 @@ namespace Tests
             Assert.Equal(new[] { 0, 1, 0 }, Rozne.ObliczUplywCzasu(new DateTime(2020, 1, 1), new DateTime(2020, 1, 31), false));
             Assert.Equal(new[] { 5, 0, 0 }, Rozne.ObliczUplywCzasu(new DateTime(2019, 3, 15), new DateTime(2024, 3, 14), true));
             Assert.Equal(new[] { 0, 2, 10 }, Rozne.ObliczUplywCzasu(new DateTime(2024, 1, 1), new DateTime(2024, 3, 10), false));
+            // The later date given first: the same span, negative.
+            Assert.Equal(new[] { 0, -1, 0 }, Rozne.ObliczUplywCzasu(new DateTime(2020, 1, 31), new DateTime(2020, 1, 1), false));
         }
 
         [Fact]
@@ -109,13 +111,18 @@ namespace Tests
             adresy.Rows.Add((int)MyListaTypowPodmiotow.Pracownik, "2");
             adresy.Rows.Add((int)MyListaTypowPodmiotow.Pracownik, "5");
             adresy.Rows.Add((int)MyListaTypowPodmiotow.Firma, "STARA");
+            DataTable pracownik = ds.Tables.Add("Pracownik");
+            pracownik.Columns.Add("IdDzialu", typeof(int));
+            pracownik.Rows.Add(1);
+            pracownik.Rows.Add(2);
             ArrayList lista = new ArrayList { "Dzialy", "Adresy" };
 
-            Konwersje.PrzenumerujTabele(ref lista, ds, "Dzialy", new[] { "Adresy" }, new[] { "IdDzialu" },
+            Konwersje.PrzenumerujTabele(ref lista, ds, "Dzialy", new[] { "Adresy", "Pracownik" }, new[] { "IdDzialu" },
                 new[] { MyListaTypowPodmiotow.Pracownik }, "STARA", null, null, MyListaParametrow.NicNieZnaczacy);
 
             Assert.Equal(new ArrayList { "Adresy" }, lista);
             Assert.Equal(new[] { 8, 9 }, new[] { (int)dzialy.Rows[0][0], (int)dzialy.Rows[1][0] });
+            Assert.Equal(new[] { 8, 9 }, new[] { (int)pracownik.Rows[0][0], (int)pracownik.Rows[1][0] });
             // The address of department 2 follows it; the one of a department not copied is dropped.
             Assert.Equal(2, adresy.Rows.Count);
             Assert.Equal("9", adresy.Rows[0]["IdPodmiotu"]);

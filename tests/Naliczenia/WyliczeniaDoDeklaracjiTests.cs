@@ -48,6 +48,10 @@ namespace Tests
             Assert.Equal(1171.00m, (decimal)w.ObliczWartoscPozycji(Marzec, KoniecKwietnia, "F1", 4404, kwota, 0, MyRodzajDeklaracji.ZUS, "EZU", null));
             Assert.Equal(585.60m, (decimal)w.ObliczWartoscPozycji(Kwiecien, KoniecKwietnia, "F1", 4404, kwota, 1, MyRodzajDeklaracji.ZUS, "EZU", null));
             Assert.Equal(0m, (decimal)w.ObliczWartoscPozycji(Marzec, KoniecKwietnia, "F1", 4404, kwota, 3, MyRodzajDeklaracji.ZUS, "EZU", null));
+            // costs of several positions are summed, as amounts are
+            var koszty = WyliczeniaDoDeklaracji.MyTypZwracanewWartoscDeklaracji.KosztyUzyskania;
+            Assert.Equal(2 * (decimal)w.ObliczWartoscPozycji(Marzec, KoniecKwietnia, "F1", 911001, koszty, 0, MyRodzajDeklaracji.Podatkowa, "EZU", null),
+                (decimal)w.ObliczWartoscPozycji(Marzec, KoniecKwietnia, "F1", new[] { 911001, 911001 }, koszty, 0, MyRodzajDeklaracji.Podatkowa, "EZU", null, -1));
             // a negative position is subtracted: 4404 less 911001 of ZUS month April (6000 + 1000 + 1000 + 500)
             Assert.Equal(683.20m - 8500m, (decimal)w.ObliczWartoscPozycji(Kwiecien, KoniecKwietnia, "F1", new[] { 4404, -911001 }, kwota, 0, MyRodzajDeklaracji.ZUS, "EZU", null, -1));
         }
