@@ -47,6 +47,13 @@ namespace Tests
                 Assert.True(DatabaseLock.GetAppLock(s, 12, MyZakresBlokady.Statystyka, LockMode.Shared, LockOwner.Session, 0, pierwsze));
                 Assert.True(DatabaseLock.ReleaseAppLock(s, 12, MyZakresBlokady.Statystyka, LockOwner.Session, pierwsze));
                 Assert.True(DatabaseLock.ReleaseAppLock(s, 12, MyZakresBlokady.Statystyka, LockOwner.Session, drugie));
+                // A second lock on the same connection keeps its session, so the first one is released there.
+                using (SqlConnection czwarte = new SqlConnection(baza.Polaczenie + ";Pooling=false"))
+                {
+                    Assert.True(DatabaseLock.GetAppLock(s, 13, MyZakresBlokady.Statystyka, LockMode.Exclusive, LockOwner.Session, 0, czwarte));
+                    Assert.True(DatabaseLock.GetAppLock(s, 13, MyZakresBlokady.ListaWynagrodzen, LockMode.Exclusive, LockOwner.Session, 0, czwarte));
+                    Assert.True(DatabaseLock.ReleaseAppLock(s, 13, MyZakresBlokady.Statystyka, LockOwner.Session, czwarte));
+                }
             }
         }
 
