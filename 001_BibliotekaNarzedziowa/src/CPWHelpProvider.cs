@@ -321,10 +321,11 @@ namespace BibliotekaNarzedziowa
                     try
                     {
                         // Keeps the left panel at least 150 pixels wide, e.g. a 1000 wide
-                        // container with a saved width of 900 gives 150, not 100; exceptions from
-                        // the splitter are dropped so that help still gets focus.
-                        frmStart.myHelp.SplitterDistance = Math.Max(frmStart.myHelp.Width - spDistance, 150);
+                        // container with a saved width of 900 gives 150, not 100; the panel is
+                        // shown first, and exceptions from the splitter are dropped so that help
+                        // still shows and gets focus.
                         frmStart.myHelp.Panel2Collapsed = false;
+                        frmStart.myHelp.SplitterDistance = Math.Max(frmStart.myHelp.Width - spDistance, 150);
                     }
                     catch (Exception)
                     { 

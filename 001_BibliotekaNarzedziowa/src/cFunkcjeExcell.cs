@@ -1003,11 +1003,11 @@ namespace BibliotekaNarzedziowa
             switch (myRodzajArkuszaImportu)
             {
                 case MyRodzajArkuszaImportu.PlacSkladnik:
-                    // The first column is written from row 2, and its return value is the first
-                    // row that was empty before writing. Every later column starts at that row, so
+                    // The first column (0: search) is written from the first empty row, and its
+                    // return value is that row. Every later column starts at that row, so
                     // all columns of one employee stay on the same row, even when the sheet
                     // already held data.
-                    int wiersz = ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.IdSkładnika, ListaWiodaca, ListaPracownikow, false, data, censesja, 2, StatusWaznosciKolumny.Identyfikacyjna);
+                    int wiersz = ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.IdSkładnika, ListaWiodaca, ListaPracownikow, false, data, censesja, 0, StatusWaznosciKolumny.Identyfikacyjna);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.IdPracownika, ListaWiodaca, ListaPracownikow, false, data, censesja, wiersz, StatusWaznosciKolumny.Identyfikacyjna);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.Nazwisko, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Identyfikacyjna);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.Imię, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Identyfikacyjna);
@@ -1021,7 +1021,7 @@ namespace BibliotekaNarzedziowa
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.DotychczasowaWartość, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Informacyjna);
                     break;
                 case MyRodzajArkuszaImportu.PlacNumerKonta:
-                    wiersz = ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.IdPracownika, ListaWiodaca, ListaPracownikow, false, data, censesja, 2, StatusWaznosciKolumny.Identyfikacyjna);
+                    wiersz = ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.IdPracownika, ListaWiodaca, ListaPracownikow, false, data, censesja, 0, StatusWaznosciKolumny.Identyfikacyjna);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.Nazwisko, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Identyfikacyjna);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.Imię, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Identyfikacyjna);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.NIP, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Identyfikacyjna);
@@ -1031,7 +1031,7 @@ namespace BibliotekaNarzedziowa
                     break;
 
                 case MyRodzajArkuszaImportu.KadryPracownicy:
-                    wiersz = ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.IdPracownika, ListaWiodaca, ListaPracownikow, false, data, censesja, 2, StatusWaznosciKolumny.Identyfikacyjna);
+                    wiersz = ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.IdPracownika, ListaWiodaca, ListaPracownikow, false, data, censesja, 0, StatusWaznosciKolumny.Identyfikacyjna);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.Nazwisko, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Identyfikacyjna);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.Imię, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Identyfikacyjna);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.NIP, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Identyfikacyjna);
@@ -1056,7 +1056,7 @@ namespace BibliotekaNarzedziowa
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.Email, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, MyListyWalidacyjne.brak, StatusWaznosciKolumny.Opcjonalna);
                     break;
                 case MyRodzajArkuszaImportu.PlacAbsencje:
-                    wiersz = ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.IdPracownika, ListaWiodaca, ListaPracownikow, false, data, censesja, 2, StatusWaznosciKolumny.Identyfikacyjna);
+                    wiersz = ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.IdPracownika, ListaWiodaca, ListaPracownikow, false, data, censesja, 0, StatusWaznosciKolumny.Identyfikacyjna);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.Nazwisko, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Identyfikacyjna);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.Imię, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Identyfikacyjna);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.NIP, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Identyfikacyjna);
@@ -1068,7 +1068,7 @@ namespace BibliotekaNarzedziowa
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.Uwagi, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Opcjonalna);
                     break;
                 case MyRodzajArkuszaImportu.KadryPracownicy_KartaPracownika:
-                    wiersz = ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.IdPracownika, ListaWiodaca, ListaPracownikow, false, data, censesja, 2, StatusWaznosciKolumny.Identyfikacyjna);
+                    wiersz = ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.IdPracownika, ListaWiodaca, ListaPracownikow, false, data, censesja, 0, StatusWaznosciKolumny.Identyfikacyjna);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.Nazwisko, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Wymagana);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.Imię, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Wymagana);
 
@@ -1204,7 +1204,7 @@ namespace BibliotekaNarzedziowa
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.GrupaKosztowa, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Opcjonalna);
                     break;
                 case MyRodzajArkuszaImportu.KadryPracownicy_UmowyAneksyNaPodstawie:
-                    wiersz = ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.IdPracownika, ListaWiodaca, ListaPracownikow, false, data, censesja, 2, StatusWaznosciKolumny.Identyfikacyjna);
+                    wiersz = ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.IdPracownika, ListaWiodaca, ListaPracownikow, false, data, censesja, 0, StatusWaznosciKolumny.Identyfikacyjna);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.Nazwisko, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Identyfikacyjna);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.Imię, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Identyfikacyjna);
                     ZapiszKolumne(excelWorksheet, MyListaKolumnImportu.NIP, ListaWiodaca, ListaPracownikow, true, data, censesja, wiersz, StatusWaznosciKolumny.Identyfikacyjna);
@@ -1501,7 +1501,7 @@ namespace BibliotekaNarzedziowa
         /// <summary>
         /// Writes one column. The header goes into the first column whose header is empty or
         /// already equal to this column's text. If the header already exists, writing starts at the
-        /// first empty row (when OdWiersza is 2) or at OdWiersza. If it is new, writing starts at
+        /// first empty row (when OdWiersza is 0) or at OdWiersza. If it is new, writing starts at
         /// row 2. ListaWiodaca sets the row order, and ListaPracownikow supplies the data. Returns
         /// the first empty row found, or 2 when the header was new.
         /// </summary>
@@ -1516,7 +1516,7 @@ namespace BibliotekaNarzedziowa
             if (tytuł != null && tytuł.ToString() == cFunkcjeEnuma.RozwinTekstEnuma(myListaKolumnImporu.ToString()))
             //czy istnieje taka komórka w pierwszym wierszu
             {
-                if (OdWiersza == 2)
+                if (OdWiersza == 0)
                 {
                     // A row counts as empty only when columns A to X are all empty, so new
                     // employees are appended below existing data.
@@ -1998,11 +1998,12 @@ namespace BibliotekaNarzedziowa
 
                     if (czypierwszy)
                     {
+                        // Any row with names ends a run of empty rows.
+                        pusty = 0;
                         if (myRodzajArkuszaImportu == MyRodzajArkuszaImportu.KadryPracownicy_KartaPracownika)
                         {
-                            // An empty mode cell makes ToString throw here. That exception is not
-                            // caught inside the loop.
-                            MyTrybAktualizacjiZArkuszaExcel tryb = (MyTrybAktualizacjiZArkuszaExcel)cFunkcjeEnuma.KonwertujStringEnumNaInt(cFunkcjeEnuma.RozwinTekstEnuma(CzytajKomorke(MyListaKolumnImportu.TrybAktualizacji, _Worksheet, wiersz).ToString()), typeof(MyTrybAktualizacjiZArkuszaExcel), 0);
+                            // An empty mode cell reads as "" and gives the default mode (0).
+                            MyTrybAktualizacjiZArkuszaExcel tryb = (MyTrybAktualizacjiZArkuszaExcel)cFunkcjeEnuma.KonwertujStringEnumNaInt(cFunkcjeEnuma.RozwinTekstEnuma(Convert.ToString(CzytajKomorke(MyListaKolumnImportu.TrybAktualizacji, _Worksheet, wiersz))), typeof(MyTrybAktualizacjiZArkuszaExcel), 0);
 
                             Rozne.DaneIdentyfikacyjnePracownika dip = new Rozne.DaneIdentyfikacyjnePracownika();
 
@@ -2340,9 +2341,6 @@ namespace BibliotekaNarzedziowa
 
                             if (idpracodcz != null)
                         {
-                            // The empty-row count is reset only on this path, for non-card sheets
-                            // with a found employee.
-                            pusty = 0;
                             switch (myRodzajArkuszaImportu)
                             {
                                 #region skladnik placowy

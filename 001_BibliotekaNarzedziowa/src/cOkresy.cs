@@ -100,7 +100,9 @@ namespace BibliotekaNarzedziowa
                     {
                         okres[1] = datap.AddDays(-1);
                     }
-                    if ((datak > okresp) && ((okresk == null) || (datak <= okresk)))
+                    // Only a gap reaching over the start moves it: 1.01-31.12 minus 1.12-31.12
+                    // keeps 1.01-30.11.
+                    if ((datap <= okresp) && (datak >= okresp) && ((okresk == null) || (datak <= okresk)))
                     {
                         okres[0] = datak.AddDays(1);
                     }
@@ -149,7 +151,8 @@ namespace BibliotekaNarzedziowa
        
         /// <summary>
         /// The split date starts the second part: 1.01-31.01 split at 15.01 gives 1.01-14.01 and
-        /// 15.01-31.01. A date equal to the start or end leaves the period whole.
+        /// 15.01-31.01. A date equal to the start or end leaves the period whole; an open-ended
+        /// period keeps its open end in the second part.
         /// </summary>
         public void Rozbij(DateTime data)
         {
@@ -157,8 +160,8 @@ namespace BibliotekaNarzedziowa
             {
                 DateTime?[] okres = (DateTime?[])okresy[i];
                 DateTime okresp = okres[0].Value;
-                DateTime okresk = okres[1].Value;
-                if ((okresp < data) && (data < okresk))
+                DateTime? okresk = okres[1];
+                if ((okresp < data) && ((okresk == null) || (data < okresk)))
                 {
                     okresy.Add(new DateTime?[2]{data,okresk});
                     okres[1] = data.AddDays(-1);

@@ -190,11 +190,12 @@ namespace BibliotekaNarzedziowa
                     case MySlownikiKodowane.KodyZewnetrzne2 :PrzetworzGalaz2(split9, 1, KodCyfrowy, tvListaKodow); break;
                     case MySlownikiKodowane.KodyPrzyczynZTytuluUbezpieczenia: PrzetworzGalaz(3, split9, 1); break;
                     case MySlownikiKodowane.KodyRodzajowUbezpieczenia: PrzetworzGalaz(3, split9, 1); break;
-                    // For KodyTemat the depth limit depends on the code length: one less than the
-                    // length, or 3 for codes of up to 2 characters. Levels start every 2
-                    // characters.
-                    case MySlownikiKodowane.KodyTemat: Int32 value = 3; if (split9[0].Trim().Length > 2) value = split9[0].Trim().Length - 1; PrzetworzGalaz(value, split9, 2); break;
-                    case MySlownikiKodowane.KodZawodu: Int32 value2 = 3; if (split9[0].Trim().Length > 2) value2 = split9[0].Trim().Length - 1; PrzetworzGalaz(value2 , split9, 1); break;
+                    // For KodyTemat the depth limit is one more than the code length (3 for codes
+                    // of up to 2 characters), so every full 2-character piece is a level: "0101"
+                    // goes under "01". KodZawodu does the same with 1-character levels, capped at
+                    // 6 so that a 6-digit code goes under its 4-digit group.
+                    case MySlownikiKodowane.KodyTemat: Int32 value = 3; if (split9[0].Trim().Length > 2) value = split9[0].Trim().Length + 1; PrzetworzGalaz(value, split9, 2); break;
+                    case MySlownikiKodowane.KodZawodu: Int32 value2 = 3; if (split9[0].Trim().Length > 2) value2 = Math.Min(split9[0].Trim().Length + 1, 6); PrzetworzGalaz(value2 , split9, 1); break;
                     default:
                         {
                             if (KodCyfrowy == false)

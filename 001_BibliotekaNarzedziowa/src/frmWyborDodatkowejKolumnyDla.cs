@@ -237,8 +237,7 @@ namespace BibliotekaNarzedziowa
 
 
             SortedList tn = ListaWartosci;
-            // An empty series leaves the column as it was, without zeroing it.
-            if (tn.Count > 0)
+            // Every row is set, so an empty series (a period with no entries) zeroes the column.
             {
                 int il = myDataT.Rows.Count;
                 for (int k = 0; k < il; k++)

@@ -129,10 +129,10 @@ namespace BibliotekaNarzedziowa
                 list.Add(row.Opis);
             }
             // The current selection is kept across the reload, which runs again after stamps are
-            // edited. This assumes the list is not shorter than before.
+            // edited; a list grown shorter keeps its last entry selected.
             int selectedIndex = cboxListaSygnatur.SelectedIndex;
             FunkcjeForm.LadujCombo((string[])list.ToArray(typeof(string)), ref cboxListaSygnatur);
-            cboxListaSygnatur.SelectedIndex = selectedIndex;
+            cboxListaSygnatur.SelectedIndex = Math.Min(selectedIndex, cboxListaSygnatur.Items.Count - 1);
         }
 
         private void llAkceptuj_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -372,28 +372,26 @@ namespace Dane
                         if (dataReader[22] != DBNull.Value)
                             PrawoDoChorobyOdDnia = (DateTime?)dataReader[22];
 
-                        // A null group falls back to the dictionary default, using the same
-                        // connection closed and then reopened.
+                        // A null group falls back to the dictionary default, read on a connection
+                        // of its own so that the employee row stays open for the columns below.
                         if (dataReader[15] != DBNull.Value)
                         {
                             Grupa = (int)dataReader[15];
                         }
                         else
                         {
+                            SqlConnection connectionGrupy = new SqlConnection(SConnectionString);
                             try
                             {
-                                if (connection.State == ConnectionState.Open)
-                                    connection.Close();
-
                                 SQL = "Select Identyfikator From Slowniki WHERE TypSlownika='Grupy pracownicze' AND Domyslny=1";
-                                command.CommandText = SQL;
-                                connection.Open();
-                                dataReader = command.ExecuteReader(CommandBehavior.CloseConnection);
-                                if (dataReader.HasRows)
+                                SqlCommand commandGrupy = new SqlCommand(SQL, connectionGrupy);
+                                connectionGrupy.Open();
+                                SqlDataReader dataReaderGrupy = commandGrupy.ExecuteReader(CommandBehavior.CloseConnection);
+                                if (dataReaderGrupy.HasRows)
                                 {
-                                    while (dataReader.Read())
+                                    while (dataReaderGrupy.Read())
                                     {
-                                        Grupa = (int)dataReader[0];
+                                        Grupa = (int)dataReaderGrupy[0];
                                     }
                                 }
                             }
@@ -402,8 +400,8 @@ namespace Dane
                             }
                             finally
                             {
-                                if (connection.State == ConnectionState.Open)
-                                    connection.Close();
+                                if (connectionGrupy.State == ConnectionState.Open)
+                                    connectionGrupy.Close();
                             }
                         }
                         Cecha1 = dataReader[23].ToString().Trim();
@@ -880,7 +878,7 @@ namespace Dane
                         foreach (DataRow workele in workelesw)
                         {
                             SwiadectaObce.SwiadectwaWlasneRow SwiadectwoRow = (SwiadectaObce.SwiadectwaWlasneRow)workele;
-                            if (SwiadectwoRow.UrlopRozliczony && SwiadectwoRow.OkresZatrudnieniaDo < dzis)
+                            if (SwiadectwoRow.UrlopRozliczony && !SwiadectwoRow.IsOkresZatrudnieniaDoNull() && SwiadectwoRow.OkresZatrudnieniaDo < dzis)
                             {
                                 // The certificate end must fall between the start of the current
                                 // employment and ZatrudnionyDo. An open-ended employment accepts

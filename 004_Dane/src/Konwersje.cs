@@ -441,7 +441,8 @@ namespace Dane
                 if (zlyformat.Length == 8) d = zlyformat.Substring(4, 4) + "-" + zlyformat.Substring(2, 2) + "-" + zlyformat.Substring(0, 2);
             }
             else d = d2[2] + "-" + d2[1] + "-" + d2[0];
-            DateTime.TryParse(d, out Data);
+            // A text that does not parse gives today, not the year-1 date TryParse leaves.
+            if (!DateTime.TryParse(d, out Data)) Data = DateTime.Today;
             return Data;
         }
 

@@ -112,10 +112,15 @@ namespace Dane
             }
             catch (Exception kk)
             {
+                // A failed query is reported (collected in silent mode), so that it is not taken
+                // for a period without entries.
+                string message = "Wystąpił błąd przy odczycie parametru " + myParametr.ToString() + ".\r\n" + kk.Message;
+                if (censesja.SilentMode) censesja.SilentModeProblemy.AppendLine(message);
+                else MessageBox.Show(message, Rozne.mProduct, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            // This runs after the catch, so if the query failed the table is empty and an empty
-            // list is returned.
+            // This runs after the catch, so if the query failed (reported above) the table is
+            // empty and an empty list is returned.
             foreach (DataRow WiersParametru in skTabela.Rows)
             {
 

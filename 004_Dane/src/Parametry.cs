@@ -650,9 +650,8 @@ namespace Dane
                 case MyRodzajOgolnosciParametru.FirmowyBezDaty:
 
 
-                    // The lookup uses an empty subject while the insert stores the session company
-                    // as subject, so this lookup may not find rows written by the insert.
-                    ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, "", (int)MyListaTypowPodmiotow.Firma);
+                    // The row is looked up by the session company, the subject the insert stores.
+                    ile = apd.NumerIdWewnetrzny_Uzytkownik(mSymbol, censesja.SesjaFirma, (int)MyListaTypowPodmiotow.Firma);
 
                     if (ile == null)
                     {
@@ -700,8 +699,8 @@ namespace Dane
             MyRodzajOgolnosciParametru myOgolnoscParametrow = nazwaparametru.myOgolnosc;
             string myDomyslna = nazwaparametru.myWartoscDomyslna;
 
-            // Any fill failure is swallowed, leaving dtp empty, so a database error looks the same
-            // as a month with no entries and the method returns an empty list.
+            // A fill failure is reported in the catch below and leaves dtp empty, so the method
+            // returns an empty list.
             try
             {
 
@@ -769,9 +768,13 @@ namespace Dane
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                // A failed query is reported (collected in silent mode), so that it is not taken
+                // for a period without entries.
+                string message = "Wystąpił błąd przy odczycie parametru " + myParametr.ToString() + ".\r\n" + ex.Message;
+                if (censesja.SilentMode) censesja.SilentModeProblemy.AppendLine(message);
+                else MessageBox.Show(message, Rozne.mProduct, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             foreach (Dane.EVTEDORDataSet_Parametry.ParametryRow rw in dtp.Rows)
             {

@@ -332,8 +332,13 @@ namespace Dane
                         break;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                // A failed query is reported (collected in silent mode), so that it is not taken
+                // for a period without entries.
+                string message = "Wystąpił błąd przy odczycie parametru " + myParametr.ToString() + ".\r\n" + ex.Message;
+                if (censesja.SilentMode) censesja.SilentModeProblemy.AppendLine(message);
+                else MessageBox.Show(message, Rozne.mProduct, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             // Starts with one piece spanning the whole range. If no row falls inside it, the

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Collections;
 using System.Data.SqlClient;
+using System.Linq;
 namespace Dane
 {
     public class dbPracownicy
@@ -216,6 +217,13 @@ namespace Dane
                     mySelectQuery += ",  U.OkresOd , U.OkresDo, ISNULL(U.Zakonczona, U.OkresDo) AS WaznaDo, U.IdWewnetrzny FROM UmowyCywilne ";
                     WHERE = " AND (U.OkresOd <= '" + DataDo.ToString("yyyyMMdd") + "') AND (ISNULL(ISNULL(U.Zakonczona, U.OkresDo), '" + DataOd.ToString("yyyyMMdd") + "') >= '" + DataOd.ToString("yyyyMMdd") + "') ";
                     break;
+                case MyRodzajZatrudnienia.UmowaOPraceLubCywilna:
+                    // Either kind: the employees of both lists, each once, ordered by name as each
+                    // list is.
+                    Lista = Generuj(StringFiltruDzialu, DataOd, DataDo, Firma, zatrudniony, MyRodzajZatrudnienia.UmowaOPrace);
+                    foreach (string[] row in Generuj(StringFiltruDzialu, DataOd, DataDo, Firma, zatrudniony, MyRodzajZatrudnienia.UmowaCywilne))
+                        if (!Lista.Cast<string[]>().Any(r => r[0] == row[0])) Lista.Add(row);
+                    return new ArrayList(Lista.Cast<string[]>().OrderBy(r => r[2]).ThenBy(r => r[1]).ToArray());
             }
             mySelectQuery += " AS U LEFT OUTER JOIN " +
 " Pracownik ON U.IdPracownika = Pracownik.IdPracownika " +

@@ -80,6 +80,10 @@ namespace Tests.Biblioteka2
                     Assert.Equal(0m, dt.Rows[1]["SKLAD101"]);
                     Assert.Equal(new DateTime(2024, 5, 1), pod.ZapytanoOd);
                     Assert.Equal("Premia", dod.MyWybraneSkladniki["SKLAD101"]);
+                    // a period with no entries: no amount from the period before is left
+                    pod.Wartosci.Clear();
+                    dod.OdpiszWartosci(-1, null, null, new DateTime(2024, 6, 30));
+                    Assert.Equal(0m, dt.Rows[0]["SKLAD101"]);
                     dod.Dispose();
 
                     // optional column: chosen from the screen's list, shown with its format

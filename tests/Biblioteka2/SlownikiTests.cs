@@ -62,6 +62,24 @@ namespace Tests.Biblioteka2
                     Assert.Equal("1", k.MyKod);
                     k.Dispose();
 
+                    // coded trees: each code under the one a level shorter (occupations by one digit, topics by two)
+                    foreach (string kod in new[] { "1", "11", "111", "1111" })
+                        Wpisz(MySlownikiKodowane.KodZawodu, CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.KodZawodu, sesja, new Parametry()), kod, "zawód");
+                    foreach (string kod in new[] { "01", "0101", "010101" })
+                        Wpisz(MySlownikiKodowane.KodyTemat, CzyjSlownik.FirmaDlaSlownika(MySlownikiKodowane.KodyTemat, sesja, new Parametry()), kod, "temat");
+                    Func<MySlownikiKodowane, string, string> sciezka = (slownik, kod) =>
+                    {
+                        using (frmKodSlownika d = new frmKodSlownika("", 0, slownik, true))
+                        {
+                            TreeNode n = Pomoc.Pole<TreeView>(d, "tvListaKodow").Nodes.Find(kod, true)[0];
+                            string s = n.Name;
+                            while ((n = n.Parent) != null) s = n.Name + "/" + s;
+                            return s;
+                        }
+                    };
+                    Assert.Equal("1/11/111/1111", sciezka(MySlownikiKodowane.KodZawodu, "1111"));
+                    Assert.Equal("01/0101/010101", sciezka(MySlownikiKodowane.KodyTemat, "010101"));
+
                     // label of a coded dictionary
                     cEtykietaSlownika et = new cEtykietaSlownika();
                     et.Width = 400;

@@ -48,6 +48,13 @@ namespace Tests.Biblioteka2
                         Assert.False(p1.chbStosujHaslo.Checked);
                         Assert.EndsWith(cFunkcjeTekstu.DopuszczalneZnaki("Umowa 1/2024") + ".pdf", p1.cWyborPliku1.MyNazwaPliku);
                         Assert.StartsWith(folder, p1.cWyborPliku1.MyNazwaPliku);
+                        // the chosen stamp set deleted meanwhile: the reloaded shorter list keeps a valid choice
+                        baza.Serwer.Wykonaj(BazaDane.Baza, "INSERT INTO ZestawPieczatek (Opis, SymbolFirmy, Uzytkownik) VALUES ('Firmowe', 'FIRMAPDF', 'pdf')");
+                        Pomoc.Wywolaj(p1, "LadujListeSygnatur");
+                        p1.cboxListaSygnatur.SelectedIndex = 1;
+                        baza.Serwer.Wykonaj(BazaDane.Baza, "DELETE FROM ZestawPieczatek WHERE SymbolFirmy = 'FIRMAPDF'");
+                        Pomoc.Wywolaj(p1, "LadujListeSygnatur");
+                        Assert.Equal("bez sygnatury", p1.cboxListaSygnatur.Text);
                         p1.Dispose();
 
                         // several documents to a folder: an existing file and a name repeated on the list are asked about

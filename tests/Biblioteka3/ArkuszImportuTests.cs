@@ -95,6 +95,12 @@ namespace Tests.Biblioteka4
                     frmInfo bledy = Application.OpenForms.OfType<frmInfo>().Single();
                     Assert.Contains("wiersza 4", bledy.MyInfo);
                     bledy.Close();
+
+                    // an open sheet with headers and no rows filled again: each person's columns on one row
+                    Excel._Worksheet pusty = cFunkcjeExcell.GenerujArkusz(null, MyRodzajArkuszaImportu.PlacNumerKonta, new ArrayList(), new ArrayList(), new DateTime(2024, 5, 1), sesja);
+                    pusty = cFunkcjeExcell.GenerujArkusz(pusty, MyRodzajArkuszaImportu.PlacNumerKonta, pracownicy, new ArrayList(pracownicy), new DateTime(2024, 5, 1), sesja);
+                    Assert.Equal(4001, Convert.ToInt32(Komorka(pusty, 2, "IdPracownika")));
+                    Assert.Equal("Kowalski", Komorka(pusty, 2, "Nazwisko"));
                 });
             }
             finally
@@ -294,15 +300,21 @@ namespace Tests.Biblioteka4
                     Rozne.DaneIdentyfikacyjnePracownika u = (Rozne.DaneIdentyfikacyjnePracownika)umowy.Cast<object>().Single();
                     Assert.Equal("8001 UMOWA 2024-04-20 2024-05-01 Księgowy", u.IdPracownika + " " + u.Kod + " " + u.DataDokumentu.Value.ToString("yyyy-MM-dd") + " " + u.DataOd.Value.ToString("yyyy-MM-dd") + " " + u.Stanowisko);
 
-                    // the card: a known person updated (the default mode), a new one added with id -1
+                    // the card: a known person updated (the default mode), new ones added with id -1,
+                    // one with the mode left empty, each after a single empty row
                     ArrayList karty = przez(MyRodzajArkuszaImportu.KadryPracownicy_KartaPracownika, a =>
                     {
                         a.Cells[2, Kolumna(a, "ImięDrugie")] = "Maria";
                         a.Cells[3, Kolumna(a, "Nazwisko")] = "Zieliński";
                         a.Cells[3, Kolumna(a, "Imię")] = "Adam";
                         a.Cells[3, Kolumna(a, "TrybAktualizacji")] = cFunkcjeEnuma.RozwinTekstEnuma(cFunkcjeExcell.MyTrybAktualizacjiZArkuszaExcel.AktualizujJeśliIstnieje.ToString());
+                        a.Cells[5, Kolumna(a, "Nazwisko")] = "Lis";
+                        a.Cells[5, Kolumna(a, "Imię")] = "Ola";
+                        a.Cells[7, Kolumna(a, "Nazwisko")] = "Wrona";
+                        a.Cells[7, Kolumna(a, "Imię")] = "Iga";
+                        a.Cells[7, Kolumna(a, "TrybAktualizacji")] = cFunkcjeEnuma.RozwinTekstEnuma(cFunkcjeExcell.MyTrybAktualizacjiZArkuszaExcel.DopiszZawszeJakoNowy.ToString());
                     });
-                    Assert.Equal(new[] { "8001 Kowalski Jan Maria", "-1 Zieliński Adam " },
+                    Assert.Equal(new[] { "8001 Kowalski Jan Maria", "-1 Zieliński Adam ", "-1 Lis Ola ", "-1 Wrona Iga " },
                         karty.Cast<Rozne.DaneIdentyfikacyjnePracownika>().Select(p => p.IdPracownika + " " + p.Nazwisko + " " + p.Imię + " " + p.ImięDrugie).ToArray());
                     Assert.Empty(Application.OpenForms.OfType<frmInfo>());
                 });

@@ -47,6 +47,17 @@ namespace Tests.Biblioteka4
             Assert.Equal("01.01-09.03 21.03-", Okresy(otwarty));
             otwarty.OgraniczDateKoncowa(new DateTime(2024, 5, 31));
             Assert.Equal("01.01-09.03 21.03-31.05", Okresy(otwarty));
+
+            // a gap to the last day cuts the end only; one ending on the first day cuts that day
+            cOkresy rok = new cOkresy(new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+            rok.Wylacz(new DateTime(2024, 12, 1), new DateTime(2024, 12, 31));
+            Assert.Equal(new DateTime(2024, 1, 1), rok.Zwroc(0)[0]);
+            rok.Wylacz(new DateTime(2023, 12, 1), new DateTime(2024, 1, 1));
+            Assert.Equal("02.01-30.11", Okresy(rok));
+            // an open-ended period split at a date keeps its open end
+            cOkresy bezKonca = new cOkresy(new DateTime(2024, 1, 1), null);
+            bezKonca.Rozbij(new DateTime(2024, 6, 1));
+            Assert.Equal("01.01-31.05 01.06-", Okresy(bezKonca));
         }
 
         [Fact]

@@ -73,6 +73,32 @@ namespace Tests
             byte[] zapisane = (byte[])baza.Wartosc("SELECT WartoscKodowana FROM Parametry WHERE IdParametru = 'HASLOPDF' AND IdPodmiotu = 'jan'");
             Assert.NotEqual(System.Text.Encoding.UTF8.GetBytes("tajne hasło"), zapisane);
             Assert.Equal("tajne hasło", szyfr.D((byte[])p.Get_WartoscBiezacaParametru(MyListaParametrow.ParHasloEncrypt, s, DateTime.Today, 0)));
+
+            // a company's value saved twice in binary form is one row
+            p.Put_Parametry(MyListaParametrow.OstatniNumerAnalityki, s, szyfr.E("1"));
+            p.Put_Parametry(MyListaParametrow.OstatniNumerAnalityki, s, szyfr.E("2"));
+            Assert.Equal(1, Convert.ToInt32(baza.Wartosc("SELECT COUNT(*) FROM Parametry WHERE IdParametru = 'OSTNRANALITYKI'")));
+        }
+
+        [Fact]
+        public void BladOdczytu_ZgloszonyNieJakoBrakWpisow()
+        {
+            VelrarixSesja s = baza.Sesja("F1", "jan");
+            s.SciezkaPolaczeniaZbazaGlowna = baza.Serwer.ConnectionString("BEZTABEL");
+            s.SilentMode = true;
+            s.SilentModeProblemy.Clear();
+            try
+            {
+                // a failed query: the default over the period, and the error collected in silent mode
+                Assert.Single(new Parametry().Get_ParametruWOkresie(MyListaParametrow.ProcentPodatkuPierwszegoProgu, new DateTime(2020, 1, 1), new DateTime(2020, 12, 31), 0, s));
+                Assert.Contains("Wystąpił błąd przy odczycie parametru ProcentPodatkuPierwszegoProgu", s.SilentModeProblemy.ToString());
+            }
+            finally
+            {
+                s.SilentMode = false;
+                s.SilentModeProblemy.Clear();
+                baza.Sesja("F1", "jan");
+            }
         }
 
         [Fact]

@@ -87,6 +87,8 @@ namespace Tests
             Assert.True(Konwersje.Try_Conv_String_ddMMyyyyZKreska_DateTime("28-02-2024", out d, null, null));
             Assert.Equal(new DateTime(2024, 2, 28), d);
             Assert.False(Konwersje.Try_Conv_String_ddMMyyyyZKreska_DateTime("28-02-2024", out d, new DateTime(2024, 3, 1), null));
+            // a text that is neither dashed nor eight digits gives today
+            Assert.Equal(DateTime.Today, Konwersje.Conv_String_ddMMyyyyZKreska_DateTime("2024"));
             Hashtable h = new Hashtable { { "a", 1 } };
             Assert.Equal(1, ((Hashtable)Konwersje.ByteArrayToObject(Konwersje.ObjectToByteArray(h)))["a"]);
         }

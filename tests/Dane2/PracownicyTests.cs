@@ -47,6 +47,13 @@ namespace Tests
             Assert.Equal("1/1", z.WymiarAktualnyLicznik + "/" + z.WymiarAktualnyMianownik);
             Assert.Equal("GK", z.ostatnieStanowiskoSymbol);
             Assert.Equal(MyFormaZatrudnienia.Brak, DanePracownika.ZatrudnionyEtat(32, new DateTime(2023, 3, 1), s).mFormaZatrudnienia);
+            // A certificate without an end date is passed over: the year 2023 is worked full time.
+            baza.Serwer.Wykonaj(BazaDane.Baza, "INSERT INTO SwiadectwaWlasne (IdPracownika, SymbolFirmy, OkresZatrudnieniaOd, OkresZatrudnieniaDo, UrlopRozliczony) VALUES (31, 'P1', '2022-02-01', NULL, 1)");
+            Assert.Equal(1m, DanePracownika.ZatrudnionyEtat(31, new DateTime(2023, 3, 1), s).WymiarWazonyWRokuBadania);
+            // Without a group of his own the dictionary's default group, and the columns after it still read.
+            baza.Serwer.Wykonaj(BazaDane.Baza, "DELETE FROM Slowniki WHERE TypSlownika = 'Grupy pracownicze'\nGO\nINSERT INTO Slowniki (TypSlownika, IdElementu, Domyslny) VALUES ('Grupy pracownicze', 'G', 1)\nGO\nUPDATE Pracownik SET Cecha1 = 'C1' WHERE IdPracownika = 32");
+            DanePracownika bezGrupy = new DanePracownika(32, new DateTime(2023, 1, 1), DanePracownika.SposobUstaleniaDanychAdresowych.BezAdresu, s);
+            Assert.Equal(baza.Wartosc("SELECT Identyfikator FROM Slowniki WHERE TypSlownika = 'Grupy pracownicze'") + "|C1", bezGrupy.Grupa + "|" + bezGrupy.Cecha1);
             // Contracts saved without the trial-period and substitution flags are read through the typed table.
             Assert.True(dbPracownicy.PracujacyIUbezpieczonyWMiesiacu(3, 2022, new ArrayList { 31 }, s, new Parametry(), dbPracownicy.MyRodzajZatrudnienia.UmowaOPrace, dbPracownicy.MyRodzajUbezpieczenia.BezZnaczenia));
             Assert.False(dbPracownicy.PracujacyIUbezpieczonyWMiesiacu(9, 2022, new ArrayList { 31 }, s, new Parametry(), dbPracownicy.MyRodzajZatrudnienia.UmowaOPrace, dbPracownicy.MyRodzajUbezpieczenia.BezZnaczenia));
@@ -123,6 +130,9 @@ namespace Tests
             // Employed by contract in the period.
             Assert.Equal(new[] { "31" }, db.Generuj("1=1", new DateTime(2022, 3, 1), new DateTime(2022, 3, 31), "P1", true, dbPracownicy.MyRodzajZatrudnienia.UmowaOPrace).Cast<string[]>().Select(p => p[0]).ToArray());
             Assert.Empty(db.Generuj("1=1", new DateTime(2022, 8, 1), new DateTime(2022, 8, 31), "P1", true, dbPracownicy.MyRodzajZatrudnienia.UmowaOPrace));
+            // Either kind: by a contract of employment or a civil one, each employee once, by name.
+            baza.Serwer.Wykonaj(BazaDane.Baza, "INSERT INTO UmowyCywilne (IdWewnetrzny, IdPracownika, Typ, OkresOd, OkresDo, SymbolFirmy) VALUES (13, 32, 1, '2022-03-01', '2022-08-31', 'P1')");
+            Assert.Equal(new[] { "31|Kowalska", "32|Nowak" }, db.Generuj("1=1", new DateTime(2022, 3, 1), new DateTime(2022, 3, 31), "P1", true, dbPracownicy.MyRodzajZatrudnienia.UmowaOPraceLubCywilna).Cast<string[]>().Select(p => p[0] + "|" + p[2]).ToArray());
         }
 
         [Fact]
